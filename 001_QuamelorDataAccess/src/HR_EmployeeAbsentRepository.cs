@@ -1,0 +1,25 @@
+using System.Data.Common;
+using Dawliasoft.Sculpture.DAAB.Repository;
+using Quamelor.Entities;
+
+namespace Quamelor.DataAccess
+{
+	/// <summary>
+	/// Concrete type over the base. It only forwards the constructors.
+	/// </summary>
+	public class HR_EmployeeAbsentRepository : HR_EmployeeAbsentRepositoryBase
+	{
+		#region Constructors.....
+		public HR_EmployeeAbsentRepository() : base()
+		{
+		}
+		/// <summary>
+		/// Forwards the given database and connection to the base.
+		/// </summary>
+		public HR_EmployeeAbsentRepository(Microsoft.Practices.EnterpriseLibrary.Data.Database dataBase, DbConnection connection)
+			: base(dataBase, connection)
+		{
+		}
+		#endregion
+	}	
+}

@@ -1,0 +1,21 @@
+namespace Quamelor.DataAccess
+{
+	using Microsoft.Practices.EnterpriseLibrary.Data;
+	using System.Data.Common;
+	using Quamelor.Entities;
+
+	/// <summary>Represents a specialized repository for the <see cref="Quamelor.Entities.HR_EmploymentStatus"/> entity.</summary>
+	public class HR_EmploymentStatusRepository : HR_EmploymentStatusRepositoryBase
+	{
+		/// <summary>Initializes a new instance of the <see cref="HR_EmploymentStatusRepository"/> class.</summary>
+		public HR_EmploymentStatusRepository() : base()
+		{
+		}
+		/// <summary>Initializes a new instance of the <see cref="HR_EmploymentStatusRepository"/> class.</summary>
+		/// <param name="dataBase">Instance of <see cref="Microsoft.Practices.EnterpriseLibrary.Data.Database"/>.</param>
+		/// <param name="connection">Instance of the current <see cref="System.Data.Common.DbConnection"/>.</param>
+		public HR_EmploymentStatusRepository(Database dataBase, DbConnection connection) : base(dataBase, connection)
+		{
+		}
+	} // End of class HR_EmploymentStatusRepository.
+} // End of namespace Quamelor.DataAccess

@@ -1,0 +1,31 @@
+using System.Data.Common;
+
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+using Norderio.Sculpture.DAAB.Entities;
+using Norderio.Sculpture.DAAB.Repository;
+
+using Quamelor.Entities;
+using Quamelor.DataAccess;
+
+namespace Quamelor.DataAccess
+{
+    /// <summary>
+    /// ProjectBalanceRepository
+    /// </summary>
+
+    public class ProjectBalanceRepository : ProjectBalanceRepositoryBase
+    {
+
+        /// <summary>
+        /// Uses the shared TransactionManager database and connection.
+        /// </summary>
+        public ProjectBalanceRepository() { }
+
+        /// <summary>
+        /// Passes the given database and connection on to the base class.
+        /// </summary>
+        public ProjectBalanceRepository(Database dataBase, DbConnection connection) : base(dataBase, connection) { }
+
+    }
+}

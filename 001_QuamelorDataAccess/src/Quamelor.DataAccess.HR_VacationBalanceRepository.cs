@@ -1,0 +1,38 @@
+#region Directives
+using System;
+using System.Data.Common;
+using Dawliasoft.Sculpture.DAAB.Entities;
+using Dawliasoft.Sculpture.DAAB.Repository;
+using Quamelor.Entities;
+
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Quamelor.DataAccess;
+
+#endregion
+
+namespace Quamelor.DataAccess
+{
+	/// <summary>
+	/// This class is the custom repository class, derived from base class,
+	///  that provides access to the HR_VacationBalance that are stored 
+	///     in the 'HR_VacationBalance' table. 
+	/// </summary>
+	[CLSCompliant(true)]
+	public class HR_VacationBalanceRepository : HR_VacationBalanceRepositoryBase
+	{
+		
+		#region Constructors
+		/// <summary>
+		/// Class constructor without parameters.
+		/// </summary>
+		public HR_VacationBalanceRepository() {}
+		
+		/// <summary>
+		/// Class constructor with Database and Connection parameters.
+		/// </summary>
+		/// <param name="dataBase">Database that is used to instantiate the connection.</param>
+		/// <param name="connection">DbConnection that is used to instantiate the connection.</param>
+		public HR_VacationBalanceRepository(Database dataBase, DbConnection connection) : base(dataBase, connection) { }		
+		#endregion
+	}
+}

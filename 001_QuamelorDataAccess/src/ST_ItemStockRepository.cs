@@ -1,0 +1,21 @@
+using System.Data.Common;
+using Quamelor.Entities;
+using Dawliasoft.Sculpture.DAAB.Repository;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+namespace Quamelor.DataAccess
+{
+	/// <summary>
+	/// Concrete repository that adds nothing to its base class. It defaults to the
+	/// TransactionManager database and connection.
+	/// </summary>
+	public class ST_ItemStockRepository : ST_ItemStockRepositoryBase
+	{
+		#region Constructors
+		public ST_ItemStockRepository() : base(TransactionManager.Database, TransactionManager.Connection){}
+		
+		public ST_ItemStockRepository(Database dataBase, DbConnection connection) : base(dataBase, connection){}
+		#endregion
+		
+	}
+}

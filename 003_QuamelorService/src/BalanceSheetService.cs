@@ -1,0 +1,9 @@
+namespace Quamelor.Service
+{
+	/// <summary>
+	/// Concrete balance sheet service. It adds nothing to BalanceSheetServiceBase.
+	/// </summary>
+	public class BalanceSheetService : BalanceSheetServiceBase
+	{
+	}
+}

@@ -1,0 +1,16 @@
+using System.Web;
+using System.Web.Caching;
+using System.Security.Cryptography;
+using Quamelor.Common;
+using Quamelor.Entities;
+using Quamelor.DataAccess;
+
+namespace Quamelor.Service
+{
+    /// <summary>
+    ///		نموذج مسئول مرتبات الموظفين 
+    /// </summary>
+    public class HR_EmployeePayrollAllowancesService : HR_EmployeePayrollAllowancesServiceBase
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Quamelor.DataAccess;
+using Quamelor.Entities;
+
+namespace Quamelor.Service
+{
+    ///<summary>
+    /// There are no comments for Quamelor.Service.HR_SalaryCollectingWayService in the schema.
+    ///</summary>
+    public class HR_SalaryCollectingWayService : HR_SalaryCollectingWayServiceBase
+    {
+    }    
+}

@@ -1,0 +1,18 @@
+namespace Quamelor.Service
+{
+    #region
+
+    using Quamelor.DataAccess;
+    using Quamelor.Entities;
+
+
+    #endregion
+
+    /// <summary>
+    /// Empty subclass; operations are inherited from HR_VacationBalanceDetailServiceBase and may be
+    /// overridden here.
+    /// </summary>
+    public class HR_VacationBalanceDetailService : HR_VacationBalanceDetailServiceBase
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Quamelor.DataAccess;
+using Quamelor.Entities;
+
+namespace Quamelor.Service
+{
+    ///<summary>
+    /// There are no comments for Quamelor.Service.IncomeStatementCategoryService in the schema.
+    ///</summary>
+    public class IncomeStatementCategoryService : IncomeStatementCategoryServiceBase
+    {
+    }    
+}
