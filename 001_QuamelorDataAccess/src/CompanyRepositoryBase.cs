@@ -51,7 +51,7 @@ namespace Quamelor.DataAccess
 		{
 			// This loads every company row with no filter. The attachedProperties names are passed
 			// through unchanged.
-			IList<Company> companyList = GetAllIQ(attachedProperties);
+			IEnumerable<Company> companyList = GetAllIQ(attachedProperties);
 			// The result is copied into a new List, so changes to the returned list do not affect
 			// the list produced by the base repository.
 			return new List<Company>(companyList);
@@ -102,7 +102,7 @@ namespace Quamelor.DataAccess
 				conditionString = string.Empty;
 			}
 			
-			IList<Company> companyList = FindIQ(conditionString, attachedProperties);
+			IEnumerable<Company> companyList = FindIQ(conditionString, attachedProperties);
 			return new List<Company>(companyList);
 		}
 		

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Dawliasoft.Sculpture.DAAB.Repository;
-using Dawliasoft.Sculpture.DAAB.Repository.IoC;
 using Entities = Quamelor.Entities;
 
 namespace Quamelor.DataAccess

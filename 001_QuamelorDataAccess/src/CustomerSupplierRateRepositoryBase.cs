@@ -51,7 +51,7 @@ namespace Quamelor.DataAccess
 		{
 			// GetAllIQ applies no condition, so this loads every rate row. The attachedProperties
 			// names are passed through unchanged to the base repository.
-			IList<CustomerSupplierRate> customerSupplierRateList = GetAllIQ(attachedProperties);
+			IEnumerable<CustomerSupplierRate> customerSupplierRateList = GetAllIQ(attachedProperties);
 			// The result is copied into a new List so callers get the concrete List type that the
 			// interface promises. Adding to or removing from the returned list does not change the
 			// repository's own list.
@@ -106,7 +106,7 @@ namespace Quamelor.DataAccess
 			
 			// The condition text is passed on exactly as given. It must already be valid for the
 			// data source, with values formatted as GetWhereValue formats them.
-			IList<CustomerSupplierRate> customerSupplierRateList = FindIQ(conditionString, attachedProperties);
+			IEnumerable<CustomerSupplierRate> customerSupplierRateList = FindIQ(conditionString, attachedProperties);
 			return new List<CustomerSupplierRate>(customerSupplierRateList);
 		}
 		

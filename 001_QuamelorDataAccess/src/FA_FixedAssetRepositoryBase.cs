@@ -5,9 +5,9 @@ using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Collections.Generic;
 using System.Data.Common;
-using Norderio.Sculpture.DAAB.Repository;
+using Dawliasoft.Sculpture.DAAB.Repository;
 using Quamelor.Entities;
-using Norderio.Sculpture.DAAB.Entities;
+using Dawliasoft.Sculpture.DAAB.Entities;
 
 namespace Quamelor.DataAccess
 {
@@ -15,7 +15,7 @@ namespace Quamelor.DataAccess
     /// Encapsulates access to the FA_FixedAsset Repository.
     /// Inherits from the Repository generic class for common methods.
     /// </summary>
-    public abstract class FA_FixedAssetRepositoryBase : Norderio.Sculpture.DAAB.Repository.Repository<Quamelor.Entities.FA_FixedAsset>, IFA_FixedAssetRepository
+    public abstract class FA_FixedAssetRepositoryBase : Dawliasoft.Sculpture.DAAB.Repository.Repository<Quamelor.Entities.FA_FixedAsset>, IFA_FixedAssetRepository
     {
 		#region ctor's
 		public FA_FixedAssetRepositoryBase() : base(TransactionManager.Database, TransactionManager.Connection, "Quamelor.DataAccess") 

@@ -1,6 +1,6 @@
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
-using Norderio.Sculpture.DAAB.Repository;
+using Dawliasoft.Sculpture.DAAB.Repository;
 using Quamelor.Entities;
 
 namespace Quamelor.DataAccess

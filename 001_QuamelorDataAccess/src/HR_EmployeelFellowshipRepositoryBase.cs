@@ -5,9 +5,9 @@ using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Collections.Generic;
 using System.Data.Common;
-using Norderio.Sculpture.DAAB.Repository;
+using Dawliasoft.Sculpture.DAAB.Repository;
 using Quamelor.Entities;
-using Norderio.Sculpture.DAAB.Entities;
+using Dawliasoft.Sculpture.DAAB.Entities;
 
 namespace Quamelor.DataAccess
 {
@@ -15,7 +15,7 @@ namespace Quamelor.DataAccess
     /// Encapsulates access to the HR_EmployeelFellowship Repository.
     /// Inherits from the Repository generic class for common methods.
     /// </summary>
-    public abstract class HR_EmployeelFellowshipRepositoryBase : Norderio.Sculpture.DAAB.Repository.Repository<Quamelor.Entities.HR_EmployeelFellowship>, IHR_EmployeelFellowshipRepository
+    public abstract class HR_EmployeelFellowshipRepositoryBase : Dawliasoft.Sculpture.DAAB.Repository.Repository<Quamelor.Entities.HR_EmployeelFellowship>, IHR_EmployeelFellowshipRepository
     {
 		#region ctor's
 		public HR_EmployeelFellowshipRepositoryBase() : base(TransactionManager.Database, TransactionManager.Connection, "Quamelor.DataAccess") 

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
-using Norderio.Sculpture.DAAB.Entities;
-using Norderio.Sculpture.DAAB.Repository;
+using Dawliasoft.Sculpture.DAAB.Entities;
+using Dawliasoft.Sculpture.DAAB.Repository;
 using Quamelor.Entities;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 namespace Quamelor.DataAccess 

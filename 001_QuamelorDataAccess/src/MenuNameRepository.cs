@@ -1,6 +1,6 @@
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Norderio.Sculpture.DAAB.Repository;
+using Dawliasoft.Sculpture.DAAB.Repository;
 
 using Quamelor.Entities;
 using Quamelor.DataAccess;

@@ -4,8 +4,8 @@ using System.Data.Common;
 using System.Collections;
 using System.Collections.Generic;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Norderio.Sculpture.DAAB.Repository;
-using Norderio.Sculpture.DAAB.Entities;
+using Dawliasoft.Sculpture.DAAB.Repository;
+using Dawliasoft.Sculpture.DAAB.Entities;
 
 using Quamelor.Entities;
 

@@ -2,8 +2,8 @@ using System.Data.Common;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
-using Norderio.Sculpture.DAAB.Entities;
-using Norderio.Sculpture.DAAB.Repository;
+using Dawliasoft.Sculpture.DAAB.Entities;
+using Dawliasoft.Sculpture.DAAB.Repository;
 
 using Quamelor.Entities;
 using Quamelor.DataAccess;

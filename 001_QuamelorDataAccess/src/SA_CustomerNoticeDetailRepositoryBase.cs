@@ -6,8 +6,8 @@ using System.Collections.ObjectModel;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
-using Norderio.Sculpture.DAAB.Entities;
-using Norderio.Sculpture.DAAB.Repository;
+using Dawliasoft.Sculpture.DAAB.Entities;
+using Dawliasoft.Sculpture.DAAB.Repository;
 
 using Quamelor.Entities;
 using Quamelor.DataAccess;

@@ -1,6 +1,5 @@
 using Dawliasoft.Sculpture.DAAB.Repository;
 using Quamelor.Entities;
-using System.Data.Linq;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 

@@ -2,7 +2,6 @@ using Dawliasoft.Sculpture.DAAB.Repository;
 using Quamelor.Entities;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Data.Linq;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 

@@ -50,7 +50,7 @@ namespace Quamelor.DataAccess
 		public virtual List<ST_StoreTransferDetail> GetAll(params string[] attachedProperties)
 		{
 			// This loads every store transfer detail line, across all companies and all transfers.
-			IList<ST_StoreTransferDetail> sT_StoreTransferDetailList = GetAllIQ(attachedProperties);
+			IEnumerable<ST_StoreTransferDetail> sT_StoreTransferDetailList = GetAllIQ(attachedProperties);
 			// The result is copied into a new List that the caller owns.
 			return new List<ST_StoreTransferDetail>(sT_StoreTransferDetailList);
 		}
@@ -271,7 +271,7 @@ namespace Quamelor.DataAccess
 			
 			// The condition text is passed on exactly as given and must already be valid for the
 			// data source.
-			IList<ST_StoreTransferDetail> sT_StoreTransferDetailList = FindIQ(conditionString, attachedProperties);
+			IEnumerable<ST_StoreTransferDetail> sT_StoreTransferDetailList = FindIQ(conditionString, attachedProperties);
 			return new List<ST_StoreTransferDetail>(sT_StoreTransferDetailList);
 		}
 		

@@ -50,7 +50,7 @@ namespace Quamelor.DataAccess
 		public virtual List<SecondAnalysis> GetAll(params string[] attachedProperties)
 		{
 			// This loads every second analysis row for all companies.
-			IList<SecondAnalysis> secondAnalysisList = GetAllIQ(attachedProperties);
+			IEnumerable<SecondAnalysis> secondAnalysisList = GetAllIQ(attachedProperties);
 			// The result is copied into a new List so that the caller's list is separate from the
 			// base repository's list.
 			return new List<SecondAnalysis>(secondAnalysisList);
@@ -134,7 +134,7 @@ namespace Quamelor.DataAccess
 			}
 			
 			// The condition text is passed on exactly as given.
-			IList<SecondAnalysis> secondAnalysisList = FindIQ(conditionString, attachedProperties);
+			IEnumerable<SecondAnalysis> secondAnalysisList = FindIQ(conditionString, attachedProperties);
 			return new List<SecondAnalysis>(secondAnalysisList);
 		}
 		

@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using Dawliasoft.Sculpture.DAAB;
 using Dawliasoft.Sculpture.DAAB.Entities;
-using Dawliasoft.Sculpture.DAAB.Dynamic;
 
 namespace Quamelor.Entities
 {

@@ -5,7 +5,6 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using System.Text;
 using Dawliasoft.Sculpture.DAAB.Entities;
-using Dawliasoft.Sculpture.DAAB.Data; 
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 

@@ -1,10 +1,7 @@
 using System;
 using System.Text;
 using System.Collections.ObjectModel;
-using Dawliasoft.Sculpture.Tools;
-using Dawliasoft.Sculpture.Tools.TypesConversion;
 using Dawliasoft.Sculpture.DAAB.Entities;
-using Dawliasoft.Sculpture.DAAB.Collections;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 

@@ -5,7 +5,6 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using System.Text;
 using Dawliasoft.Sculpture.DAAB.Entities;
-using Dawliasoft.Sculpture.DAAB.Data; 
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 
@@ -154,7 +153,7 @@ namespace Quamelor.Entities
 		/// <summary>
         /// [Validators.StringLengthValidator(0, RangeBoundaryType.Inclusive, 50, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 50.")] 
 		/// </summary>
-		[Validators.StringLengthValidator(0, RangeBoundaryType.Inclusive, 50, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 50.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 50, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 50.")]
 		public String FixedAssetId
 		{
 			get { return _entityData.FixedAssetId; }

@@ -5,7 +5,6 @@ using System.Text;
 using Dawliasoft.Sculpture.DAAB.Entities;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using Microsoft.Practices.EnterpriseLibrary.Validation.Integration;
 namespace Quamelor.Entities
 {
 	/// <summary> 

@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using System.Text;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using Microsoft.Practices.EnterpriseLibrary.Validation.Integration;
-using Microsoft.Practices.EnterpriseLibrary.Validation.PolicyInjection;
 using Dawliasoft.Sculpture.DAAB.Entities;
 
 

@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using Dawliasoft.Sculpture.DAAB.Entities;
-using Microsoft.Practices.EnterpriseLibrary.Validation.Integration;
 namespace  Quamelor.Entities
 {
 	///<summary>

@@ -5,7 +5,6 @@ using System.Data.Common;
 using System.Data;
 using System.Text;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
-using Microsoft.Practices.EnterpriseLibrary.Validation.Conditional;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using Dawliasoft.Sculpture.DAAB.Entities;
 namespace Quamelor.Entities

@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using Dawliasoft.Sculpture.DAAB.Entities;
 using System.Text;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using Dawliasoft.Sculpture.DAAB.Entities.Validators;
 
 
 namespace Quamelor.Entities

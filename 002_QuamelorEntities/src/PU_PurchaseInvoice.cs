@@ -6,7 +6,7 @@ using System.Text;
 using System.Xml.Schema;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using Norderio.Sculpture.DAAB.Entities;
+using Dawliasoft.Sculpture.DAAB.Entities;
 
 namespace Quamelor.Entities
 {

@@ -5,9 +5,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel.DataAnnotations;
 
 using Dawliasoft.Sculpture.DAAB.Entities;
-using Dawliasoft.Sculpture.DAAB.Data;
-using Dawliasoft.Sculpture.DAAB.Utility;
-using Dawliasoft.Sculpture.DAAB.Validators;
 
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;

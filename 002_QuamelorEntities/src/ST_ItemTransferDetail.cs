@@ -1,5 +1,5 @@
 using System;
-using Norderio.Sculpture.DAAB.Entities;
+using Dawliasoft.Sculpture.DAAB.Entities;
 
 namespace Quamelor.Entities
 {

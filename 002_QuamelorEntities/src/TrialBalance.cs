@@ -2,7 +2,7 @@ using System;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using System.Collections.ObjectModel;
-using Norderio.Sculpture.DAAB.Entities;
+using Dawliasoft.Sculpture.DAAB.Entities;
 using System.Text;
 
 namespace Quamelor.Entities

@@ -1,7 +1,6 @@
 namespace Quamelor.Service
 {
 	using System.Collections.Generic;
-	using System.Diagnostics;
 
 	using Quamelor.DataAccess;
 	using Quamelor.Entities;

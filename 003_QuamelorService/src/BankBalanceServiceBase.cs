@@ -1,10 +1,7 @@
-using System.Web;
-using System.Web.Caching;
 using System.Security.Cryptography;
 using System.Collections.Generic;
 using System.Linq;
 
-using Quamelor.Common;
 using Quamelor.Entities;
 using Quamelor.DataAccess;
 namespace Quamelor.Service

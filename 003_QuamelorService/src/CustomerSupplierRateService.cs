@@ -1,7 +1,4 @@
-using System.Web;
-using System.Web.Caching;
 using System.Security.Cryptography;
-using Quamelor.Common;
 using Quamelor.Entities;
 using Quamelor.DataAccess;
 

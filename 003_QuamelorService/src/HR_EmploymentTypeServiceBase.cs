@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Data.Objects;
 using System.Linq;
 
 using Quamelor.Entities;

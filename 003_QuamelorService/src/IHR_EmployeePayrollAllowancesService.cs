@@ -1,5 +1,4 @@
 using Quamelor.Entities;
-using Quamelor.Entities.CustomEntity;
 using System.Collections.Generic;
 
 namespace Quamelor.Service

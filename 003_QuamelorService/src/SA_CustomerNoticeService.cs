@@ -1,4 +1,3 @@
-using Quamelor.Common;
 using Quamelor.Entities;
 using Quamelor.DataAccess;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 
-using Quamelor.Common;
 using Quamelor.Entities;
 using Quamelor.DataAccess;
 
