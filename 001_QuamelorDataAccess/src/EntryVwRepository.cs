@@ -1,0 +1,30 @@
+using System.Data.Common;
+
+using Microsoft.Practices.EnterpriseLibrary;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+using Quamelor.Entities;
+
+namespace Quamelor.DataAccess
+{
+	/// <summary>
+	/// EntryVwRepository.
+	/// </summary>
+	public class EntryVwRepository : EntryVwRepositoryBase
+	{
+		#region CTOR
+
+		/// <summary>
+		/// Uses the shared TransactionManager database and connection through the base constructor.
+		/// </summary>
+		public EntryVwRepository() : base()
+		{}
+		
+		/// <summary>
+		/// Lets a caller supply its own database and connection in place of the shared ones.
+		/// </summary>
+		public EntryVwRepository(Database dataBase, DbConnection connection) : base(dataBase, connection)
+		{}
+		#endregion
+	}
+}
