@@ -1908,3 +1908,17 @@ CREATE TABLE [sysdiagrams] (
 	[version] INTEGER,
 	PRIMARY KEY ([diagram_id])
 );
+
+-- EntryVw: one row per journal entry with its type and document names and its amount.
+-- EntryId … AttachFile come from Entry; EntryTypeAr/En from EntryType.ArabicName/EnglishName;
+-- DocumentTypeAr/En from DocumentType.ArabicName/EnglishName; Amount is the sum of the debits of
+-- the entry's EntryDetail lines in the local currency (LocalDebit), NULL when it has no lines.
+CREATE VIEW EntryVw AS
+SELECT e.EntryId, e.EntryNo, e.PreEntryNo, e.EntryDate, e.DocumentNo, e.DocumentDate,
+	e.EntryTypeId, e.DocumentTypeId, e.CompanyId, e.Posted, e.Notes, e.AttachFile,
+	et.EnglishName AS EntryTypeEn, et.ArabicName AS EntryTypeAr,
+	dt.EnglishName AS DocumentTypeEn, dt.ArabicName AS DocumentTypeAr,
+	(SELECT SUM(d.LocalDebit) FROM EntryDetail d WHERE d.EntryId = e.EntryId) AS Amount
+FROM Entry e
+LEFT JOIN EntryType et ON et.EntryTypeId = e.EntryTypeId
+LEFT JOIN DocumentType dt ON dt.DocumentTypeId = e.DocumentTypeId;
