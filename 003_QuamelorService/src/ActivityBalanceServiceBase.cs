@@ -151,7 +151,7 @@ namespace Quamelor.Service {
 		/// </summary>
 		public virtual List<ActivityBalance> GetByActivity(int activityId, int companyId) {
 			// An activity is identified by activity id plus company id, so both are needed.
-			return activityBalanceRepository.GetByActivity(activityId, companyId);
+			return activityBalanceRepository.GetByActivity(companyId, activityId);
 		}
 
 		/// <summary>

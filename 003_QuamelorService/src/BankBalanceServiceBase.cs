@@ -114,7 +114,7 @@ namespace Quamelor.Service
         {
             // The bank is matched within the given company, across all currencies and fiscal
             // years.
-            return this.bankBalanceRepository.GetByBank(bankId, companyId);
+            return this.bankBalanceRepository.GetByBank(companyId, bankId);
         }
         
         /// <summary>

@@ -72,7 +72,7 @@ namespace Quamelor.Service
 		/// </summary>
 		public virtual List<BankChequeBook> GetByBank(int bankId, int companyId)
 		{
-			return bankChequeBookRepository.GetByBank(bankId, companyId);
+			return bankChequeBookRepository.GetByBank(companyId, bankId);
 		}
 
 		public virtual void CommitChanges()

@@ -111,7 +111,7 @@ namespace Quamelor.Service
 
 		public virtual List<Quamelor.Entities.BoxBalance> GetByBox(int boxId, int companyId)
 		{
-			return boxBalanceRepository.GetByBox(boxId, companyId);		
+			return boxBalanceRepository.GetByBox(companyId, boxId);		
 		}
 		
 		public virtual List<Quamelor.Entities.BoxBalance> GetByCurrency(int currencyId)

@@ -141,8 +141,8 @@ namespace Quamelor.Service
         {
             return
                 this.branchBalanceRepository.GetByBranch(
-                    branchId,
-                    companyId);
+                    companyId,
+                    branchId);
         }
 
         public virtual List<BranchBalance> GetByCompany(int companyId)

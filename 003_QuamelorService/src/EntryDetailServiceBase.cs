@@ -133,13 +133,13 @@ namespace Quamelor.Service
         public virtual List<EntryDetail> GetByActivity(int activityId, int companyId)
         {
             // Results are scoped to both the activity and the company.
-            return entryDetailRepository.GetByActivity(activityId,companyId);
+            return entryDetailRepository.GetByActivity(companyId,activityId);
         }
         #endregion		
 				 #region GetByBranch
         public virtual List<EntryDetail> GetByBranch(int branchId, int companyId)
         {
-            return entryDetailRepository.GetByBranch(branchId,companyId);
+            return entryDetailRepository.GetByBranch(companyId,branchId);
         }
         #endregion		
 				 #region GetByCompany
@@ -152,7 +152,7 @@ namespace Quamelor.Service
 				 #region GetByCostCenter
         public virtual List<EntryDetail> GetByCostCenter(int costCenterId, int companyId)
         {
-            return entryDetailRepository.GetByCostCenter(costCenterId,companyId);
+            return entryDetailRepository.GetByCostCenter(companyId,costCenterId);
         }
         #endregion		
 				 #region GetByCurrency
@@ -174,19 +174,19 @@ namespace Quamelor.Service
 				 #region GetByFirstAnalysis
         public virtual List<EntryDetail> GetByFirstAnalysis(int firstAnalysisId, int companyId)
         {
-            return entryDetailRepository.GetByFirstAnalysis(firstAnalysisId,companyId);
+            return entryDetailRepository.GetByFirstAnalysis(companyId,firstAnalysisId);
         }
         #endregion		
 				 #region GetByProject
         public virtual List<EntryDetail> GetByProject(int projectId, int companyId)
         {
-            return entryDetailRepository.GetByProject(projectId,companyId);
+            return entryDetailRepository.GetByProject(companyId,projectId);
         }
         #endregion		
 				 #region GetBySecondAnalysis
         public virtual List<EntryDetail> GetBySecondAnalysis(int secondAnalysisId, int companyId)
         {
-            return entryDetailRepository.GetBySecondAnalysis(secondAnalysisId,companyId);
+            return entryDetailRepository.GetBySecondAnalysis(companyId,secondAnalysisId);
         }
         #endregion				
 	        /// <summary>

@@ -147,11 +147,11 @@ namespace Quamelor.Service
 		}
 		
 		/// <summary>
-		/// The analysis id comes first and the company second, and they are passed in that order.
+		/// The analysis id comes first and the company second; the repository takes the company first.
 		/// </summary>
 		public virtual List<Quamelor.Entities.FirstAnalysisBalance> GetByFirstAnalysis(int firstAnalysisId, int companyId)
 		{
-			return firstAnalysisBalanceRepository.GetByFirstAnalysis(firstAnalysisId, companyId);		
+			return firstAnalysisBalanceRepository.GetByFirstAnalysis(companyId, firstAnalysisId);		
 		}
 		
 		public virtual List<Quamelor.Entities.FirstAnalysisBalance> GetByFiscalYear(int fiscalYearId)

@@ -28,9 +28,9 @@ namespace Quamelor.Service
         /// </returns>
 		public virtual FirstAnalysis GetById(int companyId, int firstAnalysisId)
         {
-            // The key is composite. This method takes companyId first, but the repository call
-            // here passes firstAnalysisId first.
-            return firstAnalysisRepository.GetById(firstAnalysisId,companyId);			
+            // The key is composite. This method takes companyId first, and so does the repository
+            // call here.
+            return firstAnalysisRepository.GetById(companyId,firstAnalysisId);			
         }    
 
         /// <summary>

@@ -99,13 +99,13 @@ namespace Quamelor.Service
 		            /// </summary>
 		            public virtual List<PU_PurchaseInvoice> GetByBank(int companyId, int bankId)
 		            {
-			            return pU_PurchaseInvoiceRepository.GetByBank(companyId, bankId);
+			            return pU_PurchaseInvoiceRepository.GetByBank(bankId, companyId);
 		            }		/// <summary>
 		            /// Gets List&lt;PU_PurchaseInvoice&gt; as List&lt;PU_PurchaseInvoice&gt;.
 		            /// </summary>
 		            public virtual List<PU_PurchaseInvoice> GetByBox(int companyId, int boxId)
 		            {
-			            return pU_PurchaseInvoiceRepository.GetByBox(companyId, boxId);
+			            return pU_PurchaseInvoiceRepository.GetByBox(boxId, companyId);
 		            }		/// <summary>
 		            /// Gets List&lt;PU_PurchaseInvoice&gt; as List&lt;PU_PurchaseInvoice&gt;.
 		            /// </summary>
@@ -153,13 +153,13 @@ namespace Quamelor.Service
 		            {
 			            // The company id comes first here, the reverse of the customer-balance
 			            // lookup's order.
-			            return pU_PurchaseInvoiceRepository.GetByPU_Supplier(companyId, supplierId);
+			            return pU_PurchaseInvoiceRepository.GetByPU_Supplier(supplierId, companyId);
 		            }		/// <summary>
 		            /// Gets List&lt;PU_PurchaseInvoice&gt; as List&lt;PU_PurchaseInvoice&gt;.
 		            /// </summary>
 		            public virtual List<PU_PurchaseInvoice> GetByST_Store(int companyId, int storeId)
 		            {
-			            return pU_PurchaseInvoiceRepository.GetByST_Store(companyId, storeId);
+			            return pU_PurchaseInvoiceRepository.GetByST_Store(storeId, companyId);
 		            }
 		#endregion Methods
 		

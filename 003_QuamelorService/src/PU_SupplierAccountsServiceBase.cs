@@ -157,7 +157,7 @@ namespace Quamelor.Service
 		/// </summary>
 		public virtual List<PU_SupplierAccounts> GetByPU_Supplier(int supplierId, int companyId)
 		{
-			return pU_SupplierAccountsRepository.GetByPU_Supplier(supplierId, companyId);
+			return pU_SupplierAccountsRepository.GetByPU_Supplier(companyId, supplierId);
 		}
 		#endregion
 		

@@ -137,7 +137,7 @@ namespace Quamelor.Service
         {
             // The supplier is identified by both SupplierId and CompanyId, matching how they are
             // used together in the key.
-            return pU_SupplierBalanceRepository.GetByPU_Supplier(supplierId, companyId);
+            return pU_SupplierBalanceRepository.GetByPU_Supplier(companyId, supplierId);
         }
         
         /// <summary>

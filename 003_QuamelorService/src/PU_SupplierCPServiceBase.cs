@@ -83,12 +83,12 @@ namespace Quamelor.Service
 		}
 
 		/// <summary>
-		/// Both the supplier id and the company id are passed on in the same order they are
-		/// received.
+		/// Both the supplier id and the company id are passed on, company first as the repository
+		/// takes them.
 		/// </summary>
 		public virtual List<PU_SupplierCP> GetByPU_Supplier(int supplierId, int companyId)
 		{
-			return pU_SupplierCPRepository.GetByPU_Supplier(supplierId, companyId);
+			return pU_SupplierCPRepository.GetByPU_Supplier(companyId, supplierId);
 		}
 
 		public virtual void CommitChanges()

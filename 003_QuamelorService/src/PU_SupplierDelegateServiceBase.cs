@@ -98,12 +98,12 @@ namespace Quamelor.Service
         }
         
 		/// <summary>
-		/// Unlike the employee lookups, this call keeps the (supplierId, companyId) order without
-		/// swapping.
+		/// The repository takes (companyId, supplierId), so this call passes the two ids in that
+		/// order.
 		/// </summary>
 		virtual public List<PU_SupplierDelegate> GetByPU_Supplier(int supplierId, int companyId)
         {
-			return pU_SupplierDelegateRepository.GetByPU_Supplier(supplierId, companyId);
+			return pU_SupplierDelegateRepository.GetByPU_Supplier(companyId, supplierId);
         }
         
 		/// <summary>

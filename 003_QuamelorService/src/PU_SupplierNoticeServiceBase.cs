@@ -117,7 +117,7 @@ namespace Quamelor.Service
 		/// </summary>
 		public virtual List<PU_SupplierNotice> GetByPU_Supplier(int companyId, int supplierId)
 		{
-			return pU_SupplierNoticeRepository.GetByPU_Supplier(companyId, supplierId);
+			return pU_SupplierNoticeRepository.GetByPU_Supplier(supplierId, companyId);
 		}
 		#endregion
 		

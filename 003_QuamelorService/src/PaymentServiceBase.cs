@@ -131,14 +131,14 @@ namespace Quamelor.Service
 		#region FK_OPFPayment_FBanks
 		public virtual List<Payment> GetByBank(int companyId, int bankId)
 		{
-			return paymentRepository.GetByBank(companyId, bankId);
+			return paymentRepository.GetByBank(bankId, companyId);
 		}
 		#endregion
 		
 		#region FK_OPFPayment_FBox
 		public virtual List<Payment> GetByBox(int companyId, int boxId)
 		{
-			return paymentRepository.GetByBox(companyId, boxId);
+			return paymentRepository.GetByBox(boxId, companyId);
 		}
 		#endregion
 		

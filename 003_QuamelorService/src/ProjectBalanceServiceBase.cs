@@ -129,7 +129,7 @@ namespace Quamelor.Service
         public virtual List<ProjectBalance> GetByProject(int projectId, int companyId)
         {
 
-            return projectBalanceRepository.GetByProject(projectId, companyId);
+            return projectBalanceRepository.GetByProject(companyId, projectId);
         }
 
         /// <summary>

@@ -121,12 +121,12 @@ namespace Quamelor.Service
 
 		public virtual List<Receipt> GetByBank(int companyId, int bankId)
 		{
-			return receiptRepository.GetByBank(companyId, bankId);
+			return receiptRepository.GetByBank(bankId, companyId);
 		}
 
 		public virtual List<Receipt> GetByBox(int companyId, int boxId)
 		{
-			return receiptRepository.GetByBox(companyId, boxId);
+			return receiptRepository.GetByBox(boxId, companyId);
 		}
 
 		public virtual List<Receipt> GetByBranch(int companyId, int branchId)

@@ -158,12 +158,12 @@ namespace Quamelor.Service
 		}
 		
 		/// <summary>
-		/// Unlike the other lookups, the customer comes first and the company second, here and in
-		/// the repository.
+		/// Unlike the other lookups, the customer comes first and the company second here; the
+		/// repository takes the company first.
 		/// </summary>
 		public virtual List<Quamelor.Entities.SA_CustomerAccounts> GetBySA_Customer(int customerId, int companyId)
 		{
-			return sA_CustomerAccountsRepository.GetBySA_Customer(customerId, companyId);		
+			return sA_CustomerAccountsRepository.GetBySA_Customer(companyId, customerId);		
 		}
 		
 		public virtual List<Quamelor.Entities.SA_CustomerAccounts> GetBySecondAnalysis(int companyId, int secondAnalysisId)

@@ -113,9 +113,9 @@ namespace Quamelor.Service
 		            /// </summary>
 		            public virtual List<SA_CustomerBalance> GetBySA_Customer(int customerId, int companyId)
 		            {
-			            // The customer id comes before the company id here, and both are passed
-			            // through in that same order.
-			            return sA_CustomerBalanceRepository.GetBySA_Customer(customerId, companyId);
+			            // The customer id comes before the company id here; the repository takes the
+			            // company id first.
+			            return sA_CustomerBalanceRepository.GetBySA_Customer(companyId, customerId);
 		            }
 		#endregion Methods
 		

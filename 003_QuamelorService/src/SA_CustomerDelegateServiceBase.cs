@@ -70,7 +70,7 @@ namespace Quamelor.Service
         public virtual List<SA_CustomerDelegate> GetBySA_Customer(int customerId, int companyId)
         {
 
-            return sA_CustomerDelegateRepository.GetBySA_Customer(customerId, companyId);
+            return sA_CustomerDelegateRepository.GetBySA_Customer(companyId, customerId);
         }
 
         public virtual List<SA_CustomerDelegate> GetBySA_SalesDelegate(int salesDelegateId)

@@ -137,7 +137,7 @@ namespace Quamelor.Service
         {
             // The customer filter takes the company as well, so the same customer id is looked up
             // inside a single company.
-            return this.sA_CustomerNoticeRepository.GetBySA_Customer(companyId,customerId);
+            return this.sA_CustomerNoticeRepository.GetBySA_Customer(customerId,companyId);
         }
         
         /// <summary>

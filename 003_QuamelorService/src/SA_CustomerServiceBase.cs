@@ -114,7 +114,7 @@ namespace Quamelor.Service
         public virtual List<SA_Customer> GetBySA_SalesArea(int companyId, int salesAreaId)
         {
 
-            return sA_CustomerRepository.GetBySA_SalesArea(companyId, salesAreaId);
+            return sA_CustomerRepository.GetBySA_SalesArea(salesAreaId, companyId);
         }
 
         /// <summary>

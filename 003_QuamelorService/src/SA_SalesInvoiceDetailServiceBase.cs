@@ -112,7 +112,7 @@ namespace Quamelor.Service
         public virtual List<SA_SalesInvoiceDetail> GetByST_Item(int itemId, int companyId)
         {
             // Scoped by both item and company.
-            return sA_SalesInvoiceDetailRepository.GetByST_Item(itemId,companyId);
+            return sA_SalesInvoiceDetailRepository.GetByST_Item(companyId,itemId);
         }
         #endregion		
 				 #region GetByST_ItemUnit

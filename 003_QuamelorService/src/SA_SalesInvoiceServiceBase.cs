@@ -106,13 +106,13 @@ namespace Quamelor.Service
         public virtual List<SA_SalesInvoice> GetByBank(int companyId, int bankId)
         {
 
-            return sA_SalesInvoiceRepository.GetByBank(companyId, bankId);
+            return sA_SalesInvoiceRepository.GetByBank(bankId, companyId);
         }
 
         public virtual List<SA_SalesInvoice> GetByBox(int companyId, int boxId)
         {
 
-            return sA_SalesInvoiceRepository.GetByBox(companyId, boxId);
+            return sA_SalesInvoiceRepository.GetByBox(boxId, companyId);
         }
 
         public virtual List<SA_SalesInvoice> GetByCompany(int companyId)
@@ -142,7 +142,7 @@ namespace Quamelor.Service
         public virtual List<SA_SalesInvoice> GetBySA_Customer(int companyId, int customerId)
         {
 
-            return sA_SalesInvoiceRepository.GetBySA_Customer(companyId, customerId);
+            return sA_SalesInvoiceRepository.GetBySA_Customer(customerId, companyId);
         }
 
         public virtual List<SA_SalesInvoice> GetBySA_SalesDelegate(int salesDelegateId)
@@ -154,7 +154,7 @@ namespace Quamelor.Service
         public virtual List<SA_SalesInvoice> GetByST_Store(int companyId, int storeId)
         {
 
-            return sA_SalesInvoiceRepository.GetByST_Store(companyId, storeId);
+            return sA_SalesInvoiceRepository.GetByST_Store(storeId, companyId);
         }
 
         /// <summary>

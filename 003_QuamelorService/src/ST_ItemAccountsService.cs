@@ -186,11 +186,11 @@ namespace Quamelor.Service
             return sT_ItemAccountsRepository.GetBySecondAnalysis( companyId,  secondAnalysisId);
         }    
         /// <summary>
-        /// itemId comes before companyId, as in the repository call.
+        /// itemId comes before companyId, the reverse of the repository call.
         /// </summary>
         public virtual List<ST_ItemAccounts> GetByST_Item(int itemId, int companyId)
         {
-            return sT_ItemAccountsRepository.GetByST_Item( itemId,  companyId);
+            return sT_ItemAccountsRepository.GetByST_Item( companyId,  itemId);
         }    
 
         /// <summary>

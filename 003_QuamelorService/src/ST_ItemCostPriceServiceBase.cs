@@ -125,15 +125,15 @@ namespace Quamelor.Service {
 		public virtual List<ST_ItemCostPrice> GetByST_Item(int itemId, int companyId) {
 			// An item is identified by item id plus company id. The parameter order here is item
 			// first.
-			return sT_ItemCostPriceRepository.GetByST_Item(itemId, companyId);
+			return sT_ItemCostPriceRepository.GetByST_Item(companyId, itemId);
 		}
 
 		/// <summary>
 		/// Gets a list of ST_ItemCostPrice instances by ST_Store.
 		/// </summary>
 		public virtual List<ST_ItemCostPrice> GetByST_Store(int companyId, int storeId) {
-			// A store is identified per company, and company comes first in this call.
-			return sT_ItemCostPriceRepository.GetByST_Store(companyId, storeId);
+			// A store is identified per company, and the store id comes first in this call.
+			return sT_ItemCostPriceRepository.GetByST_Store(storeId, companyId);
 		}
 
 

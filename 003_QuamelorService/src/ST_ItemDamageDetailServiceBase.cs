@@ -84,7 +84,7 @@ namespace Quamelor.Service
 		
 		public virtual List<ST_ItemDamageDetail> GetByST_Item(int itemId, int companyId)
 		{
-							return  sT_ItemDamageDetailRepository.GetByST_Item(itemId, companyId);		
+							return  sT_ItemDamageDetailRepository.GetByST_Item(companyId, itemId);		
 		}
 		
 		/// <summary>

@@ -78,7 +78,7 @@ namespace Quamelor.Service
         public virtual List<ST_ItemPrice> GetByPriceType(int companyId, int priceTypeId)
         {
 
-            return sT_ItemPriceRepository.GetByPriceType(companyId, priceTypeId);
+            return sT_ItemPriceRepository.GetByPriceType(priceTypeId, companyId);
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace Quamelor.Service
         public virtual List<ST_ItemPrice> GetByST_Item(int itemId, int companyId)
         {
 
-            return sT_ItemPriceRepository.GetByST_Item(itemId, companyId);
+            return sT_ItemPriceRepository.GetByST_Item(companyId, itemId);
         }
 
         public virtual List<ST_ItemPrice> GetByST_ItemUnit(int itemUnitId)

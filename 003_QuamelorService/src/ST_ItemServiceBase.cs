@@ -132,7 +132,7 @@ namespace Quamelor.Service {
 		/// </summary>
 		public virtual List<ST_Item> GetByST_ItemGroup(int companyId, int itemGroupId) {
 			// An item group is scoped per company, so both ids are required.
-			return sT_ItemRepository.GetByST_ItemGroup(companyId, itemGroupId);
+			return sT_ItemRepository.GetByST_ItemGroup(itemGroupId, companyId);
 		}
 
 		/// <summary>

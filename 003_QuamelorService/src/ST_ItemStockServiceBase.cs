@@ -99,7 +99,7 @@ namespace Quamelor.Service
 		
 		public virtual List<ST_ItemStock> GetByST_Item(int itemId, int companyId)
 		{
-							return  sT_ItemStockRepository.GetByST_Item(itemId, companyId);		
+							return  sT_ItemStockRepository.GetByST_Item(companyId, itemId);		
 		}
 		
 		public virtual List<ST_ItemStock> GetByST_ItemUnit(int itemUnitId)
@@ -109,7 +109,7 @@ namespace Quamelor.Service
 		
 		public virtual List<ST_ItemStock> GetByST_Store(int companyId, int storeId)
 		{
-							return  sT_ItemStockRepository.GetByST_Store(companyId, storeId);		
+							return  sT_ItemStockRepository.GetByST_Store(storeId, companyId);		
 		}
 		
 		/// <summary>

@@ -74,7 +74,7 @@ namespace Quamelor.Service
 		/// </summary>
 		public virtual List<ST_ItemTransferDetail> GetByST_Item(int itemId, int companyId)
 		{
-			return sT_ItemTransferDetailRepository.GetByST_Item(itemId, companyId);
+			return sT_ItemTransferDetailRepository.GetByST_Item(companyId, itemId);
 		}
 
 		/// <summary>

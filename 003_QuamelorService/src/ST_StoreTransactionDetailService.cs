@@ -135,11 +135,11 @@ namespace Quamelor.Service
         }    
         public virtual List<ST_StoreTransactionDetail> GetByActivity(int companyId, int activityId)
         {
-            return sT_StoreTransactionDetailRepository.GetByActivity( companyId,  activityId);
+            return sT_StoreTransactionDetailRepository.GetByActivity( activityId,  companyId);
         }    
         public virtual List<ST_StoreTransactionDetail> GetByBranch(int companyId, int branchId)
         {
-            return sT_StoreTransactionDetailRepository.GetByBranch( companyId,  branchId);
+            return sT_StoreTransactionDetailRepository.GetByBranch( branchId,  companyId);
         }    
         public virtual List<ST_StoreTransactionDetail> GetByCompany(int companyId)
         {
@@ -147,26 +147,26 @@ namespace Quamelor.Service
         }    
         public virtual List<ST_StoreTransactionDetail> GetByCostCenter(int companyId, int costCenterId)
         {
-            return sT_StoreTransactionDetailRepository.GetByCostCenter( companyId,  costCenterId);
+            return sT_StoreTransactionDetailRepository.GetByCostCenter( costCenterId,  companyId);
         }    
         public virtual List<ST_StoreTransactionDetail> GetByFirstAnalysis(int companyId, int firstAnalysisId)
         {
-            return sT_StoreTransactionDetailRepository.GetByFirstAnalysis( companyId,  firstAnalysisId);
+            return sT_StoreTransactionDetailRepository.GetByFirstAnalysis( firstAnalysisId,  companyId);
         }    
         public virtual List<ST_StoreTransactionDetail> GetByProject(int companyId, int projectId)
         {
-            return sT_StoreTransactionDetailRepository.GetByProject( companyId,  projectId);
+            return sT_StoreTransactionDetailRepository.GetByProject( projectId,  companyId);
         }    
         public virtual List<ST_StoreTransactionDetail> GetBySecondAnalysis(int companyId, int secondAnalysisId)
         {
-            return sT_StoreTransactionDetailRepository.GetBySecondAnalysis( companyId,  secondAnalysisId);
+            return sT_StoreTransactionDetailRepository.GetBySecondAnalysis( secondAnalysisId,  companyId);
         }    
         /// <summary>
         /// The item filter takes itemId before companyId, the opposite of the filters above.
         /// </summary>
         public virtual List<ST_StoreTransactionDetail> GetByST_Item(int itemId, int companyId)
         {
-            return sT_StoreTransactionDetailRepository.GetByST_Item( itemId,  companyId);
+            return sT_StoreTransactionDetailRepository.GetByST_Item( companyId,  itemId);
         }    
         /// <summary>
         /// Filters by item unit alone, with no company argument.

@@ -122,8 +122,8 @@ namespace Quamelor.Service
 		/// <returns>ST_StoreTransaction collection.</returns>
 		public virtual List<ST_StoreTransaction> GetByST_Store(int storeId, int companyId)
 		{
-			// Store lookups are scoped to a company, with arguments passed in the same order.
-			return this.sT_StoreTransactionRepository.GetByST_Store(storeId, companyId);
+			// Store lookups are scoped to a company; the repository takes the company id first.
+			return this.sT_StoreTransactionRepository.GetByST_Store(companyId, storeId);
 		}
 		
 		/// <summary>

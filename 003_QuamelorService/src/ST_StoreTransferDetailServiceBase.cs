@@ -110,13 +110,13 @@ namespace Quamelor.Service
 		            /// </summary>
 		            public virtual List<ST_StoreTransferDetail> GetByActivity(int companyId, int activityId)
 		            {
-			            return sT_StoreTransferDetailRepository.GetByActivity(companyId, activityId);
+			            return sT_StoreTransferDetailRepository.GetByActivity(activityId, companyId);
 		            }		/// <summary>
 		            /// Gets List&lt;ST_StoreTransferDetail&gt; as List&lt;ST_StoreTransferDetail&gt;.
 		            /// </summary>
 		            public virtual List<ST_StoreTransferDetail> GetByBranch(int companyId, int branchId)
 		            {
-			            return sT_StoreTransferDetailRepository.GetByBranch(companyId, branchId);
+			            return sT_StoreTransferDetailRepository.GetByBranch(branchId, companyId);
 		            }		/// <summary>
 		            /// Gets List&lt;ST_StoreTransferDetail&gt; as List&lt;ST_StoreTransferDetail&gt;.
 		            /// </summary>
@@ -128,33 +128,33 @@ namespace Quamelor.Service
 		            /// </summary>
 		            public virtual List<ST_StoreTransferDetail> GetByCostCenter(int companyId, int costCenterId)
 		            {
-			            return sT_StoreTransferDetailRepository.GetByCostCenter(companyId, costCenterId);
+			            return sT_StoreTransferDetailRepository.GetByCostCenter(costCenterId, companyId);
 		            }		/// <summary>
 		            /// Gets List&lt;ST_StoreTransferDetail&gt; as List&lt;ST_StoreTransferDetail&gt;.
 		            /// </summary>
 		            public virtual List<ST_StoreTransferDetail> GetByFirstAnalysis(int companyId, int firstAnalysisId)
 		            {
-			            return sT_StoreTransferDetailRepository.GetByFirstAnalysis(companyId, firstAnalysisId);
+			            return sT_StoreTransferDetailRepository.GetByFirstAnalysis(firstAnalysisId, companyId);
 		            }		/// <summary>
 		            /// Gets List&lt;ST_StoreTransferDetail&gt; as List&lt;ST_StoreTransferDetail&gt;.
 		            /// </summary>
 		            public virtual List<ST_StoreTransferDetail> GetByProject(int companyId, int projectId)
 		            {
-			            return sT_StoreTransferDetailRepository.GetByProject(companyId, projectId);
+			            return sT_StoreTransferDetailRepository.GetByProject(projectId, companyId);
 		            }		/// <summary>
 		            /// Gets List&lt;ST_StoreTransferDetail&gt; as List&lt;ST_StoreTransferDetail&gt;.
 		            /// </summary>
 		            public virtual List<ST_StoreTransferDetail> GetBySecondAnalysis(int companyId, int secondAnalysisId)
 		            {
-			            return sT_StoreTransferDetailRepository.GetBySecondAnalysis(companyId, secondAnalysisId);
+			            return sT_StoreTransferDetailRepository.GetBySecondAnalysis(secondAnalysisId, companyId);
 		            }		/// <summary>
 		            /// Gets List&lt;ST_StoreTransferDetail&gt; as List&lt;ST_StoreTransferDetail&gt;.
 		            /// </summary>
 		            public virtual List<ST_StoreTransferDetail> GetByST_Item(int itemId, int companyId)
 		            {
-			            // Here the item id comes first and the company id second, the same order
-			            // as the repository call.
-			            return sT_StoreTransferDetailRepository.GetByST_Item(itemId, companyId);
+			            // Here the item id comes first and the company id second, the reverse
+			            // of the repository call.
+			            return sT_StoreTransferDetailRepository.GetByST_Item(companyId, itemId);
 		            }		/// <summary>
 		            /// Gets List&lt;ST_StoreTransferDetail&gt; as List&lt;ST_StoreTransferDetail&gt;.
 		            /// </summary>

@@ -30,9 +30,7 @@ namespace Quamelor.Service
         }
         public virtual SecondAnalysis GetById(int companyId, int secondAnalysisId)
         {
-            // The argument order given to the repository here is secondAnalysisId then companyId.
-            // This is the reverse of this method's own parameter order.
-            SecondAnalysis secondAnalysis = secondAnalysisRepository.GetById(secondAnalysisId, companyId);
+            SecondAnalysis secondAnalysis = secondAnalysisRepository.GetById(companyId, secondAnalysisId);
             return secondAnalysis;
         }
         public virtual List<SecondAnalysis> Find(string conditionString)
