@@ -71,12 +71,10 @@ namespace Dawliasoft.Sculpture.DAAB.Repository
 			}
 			else if (entity.EntityState == EntityState.Changed)
 			{
-				List<string> keys = Keys(type, connection, transaction);
-				List<PropertyInfo> values = columns.Where(c => !keys.Contains(c.Name, StringComparer.OrdinalIgnoreCase)).ToList();
-				command.CommandText = "UPDATE [" + type.Name + "] SET " + string.Join(", ", values.Select((c, i) => "[" + c.Name + "] = @p" + i)) + KeyCondition(command, entity, keys);
-				for (int i = 0; i < values.Count; i++)
+				command.CommandText = "UPDATE [" + type.Name + "] SET " + string.Join(", ", columns.Select((c, i) => "[" + c.Name + "] = @p" + i)) + KeyCondition(command, entity, Keys(type, connection, transaction));
+				for (int i = 0; i < columns.Count; i++)
 				{
-					AddParameter(command, "@p" + i, values[i].GetValue(entity));
+					AddParameter(command, "@p" + i, columns[i].GetValue(entity));
 				}
 			}
 			else
