@@ -28,37 +28,10 @@ namespace Quamelor.Entities
 			public Nullable<int> FamilyCategoryId;
 			public Nullable<DateTime> LastUpdated;
 
-			[NonSerialized]
-			private Company _company;
-
-			[NonSerialized]
-			private HR_Employee _hR_Employee;
-
-			[NonSerialized]
-			private HR_FamilyCategory _hR_FamilyCategory;
-
 			private List<HR_DependenBasicDocument> _hR_DependenBasicDocumentList;
 
 			private List<HR_DependentInsurance> _hR_DependentInsuranceList;
 
-
-			public Company Company
-			{
-				get { return _company; }
-				set	{ _company = value; }
-			}
-
-			public HR_Employee HR_Employee
-			{
-				get { return _hR_Employee; }
-				set	{ _hR_Employee = value; }
-			}
-
-			public HR_FamilyCategory HR_FamilyCategory
-			{
-				get { return _hR_FamilyCategory; }
-				set	{ _hR_FamilyCategory = value; }
-			}
 
 			public List<HR_DependenBasicDocument> HR_DependenBasicDocumentList
 			{
@@ -103,9 +76,6 @@ namespace Quamelor.Entities
 				copy.enDependentName = this.enDependentName;
 				copy.FamilyCategoryId = this.FamilyCategoryId;
 				copy.LastUpdated = this.LastUpdated;
-				copy.Company = this.Company;
-				copy.HR_Employee = this.HR_Employee;
-				copy.HR_FamilyCategory = this.HR_FamilyCategory;
 				copy.HR_DependenBasicDocumentList = this.HR_DependenBasicDocumentList;
 				copy.HR_DependentInsuranceList = this.HR_DependentInsuranceList;
 				return copy;
@@ -151,38 +121,6 @@ namespace Quamelor.Entities
 			this._originalData = new HR_EmployeeDependentEntityData();
 		}
 
-		public HR_EmployeeDependent(int employeeDependentId, string arDependentName, Nullable<int> companyId, Nullable<DateTime> created, Nullable<DateTime> dependentBirthDate, string employeeId, string enDependentName, Nullable<int> familyCategoryId, Nullable<DateTime> lastUpdated)
-		{
-			this._entityData = new HR_EmployeeDependentEntityData();
-			this._originalData = new HR_EmployeeDependentEntityData();
-
-			this._entityData.EmployeeDependentId = employeeDependentId;
-			this._entityData.arDependentName = arDependentName;
-			this._entityData.CompanyId = companyId;
-			this._entityData.Created = created;
-			this._entityData.DependentBirthDate = dependentBirthDate;
-			this._entityData.EmployeeId = employeeId;
-			this._entityData.enDependentName = enDependentName;
-			this._entityData.FamilyCategoryId = familyCategoryId;
-			this._entityData.LastUpdated = lastUpdated;
-		}
-
-		public static HR_EmployeeDependent CreateHR_EmployeeDependent(int employeeDependentId, string arDependentName, Nullable<int> companyId, Nullable<DateTime> created, Nullable<DateTime> dependentBirthDate, string employeeId, string enDependentName, Nullable<int> familyCategoryId, Nullable<DateTime> lastUpdated)
-		{
-			var entityData = new HR_EmployeeDependent();
-
-			entityData._entityData.EmployeeDependentId = employeeDependentId;
-			entityData._entityData.arDependentName = arDependentName;
-			entityData._entityData.CompanyId = companyId;
-			entityData._entityData.Created = created;
-			entityData._entityData.DependentBirthDate = dependentBirthDate;
-			entityData._entityData.EmployeeId = employeeId;
-			entityData._entityData.enDependentName = enDependentName;
-			entityData._entityData.FamilyCategoryId = familyCategoryId;
-			entityData._entityData.LastUpdated = lastUpdated;
-
-			return entityData;
-		}
 		#region Public Properties
 
 		public int EmployeeDependentId
@@ -242,10 +180,6 @@ namespace Quamelor.Entities
 				{
 					SendPropertyChanging();
 					this._entityData.CompanyId = value;
-					if (_entityData.Company != null)
-					{
-						_entityData.Company = null;
-					}
 					SendPropertyChanged("CompanyId");
 					if (this._entityState == EntityState.Unchanged)
 					{
@@ -304,10 +238,6 @@ namespace Quamelor.Entities
 				{
 					SendPropertyChanging();
 					this._entityData.EmployeeId = value;
-					if (_entityData.HR_Employee != null)
-					{
-						_entityData.HR_Employee = null;
-					}
 					SendPropertyChanged("EmployeeId");
 					if (this._entityState == EntityState.Unchanged)
 					{
@@ -347,10 +277,6 @@ namespace Quamelor.Entities
 				{
 					SendPropertyChanging();
 					this._entityData.FamilyCategoryId = value;
-					if (_entityData.HR_FamilyCategory != null)
-					{
-						_entityData.HR_FamilyCategory = null;
-					}
 					SendPropertyChanged("FamilyCategoryId");
 					if (this._entityState == EntityState.Unchanged)
 					{
@@ -379,64 +305,6 @@ namespace Quamelor.Entities
 			}
 		}
 
-		public Company Company
-		{
-			get { return _entityData.Company; }
-
-			set
-			{
-				if (_entityData.Company != value)
-				{
-					SendPropertyChanging();
-					_entityData.Company = value;
-					SendPropertyChanged("Company");
-					if (value != null)
-					{
-						CompanyId = value.CompanyId;
-					}
-				}
-			}
-		}
-
-		public HR_Employee HR_Employee
-		{
-			get { return _entityData.HR_Employee; }
-
-			set
-			{
-				if (_entityData.HR_Employee != value)
-				{
-					SendPropertyChanging();
-					_entityData.HR_Employee = value;
-					SendPropertyChanged("HR_Employee");
-					if (value != null)
-					{
-						EmployeeId = value.EmployeeId;
-						CompanyId = value.CompanyId;
-					}
-				}
-			}
-		}
-
-		public HR_FamilyCategory HR_FamilyCategory
-		{
-			get { return _entityData.HR_FamilyCategory; }
-
-			set
-			{
-				if (_entityData.HR_FamilyCategory != value)
-				{
-					SendPropertyChanging();
-					_entityData.HR_FamilyCategory = value;
-					SendPropertyChanged("HR_FamilyCategory");
-					if (value != null)
-					{
-						FamilyCategoryId = value.FamilyCategoryId;
-					}
-				}
-			}
-		}
-
 		public List<HR_DependenBasicDocument> HR_DependenBasicDocumentList
 		{
 			get { return _entityData.HR_DependenBasicDocumentList; }
@@ -450,11 +318,6 @@ namespace Quamelor.Entities
 		}
 
 		#endregion
-
-		public HR_EmployeeDependentEntityData OriginalData
-		{
-			get { return this._originalData; }
-		}
 
 		/// <summary>
 		/// Copy a HR_EmployeeDependent object

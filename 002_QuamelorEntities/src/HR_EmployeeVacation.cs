@@ -32,35 +32,8 @@ namespace Quamelor.Entities
 			public Nullable<int> VacationTypeId;
 			public Nullable<bool> IsUsed;
 
-			[NonSerialized]
-			private Company _company;
-
-			[NonSerialized]
-			private HR_Employee _hR_Employee;
-
-			[NonSerialized]
-			private HR_VacationType _hR_VacationType;
-
 			private List<HR_VacationBalanceDetail> _hR_VacationBalanceDetailList;
 
-
-			public Company Company
-			{
-				get { return _company; }
-				set	{ _company = value; }
-			}
-
-			public HR_Employee HR_Employee
-			{
-				get { return _hR_Employee; }
-				set	{ _hR_Employee = value; }
-			}
-
-			public HR_VacationType HR_VacationType
-			{
-				get { return _hR_VacationType; }
-				set	{ _hR_VacationType = value; }
-			}
 
 			public List<HR_VacationBalanceDetail> HR_VacationBalanceDetailList
 			{
@@ -96,9 +69,6 @@ namespace Quamelor.Entities
 				copy.ToDate = this.ToDate;
 				copy.VacationTypeId = this.VacationTypeId;
 				copy.IsUsed = this.IsUsed;
-				copy.Company = this.Company;
-				copy.HR_Employee = this.HR_Employee;
-				copy.HR_VacationType = this.HR_VacationType;
 				copy.HR_VacationBalanceDetailList = this.HR_VacationBalanceDetailList;
 				return copy;
 			}
@@ -146,46 +116,6 @@ namespace Quamelor.Entities
 			this._originalData = new HR_EmployeeVacationEntityData();
 		}
 
-		public HR_EmployeeVacation(int employeeVacationId, Nullable<int> companyId, Nullable<DateTime> created, string description, string employeeId, Nullable<DateTime> fromDate, Nullable<bool> isFixed, Nullable<DateTime> lastUpdated, Nullable<int> noOfDays, Nullable<bool> salaryExpose, Nullable<DateTime> toDate, Nullable<int> vacationTypeId, Nullable<bool> isUsed)
-		{
-			this._entityData = new HR_EmployeeVacationEntityData();
-			this._originalData = new HR_EmployeeVacationEntityData();
-
-			this._entityData.EmployeeVacationId = employeeVacationId;
-			this._entityData.CompanyId = companyId;
-			this._entityData.Created = created;
-			this._entityData.Description = description;
-			this._entityData.EmployeeId = employeeId;
-			this._entityData.FromDate = fromDate;
-			this._entityData.IsFixed = isFixed;
-			this._entityData.LastUpdated = lastUpdated;
-			this._entityData.NoOfDays = noOfDays;
-			this._entityData.SalaryExpose = salaryExpose;
-			this._entityData.ToDate = toDate;
-			this._entityData.VacationTypeId = vacationTypeId;
-			this._entityData.IsUsed = isUsed;
-		}
-
-		public static HR_EmployeeVacation CreateHR_EmployeeVacation(int employeeVacationId, Nullable<int> companyId, Nullable<DateTime> created, string description, string employeeId, Nullable<DateTime> fromDate, Nullable<bool> isFixed, Nullable<DateTime> lastUpdated, Nullable<int> noOfDays, Nullable<bool> salaryExpose, Nullable<DateTime> toDate, Nullable<int> vacationTypeId, Nullable<bool> isUsed)
-		{
-			var entityData = new HR_EmployeeVacation();
-
-			entityData._entityData.EmployeeVacationId = employeeVacationId;
-			entityData._entityData.CompanyId = companyId;
-			entityData._entityData.Created = created;
-			entityData._entityData.Description = description;
-			entityData._entityData.EmployeeId = employeeId;
-			entityData._entityData.FromDate = fromDate;
-			entityData._entityData.IsFixed = isFixed;
-			entityData._entityData.LastUpdated = lastUpdated;
-			entityData._entityData.NoOfDays = noOfDays;
-			entityData._entityData.SalaryExpose = salaryExpose;
-			entityData._entityData.ToDate = toDate;
-			entityData._entityData.VacationTypeId = vacationTypeId;
-			entityData._entityData.IsUsed = isUsed;
-
-			return entityData;
-		}
 		#region Public Properties
 
 		public int EmployeeVacationId
@@ -221,10 +151,6 @@ namespace Quamelor.Entities
 				{
 					SendPropertyChanging();
 					this._entityData.CompanyId = value;
-					if (_entityData.Company != null)
-					{
-						_entityData.Company = null;
-					}
 					SendPropertyChanged("CompanyId");
 					if (this._entityState == EntityState.Unchanged)
 					{
@@ -284,10 +210,6 @@ namespace Quamelor.Entities
 				{
 					SendPropertyChanging();
 					this._entityData.EmployeeId = value;
-					if (_entityData.HR_Employee != null)
-					{
-						_entityData.HR_Employee = null;
-					}
 					SendPropertyChanged("EmployeeId");
 					if (this._entityState == EntityState.Unchanged)
 					{
@@ -421,10 +343,6 @@ namespace Quamelor.Entities
 				{
 					SendPropertyChanging();
 					this._entityData.VacationTypeId = value;
-					if (_entityData.HR_VacationType != null)
-					{
-						_entityData.HR_VacationType = null;
-					}
 					SendPropertyChanged("VacationTypeId");
 					if (this._entityState == EntityState.Unchanged)
 					{
@@ -453,64 +371,6 @@ namespace Quamelor.Entities
 			}
 		}
 
-		public Company Company
-		{
-			get { return _entityData.Company; }
-
-			set
-			{
-				if (_entityData.Company != value)
-				{
-					SendPropertyChanging();
-					_entityData.Company = value;
-					SendPropertyChanged("Company");
-					if (value != null)
-					{
-						CompanyId = value.CompanyId;
-					}
-				}
-			}
-		}
-
-		public HR_Employee HR_Employee
-		{
-			get { return _entityData.HR_Employee; }
-
-			set
-			{
-				if (_entityData.HR_Employee != value)
-				{
-					SendPropertyChanging();
-					_entityData.HR_Employee = value;
-					SendPropertyChanged("HR_Employee");
-					if (value != null)
-					{
-						EmployeeId = value.EmployeeId;
-						CompanyId = value.CompanyId;
-					}
-				}
-			}
-		}
-
-		public HR_VacationType HR_VacationType
-		{
-			get { return _entityData.HR_VacationType; }
-
-			set
-			{
-				if (_entityData.HR_VacationType != value)
-				{
-					SendPropertyChanging();
-					_entityData.HR_VacationType = value;
-					SendPropertyChanged("HR_VacationType");
-					if (value != null)
-					{
-						VacationTypeId = value.VacationTypeId;
-					}
-				}
-			}
-		}
-
 		public List<HR_VacationBalanceDetail> HR_VacationBalanceDetailList
 		{
 			get { return _entityData.HR_VacationBalanceDetailList; }
@@ -518,11 +378,6 @@ namespace Quamelor.Entities
 		}
 
 		#endregion
-
-		public HR_EmployeeVacationEntityData OriginalData
-		{
-			get { return this._originalData; }
-		}
 
 		/// <summary>
 		/// Copy a HR_EmployeeVacation object

@@ -24,68 +24,6 @@ namespace Quamelor.Entities
 			_originalData = new SA_SalesInvoiceEntityData();
 		}
 		#endregion
-
-		#region Full
-		public SA_SalesInvoice(int salesInvoiceId, System.Nullable<int> bankId, System.Nullable<int> boxId, int companyId, int currencyId, int customerId, int delegateId, decimal discountValue, System.Nullable<DateTime> dueDate, decimal extraCharges, DateTime invoiceDate, int invoiceSerial, int invoiceStatusId, decimal localTotalValue, string notes, decimal paymentValue, int paymenTypeId, decimal pureValue, int storeId, decimal totalValue)
-		{
-			_entityData = new SA_SalesInvoiceEntityData();
-			_originalData = new SA_SalesInvoiceEntityData();
-
-			_entityData.SalesInvoiceId = salesInvoiceId;
-			_entityData.BankId = bankId;
-			_entityData.BoxId = boxId;
-			_entityData.CompanyId = companyId;
-			_entityData.CurrencyId = currencyId;
-			_entityData.CustomerId = customerId;
-			_entityData.DelegateId = delegateId;
-			_entityData.DiscountValue = discountValue;
-			_entityData.DueDate = dueDate;
-			_entityData.ExtraCharges = extraCharges;
-			_entityData.InvoiceDate = invoiceDate;
-			_entityData.InvoiceSerial = invoiceSerial;
-			_entityData.InvoiceStatusId = invoiceStatusId;
-			_entityData.LocalTotalValue = localTotalValue;
-			_entityData.Notes = notes;
-			_entityData.PaymentValue = paymentValue;
-			_entityData.PaymenTypeId = paymenTypeId;
-			_entityData.PureValue = pureValue;
-			_entityData.StoreId = storeId;
-			_entityData.TotalValue = totalValue;
-		}
-		#endregion
-		#endregion
-		#region Factory Methods
-
-		#region Static
-		public static SA_SalesInvoice CreateSA_SalesInvoice(int salesInvoiceId, System.Nullable<int> bankId, System.Nullable<int> boxId, int companyId, int currencyId, int customerId, int delegateId, decimal discountValue, System.Nullable<DateTime> dueDate, decimal extraCharges, DateTime invoiceDate, int invoiceSerial, int invoiceStatusId, decimal localTotalValue, string notes, decimal paymentValue, int paymenTypeId, decimal pureValue, int storeId, decimal totalValue)
-		{
-			SA_SalesInvoice _sA_SalesInvoice;
-			_sA_SalesInvoice = new SA_SalesInvoice();
-
-			_sA_SalesInvoice._entityData.SalesInvoiceId = salesInvoiceId;
-			_sA_SalesInvoice._entityData.BankId = bankId;
-			_sA_SalesInvoice._entityData.BoxId = boxId;
-			_sA_SalesInvoice._entityData.CompanyId = companyId;
-			_sA_SalesInvoice._entityData.CurrencyId = currencyId;
-			_sA_SalesInvoice._entityData.CustomerId = customerId;
-			_sA_SalesInvoice._entityData.DelegateId = delegateId;
-			_sA_SalesInvoice._entityData.DiscountValue = discountValue;
-			_sA_SalesInvoice._entityData.DueDate = dueDate;
-			_sA_SalesInvoice._entityData.ExtraCharges = extraCharges;
-			_sA_SalesInvoice._entityData.InvoiceDate = invoiceDate;
-			_sA_SalesInvoice._entityData.InvoiceSerial = invoiceSerial;
-			_sA_SalesInvoice._entityData.InvoiceStatusId = invoiceStatusId;
-			_sA_SalesInvoice._entityData.LocalTotalValue = localTotalValue;
-			_sA_SalesInvoice._entityData.Notes = notes;
-			_sA_SalesInvoice._entityData.PaymentValue = paymentValue;
-			_sA_SalesInvoice._entityData.PaymenTypeId = paymenTypeId;
-			_sA_SalesInvoice._entityData.PureValue = pureValue;
-			_sA_SalesInvoice._entityData.StoreId = storeId;
-			_sA_SalesInvoice._entityData.TotalValue = totalValue;
-
-			return _sA_SalesInvoice;
-		}
-		#endregion
 		#endregion
 		#region Private Properties
 
@@ -187,33 +125,6 @@ namespace Quamelor.Entities
 					SendPropertyChanging();
 
 					_entityData.CompanyId = value;
-					// lazy loading related rows
-
-					if (_entityData.Bank != null)
-					{
-						_entityData.Bank = null;
-					}
-
-					if (_entityData.Box != null)
-					{
-						_entityData.Box = null;
-					}
-
-					if (_entityData.Company != null)
-					{
-						_entityData.Company = null;
-					}
-
-					if (_entityData.SA_Customer != null)
-					{
-						_entityData.SA_Customer = null;
-					}
-
-					if (_entityData.ST_Store != null)
-					{
-						_entityData.ST_Store = null;
-					}
-
 					SendPropertyChanged("CompanyId");
 
 					if (_entityState == EntityState.Unchanged) _entityState = EntityState.Changed;
@@ -234,13 +145,6 @@ namespace Quamelor.Entities
 					SendPropertyChanging();
 
 					_entityData.CurrencyId = value;
-					// lazy loading related rows
-
-					if (_entityData.Currency != null)
-					{
-						_entityData.Currency = null;
-					}
-
 					SendPropertyChanged("CurrencyId");
 
 					if (_entityState == EntityState.Unchanged) _entityState = EntityState.Changed;
@@ -281,13 +185,6 @@ namespace Quamelor.Entities
 					SendPropertyChanging();
 
 					_entityData.DelegateId = value;
-					// lazy loading related rows
-
-					if (_entityData.SA_SalesDelegate != null)
-					{
-						_entityData.SA_SalesDelegate = null;
-					}
-
 					SendPropertyChanged("DelegateId");
 
 					if (_entityState == EntityState.Unchanged) _entityState = EntityState.Changed;
@@ -408,13 +305,6 @@ namespace Quamelor.Entities
 					SendPropertyChanging();
 
 					_entityData.InvoiceStatusId = value;
-					// lazy loading related rows
-
-					if (_entityData.InvoiceStatus != null)
-					{
-						_entityData.InvoiceStatus = null;
-					}
-
 					SendPropertyChanged("InvoiceStatusId");
 
 					if (_entityState == EntityState.Unchanged) _entityState = EntityState.Changed;
@@ -496,13 +386,6 @@ namespace Quamelor.Entities
 					SendPropertyChanging();
 
 					_entityData.PaymenTypeId = value;
-					// lazy loading related rows
-
-					if (_entityData.PaymentType != null)
-					{
-						_entityData.PaymentType = null;
-					}
-
 					SendPropertyChanged("PaymenTypeId");
 
 					if (_entityState == EntityState.Unchanged) _entityState = EntityState.Changed;
@@ -572,165 +455,10 @@ namespace Quamelor.Entities
 		#endregion
 
 		#region Linked Properties
-		public Bank Bank
-		{
-			get { return _entityData.Bank; }
-			set
-			{
-				if (_entityData.Bank != value)
-				{
-					SendPropertyChanging();
-					_entityData.Bank = value;
-					SendPropertyChanged("Bank");
-
-					if (value != null)
-					{
-						this.CompanyId = value.CompanyId;
-						this.BankId = value.BankId;
-					}
-				}
-			}
-		}
-
-		public Box Box
-		{
-			get { return _entityData.Box; }
-			set
-			{
-				if (_entityData.Box != value)
-				{
-					SendPropertyChanging();
-					_entityData.Box = value;
-					SendPropertyChanged("Box");
-
-					if (value != null)
-					{
-						this.CompanyId = value.CompanyId;
-						this.BoxId = value.BoxId;
-					}
-				}
-			}
-		}
-
-		public Company Company
-		{
-			get { return _entityData.Company; }
-			set
-			{
-				if (_entityData.Company != value)
-				{
-					SendPropertyChanging();
-					_entityData.Company = value;
-					SendPropertyChanged("Company");
-
-					if (value != null)
-					{
-						this.CompanyId = value.CompanyId;
-					}
-				}
-			}
-		}
-
-		public Currency Currency
-		{
-			get { return _entityData.Currency; }
-			set
-			{
-				if (_entityData.Currency != value)
-				{
-					SendPropertyChanging();
-					_entityData.Currency = value;
-					SendPropertyChanged("Currency");
-
-					if (value != null)
-					{
-						this.CurrencyId = value.CurrencyId;
-					}
-				}
-			}
-		}
-
-		public InvoiceStatus InvoiceStatus
-		{
-			get { return _entityData.InvoiceStatus; }
-			set
-			{
-				if (_entityData.InvoiceStatus != value)
-				{
-					SendPropertyChanging();
-					_entityData.InvoiceStatus = value;
-					SendPropertyChanged("InvoiceStatus");
-
-					if (value != null)
-					{
-						this.InvoiceStatusId = value.InvoiceStatusId;
-					}
-				}
-			}
-		}
-
-		public PaymentType PaymentType
-		{
-			get { return _entityData.PaymentType; }
-			set
-			{
-				if (_entityData.PaymentType != value)
-				{
-					SendPropertyChanging();
-					_entityData.PaymentType = value;
-					SendPropertyChanged("PaymentType");
-
-					if (value != null)
-					{
-						this.PaymenTypeId = value.PaymentTypeId;
-					}
-				}
-			}
-		}
-
-		public SA_Customer SA_Customer
-		{
-			get { return _entityData.SA_Customer; }
-			set
-			{
-				if (_entityData.SA_Customer != value)
-				{
-					SendPropertyChanging();
-					_entityData.SA_Customer = value;
-					SendPropertyChanged("SA_Customer");
-
-					if (value != null)
-					{
-						this.CompanyId = value.CompanyId;
-						this.CustomerId = value.CustomerId;
-					}
-				}
-			}
-		}
-
 		public List<SA_CustomerNoticeDetail> SA_CustomerNoticeDetailList
 		{
 			get { return _entityData.SA_CustomerNoticeDetailList; }
 			set { _entityData.SA_CustomerNoticeDetailList = value; }
-		}
-
-		public SA_SalesDelegate SA_SalesDelegate
-		{
-			get { return _entityData.SA_SalesDelegate; }
-			set
-			{
-				if (_entityData.SA_SalesDelegate != value)
-				{
-					SendPropertyChanging();
-					_entityData.SA_SalesDelegate = value;
-					SendPropertyChanged("SA_SalesDelegate");
-
-					if (value != null)
-					{
-						this.DelegateId = value.SalesDelegateId;
-					}
-				}
-			}
 		}
 
 		public List<SA_SalesInvoiceDetail> SA_SalesInvoiceDetailList
@@ -743,33 +471,6 @@ namespace Quamelor.Entities
 		{
 			get { return _entityData.SA_SalesReturnList; }
 			set { _entityData.SA_SalesReturnList = value; }
-		}
-
-		public ST_Store ST_Store
-		{
-			get { return _entityData.ST_Store; }
-			set
-			{
-				if (_entityData.ST_Store != value)
-				{
-					SendPropertyChanging();
-					_entityData.ST_Store = value;
-					SendPropertyChanged("ST_Store");
-
-					if (value != null)
-					{
-						this.CompanyId = value.CompanyId;
-						this.StoreId = value.StoreId;
-					}
-				}
-			}
-		}
-		#endregion
-
-		#region Original Data Properties
-		public SA_SalesInvoiceEntityData OriginalData
-		{
-			get { return _originalData; }
 		}
 		#endregion
 
@@ -1196,63 +897,12 @@ namespace Quamelor.Entities
 			public System.Decimal PureValue;
 			public System.Int32 StoreId;
 			public System.Decimal TotalValue;
-			private Bank _bank = null;
-			private Box _box = null;
-			private Company _company = null;
-			private Currency _currency = null;
-			private InvoiceStatus _invoiceStatus = null;
-			private PaymentType _paymentType = null;
-			private SA_Customer _sA_Customer = null;
 			private List<SA_CustomerNoticeDetail> _sA_CustomerNoticeDetailList = null;
-			private SA_SalesDelegate _sA_SalesDelegate = null;
 			private List<SA_SalesInvoiceDetail> _sA_SalesInvoiceDetailList = null;
 			private List<SA_SalesReturn> _sA_SalesReturnList = null;
-			private ST_Store _sT_Store = null;
 			#endregion
 
 			#region Public Properties
-
-			public Bank Bank
-			{
-				get { return _bank; }
-				set { _bank = value; }
-			}
-
-			public Box Box
-			{
-				get { return _box; }
-				set { _box = value; }
-			}
-
-			public Company Company
-			{
-				get { return _company; }
-				set { _company = value; }
-			}
-
-			public Currency Currency
-			{
-				get { return _currency; }
-				set { _currency = value; }
-			}
-
-			public InvoiceStatus InvoiceStatus
-			{
-				get { return _invoiceStatus; }
-				set { _invoiceStatus = value; }
-			}
-
-			public PaymentType PaymentType
-			{
-				get { return _paymentType; }
-				set { _paymentType = value; }
-			}
-
-			public SA_Customer SA_Customer
-			{
-				get { return _sA_Customer; }
-				set { _sA_Customer = value; }
-			}
 
 			public List<SA_CustomerNoticeDetail> SA_CustomerNoticeDetailList
 			{
@@ -1265,12 +915,6 @@ namespace Quamelor.Entities
 					return _sA_CustomerNoticeDetailList;
 				}
 				set { _sA_CustomerNoticeDetailList = value; }
-			}
-
-			public SA_SalesDelegate SA_SalesDelegate
-			{
-				get { return _sA_SalesDelegate; }
-				set { _sA_SalesDelegate = value; }
 			}
 
 			public List<SA_SalesInvoiceDetail> SA_SalesInvoiceDetailList
@@ -1297,12 +941,6 @@ namespace Quamelor.Entities
 					return _sA_SalesReturnList;
 				}
 				set { _sA_SalesReturnList = value; }
-			}
-
-			public ST_Store ST_Store
-			{
-				get { return _sT_Store; }
-				set { _sT_Store = value; }
 			}
 			#endregion
 
@@ -1331,18 +969,9 @@ namespace Quamelor.Entities
 				_target.PureValue = this.PureValue;
 				_target.StoreId = this.StoreId;
 				_target.TotalValue = this.TotalValue;
-				_target.Bank = this.Bank;
-				_target.Box = this.Box;
-				_target.Company = this.Company;
-				_target.Currency = this.Currency;
-				_target.InvoiceStatus = this.InvoiceStatus;
-				_target.PaymentType = this.PaymentType;
-				_target.SA_Customer = this.SA_Customer;
 				_target.SA_CustomerNoticeDetailList = this.SA_CustomerNoticeDetailList;
-				_target.SA_SalesDelegate = this.SA_SalesDelegate;
 				_target.SA_SalesInvoiceDetailList = this.SA_SalesInvoiceDetailList;
 				_target.SA_SalesReturnList = this.SA_SalesReturnList;
-				_target.ST_Store = this.ST_Store;
 
 				return _target;
 			}
