@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+using Dawliasoft.Sculpture.DAAB.Entities;
+using Quamelor.Entities;
+using Xunit;
+
+namespace Quamelor.Tests
+{
+	/// <summary>
+	/// Job 12: tracking edits on an entity.
+	/// </summary>
+	public class Job12TrackingEditsTests
+	{
+		[Fact]
+		public void EditIsTrackedThenCancelledOrAccepted()
+		{
+			AccountType accountType = new AccountType { AccountTypeId = 1, ArabicName = "A", EnglishName = "Assets" };
+			accountType.AcceptChanges();
+			Assert.Equal(EntityState.Unchanged, accountType.EntityState);
+			Assert.False(accountType.HasDataChanged());
+
+			List<string> events = new List<string>();
+			accountType.PropertyChanging += (sender, e) => events.Add("changing " + e.PropertyName + " from " + ((AccountType)sender).EnglishName);
+			accountType.PropertyChanged += (sender, e) => events.Add("changed " + e.PropertyName + " to " + ((AccountType)sender).EnglishName);
+			accountType.EnglishName = "Current assets";
+			accountType.EnglishName = "Current assets";
+
+			Assert.Equal(new[] { "changing EnglishName from Assets", "changed EnglishName to Current assets" }, events);
+			Assert.Equal(EntityState.Changed, accountType.EntityState);
+			Assert.True(accountType.HasDataChanged());
+			Assert.Equal(new[] { "EnglishName" }, accountType.ChangedProperties());
+			Assert.True(accountType.EqualOriginal(new AccountType { AccountTypeId = 1, ArabicName = "A", EnglishName = "Assets" }));
+
+			accountType.CancelChanges();
+			Assert.Equal("Assets", accountType.EnglishName);
+			Assert.Equal(EntityState.Unchanged, accountType.EntityState);
+			Assert.Empty(accountType.ChangedProperties());
+
+			accountType.ArabicName = "B";
+			accountType.AcceptChanges();
+			Assert.Equal("B", accountType.ArabicName);
+			Assert.Equal(EntityState.Unchanged, accountType.EntityState);
+			Assert.False(accountType.HasDataChanged());
+			Assert.True(accountType.EqualOriginal(new AccountType { AccountTypeId = 1, ArabicName = "B", EnglishName = "Assets" }));
+		}
+
+		[Fact]
+		public void CopyIsEqualAndKeyReachesLoadedChildren()
+		{
+			AccountType accountType = new AccountType { AccountTypeId = 1, EnglishName = "Assets" };
+			accountType.AcceptChanges();
+			accountType.EnglishName = "Current assets";
+
+			AccountType copy = accountType.Copy();
+			Assert.True(copy.Equals(accountType));
+			Assert.Equal(EntityState.Changed, copy.EntityState);
+			Assert.Equal(new[] { "EnglishName" }, copy.ChangedProperties());
+			copy.EnglishName = "Fixed assets";
+			Assert.Equal("Current assets", accountType.EnglishName);
+			Assert.False(copy.Equals(accountType));
+			Assert.True(((AccountType)accountType.Clone()).Equals(accountType));
+
+			Account cash = new Account { AccountId = "11", CompanyId = 1, AccountTypeId = 1 };
+			Account bank = new Account { AccountId = "12", CompanyId = 1, AccountTypeId = 1 };
+			accountType.AccountList = new List<Account> { cash, bank };
+			accountType.AccountTypeId = 7;
+			Assert.Equal(7, cash.AccountTypeId);
+			Assert.Equal(7, bank.AccountTypeId);
+		}
+	}
+}
