@@ -79,7 +79,7 @@ namespace Quamelor.Service
 		/// </summary>
 		public virtual List<Activity> GetByParentActivity(int activityId, int companyId)
 		{
-			return activityRepository.GetByParentActivity(activityId, companyId);
+			return activityRepository.GetByParentActivity(companyId, activityId);
 		}
 
 		public virtual List<Activity> GetByCompany(int companyId)

@@ -122,23 +122,23 @@ namespace Quamelor.Service
         }
 
         /// <summary>
-        /// The remaining GetBy methods pass companyId first on both sides, limiting results to one
-        /// company.
+        /// The remaining GetBy methods take companyId first here but pass it second, as the
+        /// repository takes it, limiting results to one company.
         /// </summary>
         public virtual List<Bank> GetByActivity(int companyId, int activityId)
         {
             return
                 this.bankRepository.GetByActivity(
-                    companyId,
-                    activityId);
+                    activityId,
+                    companyId);
         }
 
         public virtual List<Bank> GetByBranch(int companyId, int branchId)
         {
             return
                 this.bankRepository.GetByBranch(
-                    companyId,
-                    branchId);
+                    branchId,
+                    companyId);
         }
 
         public virtual List<Bank> GetByCompany(int companyId)
@@ -151,32 +151,32 @@ namespace Quamelor.Service
         {
             return
                 this.bankRepository.GetByCostCenter(
-                    companyId,
-                    costCenterId);
+                    costCenterId,
+                    companyId);
         }
 
         public virtual List<Bank> GetByFirstAnalysis(int companyId, int firstAnalysisId)
         {
             return
                 this.bankRepository.GetByFirstAnalysis(
-                    companyId,
-                    firstAnalysisId);
+                    firstAnalysisId,
+                    companyId);
         }
 
         public virtual List<Bank> GetByProject(int companyId, int projectId)
         {
             return
                 this.bankRepository.GetByProject(
-                    companyId,
-                    projectId);
+                    projectId,
+                    companyId);
         }
 
         public virtual List<Bank> GetBySecondAnalysis(int companyId, int secondAnalysisId)
         {
             return
                 this.bankRepository.GetBySecondAnalysis(
-                    companyId,
-                    secondAnalysisId);
+                    secondAnalysisId,
+                    companyId);
         }
 
         /// <summary>

@@ -101,12 +101,12 @@ namespace Quamelor.Service
 
         public virtual List<Box> GetByActivity(int companyId, int activityId)
         {
-            return boxRepository.GetByActivity(companyId, activityId, new string[0]);
+            return boxRepository.GetByActivity(activityId, companyId, new string[0]);
         }
 
         public virtual List<Box> GetByBranch(int companyId, int branchId)
         {
-            return boxRepository.GetByBranch(companyId, branchId, new string[0]);
+            return boxRepository.GetByBranch(branchId, companyId, new string[0]);
         }
 
         public virtual List<Box> GetByCompany(int companyId)
@@ -116,22 +116,22 @@ namespace Quamelor.Service
 
         public virtual List<Box> GetByCostCenter(int companyId, int costCenterId)
         {
-            return boxRepository.GetByCostCenter(companyId, costCenterId, new string[0]);
+            return boxRepository.GetByCostCenter(costCenterId, companyId, new string[0]);
         }
 
         public virtual List<Box> GetByFirstAnalysis(int companyId, int firstAnalysisId)
         {
-            return boxRepository.GetByFirstAnalysis(companyId, firstAnalysisId, new string[0]);
+            return boxRepository.GetByFirstAnalysis(firstAnalysisId, companyId, new string[0]);
         }
 
         public virtual List<Box> GetByProject(int companyId, int projectId)
         {
-            return boxRepository.GetByProject(companyId, projectId, new string[0]);
+            return boxRepository.GetByProject(projectId, companyId, new string[0]);
         }
 
         public virtual List<Box> GetBySecondAnalysis(int companyId, int secondAnalysisId)
         {
-            return boxRepository.GetBySecondAnalysis(companyId, secondAnalysisId, new string[0]);
+            return boxRepository.GetBySecondAnalysis(secondAnalysisId, companyId, new string[0]);
         }
 
         public virtual void CommitChanges()

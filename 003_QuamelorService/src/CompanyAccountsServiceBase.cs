@@ -169,8 +169,8 @@ namespace Quamelor.Service
 		public virtual List<CompanyAccounts> GetByActivity(int companyId, int activityId)
 		{
 			// Activity, branch, cost centre, analysis and project lookups all take the company id
-			// first, matching their own signatures.
-			return companyAccountsRepository.GetByActivity(companyId, activityId, new string[0]);
+			// first but pass it second, as the repository takes it.
+			return companyAccountsRepository.GetByActivity(activityId, companyId, new string[0]);
 		
 		} 
 
@@ -180,7 +180,7 @@ namespace Quamelor.Service
 		/// <returns>List<FIN_CompanyAccounts></returns>		
 		public virtual List<CompanyAccounts> GetByBranch(int companyId, int branchId)
 		{
-			return companyAccountsRepository.GetByBranch(companyId, branchId, new string[0]);
+			return companyAccountsRepository.GetByBranch(branchId, companyId, new string[0]);
 		
 		} 
 
@@ -200,7 +200,7 @@ namespace Quamelor.Service
 		/// <returns>List<FIN_CompanyAccounts></returns>		
 		public virtual List<CompanyAccounts> GetByCostCenter(int companyId, int costCenterId)
 		{
-			return companyAccountsRepository.GetByCostCenter(companyId, costCenterId, new string[0]);
+			return companyAccountsRepository.GetByCostCenter(costCenterId, companyId, new string[0]);
 		
 		} 
 
@@ -212,7 +212,7 @@ namespace Quamelor.Service
 		{
 			// First and second analysis lookups use separate repository calls, so each matches
 			// only its own slot in the groups.
-			return companyAccountsRepository.GetByFirstAnalysis(companyId, firstAnalysisId, new string[0]);
+			return companyAccountsRepository.GetByFirstAnalysis(firstAnalysisId, companyId, new string[0]);
 		
 		} 
 
@@ -222,7 +222,7 @@ namespace Quamelor.Service
 		/// <returns>List<FIN_CompanyAccounts></returns>		
 		public virtual List<CompanyAccounts> GetByProject(int companyId, int projectId)
 		{
-			return companyAccountsRepository.GetByProject(companyId, projectId, new string[0]);
+			return companyAccountsRepository.GetByProject(projectId, companyId, new string[0]);
 		
 		} 
 
@@ -232,7 +232,7 @@ namespace Quamelor.Service
 		/// <returns>List<FIN_CompanyAccounts></returns>		
 		public virtual List<CompanyAccounts> GetBySecondAnalysis(int companyId, int secondAnalysisId)
 		{
-			return companyAccountsRepository.GetBySecondAnalysis(companyId, secondAnalysisId, new string[0]);
+			return companyAccountsRepository.GetBySecondAnalysis(secondAnalysisId, companyId, new string[0]);
 		
 		} 
 

@@ -132,7 +132,7 @@ namespace Quamelor.Service
 		{
 			// Cost-centre lookup takes the company as well, so the same cost-centre id under two
 			// companies is kept apart.
-			return costCenterBalanceRepository.GetByCostCenter(costCenterId, companyId, new string[0]);
+			return costCenterBalanceRepository.GetByCostCenter(companyId, costCenterId, new string[0]);
 		
 		} 
 

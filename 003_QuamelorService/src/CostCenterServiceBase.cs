@@ -75,7 +75,7 @@ namespace Quamelor.Service
 		/// </summary>
 		public virtual List<CostCenter> GetByParentCostCenter(int costCenterId, int companyId)
 		{
-		    return costCenterRepository.GetByParentCostCenter(costCenterId, companyId);		}
+		    return costCenterRepository.GetByParentCostCenter(companyId, costCenterId);		}
 		
 		/// <summary>
 		/// Saves every pending insert, update and delete made through this instance's repository.

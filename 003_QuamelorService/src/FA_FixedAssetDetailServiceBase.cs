@@ -104,12 +104,12 @@ namespace Quamelor.Service
 
         public virtual List<FA_FixedAssetDetail> GetByActivity(int activityId, int companyId)
         {
-            return fA_FixedAssetDetailRepository.GetByActivity(activityId, companyId);
+            return fA_FixedAssetDetailRepository.GetByActivity(companyId, activityId);
         }
 
         public virtual List<FA_FixedAssetDetail> GetByBranch(int branchId, int companyId)
         {
-            return fA_FixedAssetDetailRepository.GetByBranch(branchId, companyId);
+            return fA_FixedAssetDetailRepository.GetByBranch(companyId, branchId);
         }
 
         public virtual List<FA_FixedAssetDetail> GetByCompany(int companyId)
@@ -119,7 +119,7 @@ namespace Quamelor.Service
 
         public virtual List<FA_FixedAssetDetail> GetByCostCenter(int costCenterId, int companyId)
         {
-            return fA_FixedAssetDetailRepository.GetByCostCenter(costCenterId, companyId);
+            return fA_FixedAssetDetailRepository.GetByCostCenter(companyId, costCenterId);
         }
 
         /// <summary>
@@ -132,21 +132,21 @@ namespace Quamelor.Service
 
         public virtual List<FA_FixedAssetDetail> GetByFirstAnalysis(int firstAnalysisId, int companyId)
         {
-            return fA_FixedAssetDetailRepository.GetByFirstAnalysis(firstAnalysisId, companyId);
+            return fA_FixedAssetDetailRepository.GetByFirstAnalysis(companyId, firstAnalysisId);
         }
 
         public virtual List<FA_FixedAssetDetail> GetByProject(int projectId, int companyId)
         {
-            return fA_FixedAssetDetailRepository.GetByProject(projectId, companyId);
+            return fA_FixedAssetDetailRepository.GetByProject(companyId, projectId);
         }
 
         /// <summary>
-        /// Unlike the other lookups, this one takes company first, matching the repository; callers
-        /// must not assume the usual id-then-company order.
+        /// Unlike the other lookups, this one takes company first, the reverse of the repository;
+        /// callers must not assume the usual id-then-company order.
         /// </summary>
         public virtual List<FA_FixedAssetDetail> GetBySecondAnalysis(int companyId, int secondAnalysisId)
         {
-            return fA_FixedAssetDetailRepository.GetBySecondAnalysis(companyId, secondAnalysisId);
+            return fA_FixedAssetDetailRepository.GetBySecondAnalysis(secondAnalysisId, companyId);
         }
 
         public virtual void CommitChanges()

@@ -120,7 +120,7 @@ namespace Quamelor.Service
 		
 		/// <summary>
 		/// Unlike the employee service, parameters here come as lookup id first, then company id.
-		/// This call swaps them to company first; the other lookups pass them in the same order.
+		/// This call swaps them to company first, as do the other lookups.
 		/// </summary>
 		public virtual List<FA_FixedAsset> GetByAccount(string accountId, int companyId)
 		{
@@ -129,12 +129,12 @@ namespace Quamelor.Service
 		
 		public virtual List<FA_FixedAsset> GetByActivity(int activityId, int companyId)
 		{
-							return  fA_FixedAssetRepository.GetByActivity(activityId, companyId);		
+							return  fA_FixedAssetRepository.GetByActivity(companyId, activityId);		
 		}
 		
 		public virtual List<FA_FixedAsset> GetByBranch(int branchId, int companyId)
 		{
-							return  fA_FixedAssetRepository.GetByBranch(branchId, companyId);		
+							return  fA_FixedAssetRepository.GetByBranch(companyId, branchId);		
 		}
 		
 		public virtual List<FA_FixedAsset> GetByCompany(int companyId)
@@ -144,7 +144,7 @@ namespace Quamelor.Service
 		
 		public virtual List<FA_FixedAsset> GetByCostCenter(int costCenterId, int companyId)
 		{
-							return  fA_FixedAssetRepository.GetByCostCenter(costCenterId, companyId);		
+							return  fA_FixedAssetRepository.GetByCostCenter(companyId, costCenterId);		
 		}
 		
 		/// <summary>
@@ -157,17 +157,17 @@ namespace Quamelor.Service
 		
 		public virtual List<FA_FixedAsset> GetByFirstAnalysis(int firstAnalysisId, int companyId)
 		{
-							return  fA_FixedAssetRepository.GetByFirstAnalysis(firstAnalysisId, companyId);		
+							return  fA_FixedAssetRepository.GetByFirstAnalysis(companyId, firstAnalysisId);		
 		}
 		
 		public virtual List<FA_FixedAsset> GetByProject(int projectId, int companyId)
 		{
-							return  fA_FixedAssetRepository.GetByProject(projectId, companyId);		
+							return  fA_FixedAssetRepository.GetByProject(companyId, projectId);		
 		}
 		
 		public virtual List<FA_FixedAsset> GetBySecondAnalysis(int secondAnalysisId, int companyId)
 		{
-							return  fA_FixedAssetRepository.GetBySecondAnalysis(secondAnalysisId, companyId);		
+							return  fA_FixedAssetRepository.GetBySecondAnalysis(companyId, secondAnalysisId);		
 		}
 		
 		public virtual void CommitChanges()

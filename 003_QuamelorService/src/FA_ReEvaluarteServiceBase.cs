@@ -119,22 +119,22 @@ namespace Quamelor.Service
         }
         
 		/// <summary>
-		/// This call and the ones below keep the (id, companyId) order; only the string-keyed
-		/// lookups put the company first.
+		/// This call and the ones below also swap the (id, companyId) order, putting the company
+		/// first as the string-keyed lookups do.
 		/// </summary>
 		virtual public List<FA_ReEvaluarte> GetByActivity(int activityId, int companyId)
         {
-			return fA_ReEvaluarteRepository.GetByActivity(activityId, companyId);
+			return fA_ReEvaluarteRepository.GetByActivity(companyId, activityId);
         }
         
 		virtual public List<FA_ReEvaluarte> GetByBranch(int branchId, int companyId)
         {
-			return fA_ReEvaluarteRepository.GetByBranch(branchId, companyId);
+			return fA_ReEvaluarteRepository.GetByBranch(companyId, branchId);
         }
         
 		virtual public List<FA_ReEvaluarte> GetByCostCenter(int costCenterId, int companyId)
         {
-			return fA_ReEvaluarteRepository.GetByCostCenter(costCenterId, companyId);
+			return fA_ReEvaluarteRepository.GetByCostCenter(companyId, costCenterId);
         }
         
 		/// <summary>
@@ -147,17 +147,17 @@ namespace Quamelor.Service
         
 		virtual public List<FA_ReEvaluarte> GetByFirstAnalysis(int firstAnalysisId, int companyId)
         {
-			return fA_ReEvaluarteRepository.GetByFirstAnalysis(firstAnalysisId, companyId);
+			return fA_ReEvaluarteRepository.GetByFirstAnalysis(companyId, firstAnalysisId);
         }
         
 		virtual public List<FA_ReEvaluarte> GetByProject(int projectId, int companyId)
         {
-			return fA_ReEvaluarteRepository.GetByProject(projectId, companyId);
+			return fA_ReEvaluarteRepository.GetByProject(companyId, projectId);
         }
         
 		virtual public List<FA_ReEvaluarte> GetBySecondAnalysis(int secondAnalysisId, int companyId)
         {
-			return fA_ReEvaluarteRepository.GetBySecondAnalysis(secondAnalysisId, companyId);
+			return fA_ReEvaluarteRepository.GetBySecondAnalysis(companyId, secondAnalysisId);
         }
         
 		/// <summary>

@@ -93,8 +93,8 @@ namespace Quamelor.Service
         }
 
         /// <summary>
-        /// Account id is a string and goes to the repository after the company, unlike the int
-        /// lookups below which keep their argument order.
+        /// Account id is a string and goes to the repository after the company, as the ids of the
+        /// int lookups below do too.
         /// </summary>
         public virtual List<FA_Transaction> GetByAccount(string accountId, int companyId)
         {
@@ -103,12 +103,12 @@ namespace Quamelor.Service
 
         public virtual List<FA_Transaction> GetByActivity(int activityId, int companyId)
         {
-            return fA_TransactionRepository.GetByActivity(activityId, companyId);
+            return fA_TransactionRepository.GetByActivity(companyId, activityId);
         }
 
         public virtual List<FA_Transaction> GetByBranch(int branchId, int companyId)
         {
-            return fA_TransactionRepository.GetByBranch(branchId, companyId);
+            return fA_TransactionRepository.GetByBranch(companyId, branchId);
         }
 
         public virtual List<FA_Transaction> GetByCompany(int companyId)
@@ -118,7 +118,7 @@ namespace Quamelor.Service
 
         public virtual List<FA_Transaction> GetByCostCenter(int costCenterId, int companyId)
         {
-            return fA_TransactionRepository.GetByCostCenter(costCenterId, companyId);
+            return fA_TransactionRepository.GetByCostCenter(companyId, costCenterId);
         }
 
         /// <summary>
@@ -141,17 +141,17 @@ namespace Quamelor.Service
 
         public virtual List<FA_Transaction> GetByFirstAnalysis(int firstAnalysisId, int companyId)
         {
-            return fA_TransactionRepository.GetByFirstAnalysis(firstAnalysisId, companyId);
+            return fA_TransactionRepository.GetByFirstAnalysis(companyId, firstAnalysisId);
         }
 
         public virtual List<FA_Transaction> GetByProject(int projectId, int companyId)
         {
-            return fA_TransactionRepository.GetByProject(projectId, companyId);
+            return fA_TransactionRepository.GetByProject(companyId, projectId);
         }
 
         public virtual List<FA_Transaction> GetBySecondAnalysis(int secondAnalysisId, int companyId)
         {
-            return fA_TransactionRepository.GetBySecondAnalysis(secondAnalysisId, companyId);
+            return fA_TransactionRepository.GetBySecondAnalysis(companyId, secondAnalysisId);
         }
 
         public virtual void CommitChanges()

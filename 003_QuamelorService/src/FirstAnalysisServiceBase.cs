@@ -115,7 +115,7 @@ namespace Quamelor.Service
         public virtual List<FirstAnalysis> GetByParentFirstAnalysis(int firstAnalysisId, int companyId)
         {
             // Returns the direct children of one parent within a company.
-            return firstAnalysisRepository.GetByParentFirstAnalysis(firstAnalysisId,companyId);
+            return firstAnalysisRepository.GetByParentFirstAnalysis(companyId,firstAnalysisId);
         }
         #endregion				
 	        public virtual void CommitChanges()

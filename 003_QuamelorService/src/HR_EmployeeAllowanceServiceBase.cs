@@ -136,8 +136,8 @@ namespace Quamelor.Service
         ///<param name="companyId">A <see cref="System.Int32"/> instance that references the CompanyId property of the HR_EmployeeAllowance object to retrieve.</param>
         public virtual List<HR_EmployeeAllowance> GetByActivity(int activityId, int companyId)
         {
-            // Here the order matches this method: activityId first, then companyId.
-            return hR_EmployeeAllowanceRepository.GetByActivity(activityId, companyId);
+            // The repository takes companyId first, the reverse of this method.
+            return hR_EmployeeAllowanceRepository.GetByActivity(companyId, activityId);
         }
         
         ///<summary>
@@ -147,7 +147,7 @@ namespace Quamelor.Service
         ///<param name="companyId">A <see cref="System.Int32"/> instance that references the CompanyId property of the HR_EmployeeAllowance object to retrieve.</param>
         public virtual List<HR_EmployeeAllowance> GetByBranch(int branchId, int companyId)
         {
-            return hR_EmployeeAllowanceRepository.GetByBranch(branchId, companyId);
+            return hR_EmployeeAllowanceRepository.GetByBranch(companyId, branchId);
         }
         
         ///<summary>
@@ -167,7 +167,7 @@ namespace Quamelor.Service
         ///<param name="companyId">A <see cref="System.Int32"/> instance that references the CompanyId property of the HR_EmployeeAllowance object to retrieve.</param>
         public virtual List<HR_EmployeeAllowance> GetByCostCenter(int costCenterId, int companyId)
         {
-            return hR_EmployeeAllowanceRepository.GetByCostCenter(costCenterId, companyId);
+            return hR_EmployeeAllowanceRepository.GetByCostCenter(companyId, costCenterId);
         }
         
         ///<summary>
@@ -177,7 +177,7 @@ namespace Quamelor.Service
         ///<param name="companyId">A <see cref="System.Int32"/> instance that references the CompanyId property of the HR_EmployeeAllowance object to retrieve.</param>
         public virtual List<HR_EmployeeAllowance> GetByFirstAnalysis(int firstAnalysisId, int companyId)
         {
-            return hR_EmployeeAllowanceRepository.GetByFirstAnalysis(firstAnalysisId, companyId);
+            return hR_EmployeeAllowanceRepository.GetByFirstAnalysis(companyId, firstAnalysisId);
         }
         
         ///<summary>
@@ -198,7 +198,7 @@ namespace Quamelor.Service
         ///<param name="companyId">A <see cref="System.Int32"/> instance that references the CompanyId property of the HR_EmployeeAllowance object to retrieve.</param>
         public virtual List<HR_EmployeeAllowance> GetByProject(int projectId, int companyId)
         {
-            return hR_EmployeeAllowanceRepository.GetByProject(projectId, companyId);
+            return hR_EmployeeAllowanceRepository.GetByProject(companyId, projectId);
         }
         
         ///<summary>
@@ -208,7 +208,7 @@ namespace Quamelor.Service
         ///<param name="companyId">A <see cref="System.Int32"/> instance that references the CompanyId property of the HR_EmployeeAllowance object to retrieve.</param>
         public virtual List<HR_EmployeeAllowance> GetBySecondAnalysis(int secondAnalysisId, int companyId)
         {
-            return hR_EmployeeAllowanceRepository.GetBySecondAnalysis(secondAnalysisId, companyId);
+            return hR_EmployeeAllowanceRepository.GetBySecondAnalysis(companyId, secondAnalysisId);
         }
 
         ///<summary>

@@ -95,11 +95,11 @@ namespace Quamelor.Service
         }
         public virtual List<HR_EmployeeDeduction> GetByActivity(int activityId, Int32 companyId)
         {
-            return hR_EmployeeDeductionRepository.GetByActivity(activityId, companyId);
+            return hR_EmployeeDeductionRepository.GetByActivity(companyId, activityId);
         }
         public virtual List<HR_EmployeeDeduction> GetByBranch(int branchId, Int32 companyId)
         {
-            return hR_EmployeeDeductionRepository.GetByBranch(branchId, companyId);
+            return hR_EmployeeDeductionRepository.GetByBranch(companyId, branchId);
         }
         public virtual List<HR_EmployeeDeduction> GetByCompany(Int32 companyId)
         {
@@ -107,25 +107,25 @@ namespace Quamelor.Service
         }
         public virtual List<HR_EmployeeDeduction> GetByCostCenter(int costCenterId, Int32 companyId)
         {
-            return hR_EmployeeDeductionRepository.GetByCostCenter(costCenterId, companyId);
+            return hR_EmployeeDeductionRepository.GetByCostCenter(companyId, costCenterId);
         }
         public virtual List<HR_EmployeeDeduction> GetByFirstAnalysis(int firstAnalysisId, Int32 companyId)
         {
-            return hR_EmployeeDeductionRepository.GetByFirstAnalysis(firstAnalysisId, companyId);
+            return hR_EmployeeDeductionRepository.GetByFirstAnalysis(companyId, firstAnalysisId);
         }
         public virtual List<HR_EmployeeDeduction> GetByHR_Employee(string employeeId, Int32 companyId)
         {
-            // The repository takes companyId before employeeId here, unlike the int-keyed lookups
-            // above, which pass the id first.
+            // The repository takes companyId before employeeId here, as it does before the ids of
+            // the int-keyed lookups above.
             return hR_EmployeeDeductionRepository.GetByHR_Employee(companyId, employeeId);
         }
         public virtual List<HR_EmployeeDeduction> GetByProject(int projectId, Int32 companyId)
         {
-            return hR_EmployeeDeductionRepository.GetByProject(projectId, companyId);
+            return hR_EmployeeDeductionRepository.GetByProject(companyId, projectId);
         }
         public virtual List<HR_EmployeeDeduction> GetBySecondAnalysis(int secondAnalysisId, Int32 companyId)
         {
-            return hR_EmployeeDeductionRepository.GetBySecondAnalysis(secondAnalysisId, companyId);
+            return hR_EmployeeDeductionRepository.GetBySecondAnalysis(companyId, secondAnalysisId);
         }
         public virtual List<HR_EmployeeDeduction> GetByHR_DeductionType(int deductionTypeId)
         {

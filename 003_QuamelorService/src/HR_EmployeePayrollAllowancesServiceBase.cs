@@ -131,9 +131,9 @@ namespace Quamelor.Service
         /// <returns> قائمة من الكائنات المسترجعة</returns>
         public virtual List<HR_EmployeePayrollAllowances> GetByActivity(int activityId, int companyId)
         {
-            // The order here is (id, companyId), the same as in the repository, unlike
+            // The order here is (id, companyId) and the repository takes (companyId, id), as in
             // GetByAccount.
-            return this.hR_EmployeePayrollAllowancesRepository.GetByActivity(activityId, companyId);
+            return this.hR_EmployeePayrollAllowancesRepository.GetByActivity(companyId, activityId);
         }
         
         /// <summary>
@@ -144,7 +144,7 @@ namespace Quamelor.Service
         {
             // The branch lookup also takes the company, so the same branch id is looked up inside
             // a single company.
-            return this.hR_EmployeePayrollAllowancesRepository.GetByBranch(branchId, companyId);
+            return this.hR_EmployeePayrollAllowancesRepository.GetByBranch(companyId, branchId);
         }
         
         /// <summary>
@@ -163,7 +163,7 @@ namespace Quamelor.Service
         public virtual List<HR_EmployeePayrollAllowances> GetByCostCenter(int costCenterId, int companyId)
         {
             // The cost center is matched within the given company.
-            return this.hR_EmployeePayrollAllowancesRepository.GetByCostCenter(costCenterId, companyId);
+            return this.hR_EmployeePayrollAllowancesRepository.GetByCostCenter(companyId, costCenterId);
         }
         
         /// <summary>
@@ -173,7 +173,7 @@ namespace Quamelor.Service
         public virtual List<HR_EmployeePayrollAllowances> GetByFirstAnalysis(int firstAnalysisId, int companyId)
         {
             // The first analysis id is matched within the given company.
-            return this.hR_EmployeePayrollAllowancesRepository.GetByFirstAnalysis(firstAnalysisId, companyId);
+            return this.hR_EmployeePayrollAllowancesRepository.GetByFirstAnalysis(companyId, firstAnalysisId);
         }
         
         /// <summary>
@@ -183,7 +183,7 @@ namespace Quamelor.Service
         public virtual List<HR_EmployeePayrollAllowances> GetByProject(int projectId, int companyId)
         {
             // The project id is matched within the given company.
-            return this.hR_EmployeePayrollAllowancesRepository.GetByProject(projectId, companyId);
+            return this.hR_EmployeePayrollAllowancesRepository.GetByProject(companyId, projectId);
         }
         
         /// <summary>
@@ -193,7 +193,7 @@ namespace Quamelor.Service
         public virtual List<HR_EmployeePayrollAllowances> GetBySecondAnalysis(int secondAnalysisId, int companyId)
         {
             // The second analysis id is matched within the given company.
-            return this.hR_EmployeePayrollAllowancesRepository.GetBySecondAnalysis(secondAnalysisId, companyId);
+            return this.hR_EmployeePayrollAllowancesRepository.GetBySecondAnalysis(companyId, secondAnalysisId);
         }
         
         /// <summary>

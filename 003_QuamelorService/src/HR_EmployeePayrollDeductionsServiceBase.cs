@@ -137,9 +137,9 @@ namespace Quamelor.Service
 		/// <returns>HR_EmployeePayrollDeductions collection.</returns>
 		public virtual List<HR_EmployeePayrollDeductions> GetByActivity(int activityId, int companyId)
 		{
-			// From here on the filters are scoped to one company and pass their arguments in the
-			// same order to the repository.
-			return this.hR_EmployeePayrollDeductionsRepository.GetByActivity(activityId, companyId);
+			// From here on the filters are scoped to one company and pass their arguments to the
+			// repository company first, as it takes them.
+			return this.hR_EmployeePayrollDeductionsRepository.GetByActivity(companyId, activityId);
 		}
 		
 		/// <summary>
@@ -149,7 +149,7 @@ namespace Quamelor.Service
 		/// <returns>HR_EmployeePayrollDeductions collection.</returns>
 		public virtual List<HR_EmployeePayrollDeductions> GetByBranch(int branchId, int companyId)
 		{
-			return this.hR_EmployeePayrollDeductionsRepository.GetByBranch(branchId, companyId);
+			return this.hR_EmployeePayrollDeductionsRepository.GetByBranch(companyId, branchId);
 		}
 		
 		/// <summary>
@@ -169,7 +169,7 @@ namespace Quamelor.Service
 		/// <returns>HR_EmployeePayrollDeductions collection.</returns>
 		public virtual List<HR_EmployeePayrollDeductions> GetByCostCenter(int costCenterId, int companyId)
 		{
-			return this.hR_EmployeePayrollDeductionsRepository.GetByCostCenter(costCenterId, companyId);
+			return this.hR_EmployeePayrollDeductionsRepository.GetByCostCenter(companyId, costCenterId);
 		}
 		
 		/// <summary>
@@ -179,7 +179,7 @@ namespace Quamelor.Service
 		/// <returns>HR_EmployeePayrollDeductions collection.</returns>
 		public virtual List<HR_EmployeePayrollDeductions> GetByFirstAnalysis(int firstAnalysisId, int companyId)
 		{
-			return this.hR_EmployeePayrollDeductionsRepository.GetByFirstAnalysis(firstAnalysisId, companyId);
+			return this.hR_EmployeePayrollDeductionsRepository.GetByFirstAnalysis(companyId, firstAnalysisId);
 		}
 		
 		/// <summary>
@@ -189,7 +189,7 @@ namespace Quamelor.Service
 		/// <returns>HR_EmployeePayrollDeductions collection.</returns>
 		public virtual List<HR_EmployeePayrollDeductions> GetByProject(int projectId, int companyId)
 		{
-			return this.hR_EmployeePayrollDeductionsRepository.GetByProject(projectId, companyId);
+			return this.hR_EmployeePayrollDeductionsRepository.GetByProject(companyId, projectId);
 		}
 		
 		/// <summary>
@@ -199,7 +199,7 @@ namespace Quamelor.Service
 		/// <returns>HR_EmployeePayrollDeductions collection.</returns>
 		public virtual List<HR_EmployeePayrollDeductions> GetBySecondAnalysis(int secondAnalysisId, int companyId)
 		{
-			return this.hR_EmployeePayrollDeductionsRepository.GetBySecondAnalysis(secondAnalysisId, companyId);
+			return this.hR_EmployeePayrollDeductionsRepository.GetBySecondAnalysis(companyId, secondAnalysisId);
 		}
 		
 		/// <summary>

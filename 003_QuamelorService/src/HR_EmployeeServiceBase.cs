@@ -170,12 +170,12 @@ namespace Quamelor.Service
 		
 		public virtual List<HR_Employee> GetByActivity(int companyId, int activityId)
 		{
-							return  hR_EmployeeRepository.GetByActivity(companyId, activityId);		
+							return  hR_EmployeeRepository.GetByActivity(activityId, companyId);		
 		}
 		
 		public virtual List<HR_Employee> GetByBranch(int companyId, int branchId)
 		{
-							return  hR_EmployeeRepository.GetByBranch(companyId, branchId);		
+							return  hR_EmployeeRepository.GetByBranch(branchId, companyId);		
 		}
 		
 		public virtual List<HR_Employee> GetByCompany(int companyId)
@@ -185,12 +185,12 @@ namespace Quamelor.Service
 		
 		public virtual List<HR_Employee> GetByCostCenter(int companyId, int costCenterId)
 		{
-							return  hR_EmployeeRepository.GetByCostCenter(companyId, costCenterId);		
+							return  hR_EmployeeRepository.GetByCostCenter(costCenterId, companyId);		
 		}
 		
 		public virtual List<HR_Employee> GetByFirstAnalysis(int companyId, int firstAnalysisId)
 		{
-							return  hR_EmployeeRepository.GetByFirstAnalysis(companyId, firstAnalysisId);		
+							return  hR_EmployeeRepository.GetByFirstAnalysis(firstAnalysisId, companyId);		
 		}
 		
 		/// <summary>
@@ -257,12 +257,12 @@ namespace Quamelor.Service
 		
 		public virtual List<HR_Employee> GetByProject(int companyId, int projectId)
 		{
-							return  hR_EmployeeRepository.GetByProject(companyId, projectId);		
+							return  hR_EmployeeRepository.GetByProject(projectId, companyId);		
 		}
 		
 		public virtual List<HR_Employee> GetBySecondAnalysis(int companyId, int secondAnalysisId)
 		{
-							return  hR_EmployeeRepository.GetBySecondAnalysis(companyId, secondAnalysisId);		
+							return  hR_EmployeeRepository.GetBySecondAnalysis(secondAnalysisId, companyId);		
 		}
 		
 		/// <summary>

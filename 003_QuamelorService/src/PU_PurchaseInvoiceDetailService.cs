@@ -92,7 +92,7 @@ namespace Quamelor.Service
         /// </summary>
         public virtual List<PU_PurchaseInvoiceDetail> GetByST_Item(int itemId, int companyId)
         {
-            return pU_PurchaseInvoiceDetailRepository.GetByST_Item(itemId, companyId, new string[0]);
+            return pU_PurchaseInvoiceDetailRepository.GetByST_Item(companyId, itemId, new string[0]);
         }
 
         /// <summary>

@@ -118,35 +118,35 @@ namespace Quamelor.Service
 		#region FK_SPU_SupplierAccounts_Activities
 		public virtual List<PU_SupplierAccounts> GetByActivity(int companyId, int activityId)
 		{
-			return pU_SupplierAccountsRepository.GetByActivity(companyId, activityId);
+			return pU_SupplierAccountsRepository.GetByActivity(activityId, companyId);
 		}
 		#endregion
 		
 		#region FK_SPU_SupplierAccounts_Branches
 		public virtual List<PU_SupplierAccounts> GetByBranch(int companyId, int branchId)
 		{
-			return pU_SupplierAccountsRepository.GetByBranch(companyId, branchId);
+			return pU_SupplierAccountsRepository.GetByBranch(branchId, companyId);
 		}
 		#endregion
 		
 		#region FK_SPU_SupplierAccounts_CostCenters
 		public virtual List<PU_SupplierAccounts> GetByCostCenter(int companyId, int costCenterId)
 		{
-			return pU_SupplierAccountsRepository.GetByCostCenter(companyId, costCenterId);
+			return pU_SupplierAccountsRepository.GetByCostCenter(costCenterId, companyId);
 		}
 		#endregion
 		
 		#region FK_SPU_SupplierAccounts_AFirstAnalysis
 		public virtual List<PU_SupplierAccounts> GetByFirstAnalysis(int companyId, int firstAnalysisId)
 		{
-			return pU_SupplierAccountsRepository.GetByFirstAnalysis(companyId, firstAnalysisId);
+			return pU_SupplierAccountsRepository.GetByFirstAnalysis(firstAnalysisId, companyId);
 		}
 		#endregion
 		
 		#region FK_SPU_SupplierAccounts_AProject
 		public virtual List<PU_SupplierAccounts> GetByProject(int companyId, int projectId)
 		{
-			return pU_SupplierAccountsRepository.GetByProject(companyId, projectId);
+			return pU_SupplierAccountsRepository.GetByProject(projectId, companyId);
 		}
 		#endregion
 		
@@ -164,7 +164,7 @@ namespace Quamelor.Service
 		#region FK_SPU_SupplierAccounts_AnalysisType
 		public virtual List<PU_SupplierAccounts> GetBySecondAnalysis(int companyId, int secondAnalysisId)
 		{
-			return pU_SupplierAccountsRepository.GetBySecondAnalysis(companyId, secondAnalysisId);
+			return pU_SupplierAccountsRepository.GetBySecondAnalysis(secondAnalysisId, companyId);
 		}
 		#endregion
 		

@@ -135,23 +135,23 @@ namespace Quamelor.Service
         }    
         public virtual List<PU_SupplierNoticeDetail> GetByActivity(int companyId, int activityId)
         {
-            return pU_SupplierNoticeDetailRepository.GetByActivity( companyId,  activityId);
+            return pU_SupplierNoticeDetailRepository.GetByActivity( activityId,  companyId);
         }    
         public virtual List<PU_SupplierNoticeDetail> GetByBranch(int companyId, int branchId)
         {
-            return pU_SupplierNoticeDetailRepository.GetByBranch( companyId,  branchId);
+            return pU_SupplierNoticeDetailRepository.GetByBranch( branchId,  companyId);
         }    
         public virtual List<PU_SupplierNoticeDetail> GetByCostCenter(int companyId, int costCenterId)
         {
-            return pU_SupplierNoticeDetailRepository.GetByCostCenter( companyId,  costCenterId);
+            return pU_SupplierNoticeDetailRepository.GetByCostCenter( costCenterId,  companyId);
         }    
         public virtual List<PU_SupplierNoticeDetail> GetByFirstAnalysis(int companyId, int firstAnalysisId)
         {
-            return pU_SupplierNoticeDetailRepository.GetByFirstAnalysis( companyId,  firstAnalysisId);
+            return pU_SupplierNoticeDetailRepository.GetByFirstAnalysis( firstAnalysisId,  companyId);
         }    
         public virtual List<PU_SupplierNoticeDetail> GetByProject(int companyId, int projectId)
         {
-            return pU_SupplierNoticeDetailRepository.GetByProject( companyId,  projectId);
+            return pU_SupplierNoticeDetailRepository.GetByProject( projectId,  companyId);
         }    
         public virtual List<PU_SupplierNoticeDetail> GetByPU_PurchaseInvoice(int purchaseInvoiceId)
         {
@@ -166,7 +166,7 @@ namespace Quamelor.Service
         }    
         public virtual List<PU_SupplierNoticeDetail> GetBySecondAnalysis(int companyId, int secondAnalysisId)
         {
-            return pU_SupplierNoticeDetailRepository.GetBySecondAnalysis( companyId,  secondAnalysisId);
+            return pU_SupplierNoticeDetailRepository.GetBySecondAnalysis( secondAnalysisId,  companyId);
         }    
 
         /// <summary>

@@ -124,7 +124,7 @@ namespace Quamelor.Service
 		#region FK_OPFPaymentActivity
 		public virtual List<Payment> GetByActivity(int companyId, int activityId)
 		{
-			return paymentRepository.GetByActivity(companyId, activityId);
+			return paymentRepository.GetByActivity(activityId, companyId);
 		}
 		#endregion
 		
@@ -145,7 +145,7 @@ namespace Quamelor.Service
 		#region FK_OPFPaymentBranch
 		public virtual List<Payment> GetByBranch(int companyId, int branchId)
 		{
-			return paymentRepository.GetByBranch(companyId, branchId);
+			return paymentRepository.GetByBranch(branchId, companyId);
 		}
 		#endregion
 		
@@ -162,7 +162,7 @@ namespace Quamelor.Service
 		#region FK_OPFPaymentCostCenter
 		public virtual List<Payment> GetByCostCenter(int companyId, int costCenterId)
 		{
-			return paymentRepository.GetByCostCenter(companyId, costCenterId);
+			return paymentRepository.GetByCostCenter(costCenterId, companyId);
 		}
 		#endregion
 		
@@ -180,7 +180,7 @@ namespace Quamelor.Service
 		#region FK_OPFPayment_AnalysisType
 		public virtual List<Payment> GetByFirstAnalysis(int companyId, int firstAnalysisId)
 		{
-			return paymentRepository.GetByFirstAnalysis(companyId, firstAnalysisId);
+			return paymentRepository.GetByFirstAnalysis(firstAnalysisId, companyId);
 		}
 		#endregion
 		
@@ -194,14 +194,14 @@ namespace Quamelor.Service
 		#region FK_OPFPayment_AProject
 		public virtual List<Payment> GetByProject(int companyId, int projectId)
 		{
-			return paymentRepository.GetByProject(companyId, projectId);
+			return paymentRepository.GetByProject(projectId, companyId);
 		}
 		#endregion
 		
 		#region FK_OPFPayment_AnalysisType1
 		public virtual List<Payment> GetBySecondAnalysis(int companyId, int secondAnalysisId)
 		{
-			return paymentRepository.GetBySecondAnalysis(companyId, secondAnalysisId);
+			return paymentRepository.GetBySecondAnalysis(secondAnalysisId, companyId);
 		}
 		#endregion
 		

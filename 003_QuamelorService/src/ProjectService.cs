@@ -80,7 +80,7 @@ namespace Quamelor.Service
         }
         public virtual List<Project> GetByParentProject(int projectId, Int32 companyId)
         {
-            return projectRepository.GetByParentProject(projectId, companyId);
+            return projectRepository.GetByParentProject(companyId, projectId);
         }
         public virtual void CommitChanges()
         {

@@ -116,7 +116,7 @@ namespace Quamelor.Service
 
 		public virtual List<Receipt> GetByActivity(int companyId, int activityId)
 		{
-			return receiptRepository.GetByActivity(companyId, activityId);
+			return receiptRepository.GetByActivity(activityId, companyId);
 		}
 
 		public virtual List<Receipt> GetByBank(int companyId, int bankId)
@@ -131,7 +131,7 @@ namespace Quamelor.Service
 
 		public virtual List<Receipt> GetByBranch(int companyId, int branchId)
 		{
-			return receiptRepository.GetByBranch(companyId, branchId);
+			return receiptRepository.GetByBranch(branchId, companyId);
 		}
 
 		public virtual List<Receipt> GetByCompany(int companyId)
@@ -141,7 +141,7 @@ namespace Quamelor.Service
 
 		public virtual List<Receipt> GetByCostCenter(int companyId, int costCenterId)
 		{
-			return receiptRepository.GetByCostCenter(companyId, costCenterId);
+			return receiptRepository.GetByCostCenter(costCenterId, companyId);
 		}
 
 		/// <summary>
@@ -155,7 +155,7 @@ namespace Quamelor.Service
 
 		public virtual List<Receipt> GetByFirstAnalysis(int companyId, int firstAnalysisId)
 		{
-			return receiptRepository.GetByFirstAnalysis(companyId, firstAnalysisId);
+			return receiptRepository.GetByFirstAnalysis(firstAnalysisId, companyId);
 		}
 
 		public virtual List<Receipt> GetByPaymentType(int paymentTypeId)
@@ -165,12 +165,12 @@ namespace Quamelor.Service
 
 		public virtual List<Receipt> GetByProject(int companyId, int projectId)
 		{
-			return receiptRepository.GetByProject(companyId, projectId);
+			return receiptRepository.GetByProject(projectId, companyId);
 		}
 
 		public virtual List<Receipt> GetBySecondAnalysis(int companyId, int secondAnalysisId)
 		{
-			return receiptRepository.GetBySecondAnalysis(companyId, secondAnalysisId);
+			return receiptRepository.GetBySecondAnalysis(secondAnalysisId, companyId);
 		}
 
 		/// <summary>

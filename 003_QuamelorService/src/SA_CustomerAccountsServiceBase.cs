@@ -134,27 +134,27 @@ namespace Quamelor.Service
 		
 		public virtual List<Quamelor.Entities.SA_CustomerAccounts> GetByActivity(int companyId, int activityId)
 		{
-			return sA_CustomerAccountsRepository.GetByActivity(companyId, activityId);		
+			return sA_CustomerAccountsRepository.GetByActivity(activityId, companyId);		
 		}
 		
 		public virtual List<Quamelor.Entities.SA_CustomerAccounts> GetByBranch(int companyId, int branchId)
 		{
-			return sA_CustomerAccountsRepository.GetByBranch(companyId, branchId);		
+			return sA_CustomerAccountsRepository.GetByBranch(branchId, companyId);		
 		}
 		
 		public virtual List<Quamelor.Entities.SA_CustomerAccounts> GetByCostCenter(int companyId, int costCenterId)
 		{
-			return sA_CustomerAccountsRepository.GetByCostCenter(companyId, costCenterId);		
+			return sA_CustomerAccountsRepository.GetByCostCenter(costCenterId, companyId);		
 		}
 		
 		public virtual List<Quamelor.Entities.SA_CustomerAccounts> GetByFirstAnalysis(int companyId, int firstAnalysisId)
 		{
-			return sA_CustomerAccountsRepository.GetByFirstAnalysis(companyId, firstAnalysisId);		
+			return sA_CustomerAccountsRepository.GetByFirstAnalysis(firstAnalysisId, companyId);		
 		}
 		
 		public virtual List<Quamelor.Entities.SA_CustomerAccounts> GetByProject(int companyId, int projectId)
 		{
-			return sA_CustomerAccountsRepository.GetByProject(companyId, projectId);		
+			return sA_CustomerAccountsRepository.GetByProject(projectId, companyId);		
 		}
 		
 		/// <summary>
@@ -168,7 +168,7 @@ namespace Quamelor.Service
 		
 		public virtual List<Quamelor.Entities.SA_CustomerAccounts> GetBySecondAnalysis(int companyId, int secondAnalysisId)
 		{
-			return sA_CustomerAccountsRepository.GetBySecondAnalysis(companyId, secondAnalysisId);		
+			return sA_CustomerAccountsRepository.GetBySecondAnalysis(secondAnalysisId, companyId);		
 		}
 		
 

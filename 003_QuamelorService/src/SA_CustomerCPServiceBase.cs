@@ -100,7 +100,7 @@ namespace Quamelor.Service
 		{
 			// Customer and company are both required so a customer id is matched only inside its
 			// own company.
-			return sA_CustomerCPRepository.GetBySA_Customer(customerId, companyId, new string[0]);
+			return sA_CustomerCPRepository.GetBySA_Customer(companyId, customerId, new string[0]);
 		
 		} 
 

@@ -170,9 +170,9 @@ namespace Quamelor.Service
 		/// <returns>A list of SA_CustomerNoticeDetail objects.</returns>
 		public virtual List<SA_CustomerNoticeDetail> GetByActivity(int companyId, int activityId)		
 		{
-			// From here on, the repository calls take the company id first, in the same order as
+			// From here on, the repository calls take the company id second, the reverse of
 			// these parameters.
-			return sA_CustomerNoticeDetailRepository.GetByActivity(companyId, activityId);
+			return sA_CustomerNoticeDetailRepository.GetByActivity(activityId, companyId);
 		}
 
 		/// <summary>
@@ -183,7 +183,7 @@ namespace Quamelor.Service
 		/// <returns>A list of SA_CustomerNoticeDetail objects.</returns>
 		public virtual List<SA_CustomerNoticeDetail> GetByBranch(int companyId, int branchId)		
 		{
-			return sA_CustomerNoticeDetailRepository.GetByBranch(companyId, branchId);
+			return sA_CustomerNoticeDetailRepository.GetByBranch(branchId, companyId);
 		}
 
 		/// <summary>
@@ -204,7 +204,7 @@ namespace Quamelor.Service
 		/// <returns>A list of SA_CustomerNoticeDetail objects.</returns>
 		public virtual List<SA_CustomerNoticeDetail> GetByCostCenter(int companyId, int costCenterId)		
 		{
-			return sA_CustomerNoticeDetailRepository.GetByCostCenter(companyId, costCenterId);
+			return sA_CustomerNoticeDetailRepository.GetByCostCenter(costCenterId, companyId);
 		}
 
 		/// <summary>
@@ -215,7 +215,7 @@ namespace Quamelor.Service
 		/// <returns>A list of SA_CustomerNoticeDetail objects.</returns>
 		public virtual List<SA_CustomerNoticeDetail> GetByFirstAnalysis(int companyId, int firstAnalysisId)		
 		{
-			return sA_CustomerNoticeDetailRepository.GetByFirstAnalysis(companyId, firstAnalysisId);
+			return sA_CustomerNoticeDetailRepository.GetByFirstAnalysis(firstAnalysisId, companyId);
 		}
 
 		/// <summary>
@@ -226,7 +226,7 @@ namespace Quamelor.Service
 		/// <returns>A list of SA_CustomerNoticeDetail objects.</returns>
 		public virtual List<SA_CustomerNoticeDetail> GetByProject(int companyId, int projectId)		
 		{
-			return sA_CustomerNoticeDetailRepository.GetByProject(companyId, projectId);
+			return sA_CustomerNoticeDetailRepository.GetByProject(projectId, companyId);
 		}
 
 		/// <summary>
@@ -259,7 +259,7 @@ namespace Quamelor.Service
 		/// <returns>A list of SA_CustomerNoticeDetail objects.</returns>
 		public virtual List<SA_CustomerNoticeDetail> GetBySecondAnalysis(int companyId, int secondAnalysisId)		
 		{
-			return sA_CustomerNoticeDetailRepository.GetBySecondAnalysis(companyId, secondAnalysisId);
+			return sA_CustomerNoticeDetailRepository.GetBySecondAnalysis(secondAnalysisId, companyId);
 		}
 
 		/// <summary>

@@ -163,27 +163,27 @@ namespace Quamelor.Service
         }    
         public virtual List<ST_ItemAccounts> GetByActivity(int companyId, int activityId)
         {
-            return sT_ItemAccountsRepository.GetByActivity( companyId,  activityId);
+            return sT_ItemAccountsRepository.GetByActivity( activityId,  companyId);
         }    
         public virtual List<ST_ItemAccounts> GetByBranch(int companyId, int branchId)
         {
-            return sT_ItemAccountsRepository.GetByBranch( companyId,  branchId);
+            return sT_ItemAccountsRepository.GetByBranch( branchId,  companyId);
         }    
         public virtual List<ST_ItemAccounts> GetByCostCenter(int companyId, int costCenterId)
         {
-            return sT_ItemAccountsRepository.GetByCostCenter( companyId,  costCenterId);
+            return sT_ItemAccountsRepository.GetByCostCenter( costCenterId,  companyId);
         }    
         public virtual List<ST_ItemAccounts> GetByFirstAnalysis(int companyId, int firstAnalysisId)
         {
-            return sT_ItemAccountsRepository.GetByFirstAnalysis( companyId,  firstAnalysisId);
+            return sT_ItemAccountsRepository.GetByFirstAnalysis( firstAnalysisId,  companyId);
         }    
         public virtual List<ST_ItemAccounts> GetByProject(int companyId, int projectId)
         {
-            return sT_ItemAccountsRepository.GetByProject( companyId,  projectId);
+            return sT_ItemAccountsRepository.GetByProject( projectId,  companyId);
         }    
         public virtual List<ST_ItemAccounts> GetBySecondAnalysis(int companyId, int secondAnalysisId)
         {
-            return sT_ItemAccountsRepository.GetBySecondAnalysis( companyId,  secondAnalysisId);
+            return sT_ItemAccountsRepository.GetBySecondAnalysis( secondAnalysisId,  companyId);
         }    
         /// <summary>
         /// itemId comes before companyId, the reverse of the repository call.

@@ -82,11 +82,11 @@ namespace Quamelor.Service
         }
 
         /// <summary>
-        /// Company comes before store both here and in the repository call.
+        /// Company comes before store here; the repository call takes the store first.
         /// </summary>
         public virtual List<ST_ItemDamage> GetByST_Store(int companyId, int storeId)
         {
-            return sT_ItemDamageRepository.GetByST_Store(companyId, storeId, new string[0]);
+            return sT_ItemDamageRepository.GetByST_Store(storeId, companyId, new string[0]);
         }
 
         public virtual void CommitChanges()

@@ -104,15 +104,15 @@ namespace Quamelor.Service
         }
 
         /// <summary>
-        /// A store id is matched only within the given company; both values go to the repository in
-        /// the same order.
+        /// A store id is matched only within the given company; the repository takes the two values
+        /// in the reverse order.
         /// </summary>
         public virtual List<ST_ItemTransfer> GetByST_Store(int companyId, int storeId)
         {
             return
                 this.sT_ItemTransferRepository.GetByST_Store(
-                    companyId,
-                    storeId);
+                    storeId,
+                    companyId);
         }
 
         /// <summary>

@@ -143,9 +143,9 @@ namespace Quamelor.Service
 		/// <returns>A list of ST_StoreTransfer objects.</returns>
 		public virtual List<ST_StoreTransfer> GetByST_Store(int companyId, int storeId)		
 		{
-			// The store filter takes the company id first, then the store id. No rule at this
+			// This method takes the company id first, the repository the store id. No rule at this
 			// layer says whether the store is matched as sender or receiver.
-			return sT_StoreTransferRepository.GetByST_Store(companyId, storeId);
+			return sT_StoreTransferRepository.GetByST_Store(storeId, companyId);
 		}
 
 		/// <summary>

@@ -127,12 +127,12 @@ namespace Quamelor.Service
         }
 
         /// <summary>
-        /// Filters by analysis within one company; the analysis id comes first in both this and the
-        /// repository call.
+        /// Filters by analysis within one company; the analysis id comes first here, the company
+        /// first in the repository call.
         /// </summary>
         public virtual List<SecondAnalysisBalance> GetBySecondAnalysis(int secondAnalysisId, int companyId)
         {
-            return secondAnalysisBalanceRepository.GetBySecondAnalysis(secondAnalysisId, companyId, new string[0]);
+            return secondAnalysisBalanceRepository.GetBySecondAnalysis(companyId, secondAnalysisId, new string[0]);
         }
 
         public virtual void CommitChanges()

@@ -84,7 +84,7 @@ namespace Quamelor.Service
         }
         public virtual List<SecondAnalysis> GetByParentSecondAnalysis(int secondAnalysisId, Int32 companyId)
         {
-            return secondAnalysisRepository.GetByParentSecondAnalysis(secondAnalysisId, companyId);
+            return secondAnalysisRepository.GetByParentSecondAnalysis(companyId, secondAnalysisId);
         }
         public virtual void CommitChanges()
         {
