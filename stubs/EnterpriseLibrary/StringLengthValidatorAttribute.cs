@@ -6,9 +6,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Validation.Validators
 {
 	public enum RangeBoundaryType
 	{
-		Ignore,
-		Inclusive,
-		Exclusive
+		Inclusive
 	}
 
 	/// <summary>
