@@ -57,25 +57,21 @@ namespace Dawliasoft.Sculpture.DAAB.Repository
 
 		protected void SaveIQ(T entity, DbTransaction transaction, params string[] attachedProperties)
 		{
-			DbConnection connection = transaction != null ? transaction.Connection : this.OpenConnection();
-			Type type = typeof(T);
-			List<PropertyInfo> columns = Columns(type);
+			DbConnection connection = this.ConnectionOf(transaction);
+			string table = "[" + typeof(T).Name + "]";
+			List<PropertyInfo> columns = Columns(typeof(T));
 			DbCommand command = Command(connection, transaction, null);
+			for (int i = 0; i < columns.Count; i++)
+			{
+				AddParameter(command, "@p" + i, columns[i].GetValue(entity));
+			}
 			if (entity.EntityState == EntityState.New)
 			{
-				command.CommandText = "INSERT INTO [" + type.Name + "] (" + string.Join(", ", columns.Select(c => "[" + c.Name + "]")) + ") VALUES (" + string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")";
-				for (int i = 0; i < columns.Count; i++)
-				{
-					AddParameter(command, "@p" + i, columns[i].GetValue(entity));
-				}
+				command.CommandText = "INSERT INTO " + table + " (" + string.Join(", ", columns.Select(c => "[" + c.Name + "]")) + ") VALUES (" + string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")";
 			}
 			else if (entity.EntityState == EntityState.Changed)
 			{
-				command.CommandText = "UPDATE [" + type.Name + "] SET " + string.Join(", ", columns.Select((c, i) => "[" + c.Name + "] = @p" + i)) + KeyCondition(command, entity, Keys(type, connection, transaction));
-				for (int i = 0; i < columns.Count; i++)
-				{
-					AddParameter(command, "@p" + i, columns[i].GetValue(entity));
-				}
+				command.CommandText = "UPDATE " + table + " SET " + string.Join(", ", columns.Select((c, i) => "[" + c.Name + "] = @p" + i)) + KeyCondition(command, entity, Keys(typeof(T), connection, transaction));
 			}
 			else
 			{
@@ -95,7 +91,7 @@ namespace Dawliasoft.Sculpture.DAAB.Repository
 
 		protected void DeleteIQ(T entity, DbTransaction transaction)
 		{
-			DbConnection connection = transaction != null ? transaction.Connection : this.OpenConnection();
+			DbConnection connection = this.ConnectionOf(transaction);
 			DbCommand command = Command(connection, transaction, null);
 			command.CommandText = "DELETE FROM [" + typeof(T).Name + "]" + KeyCondition(command, entity, Keys(typeof(T), connection, transaction));
 			command.ExecuteNonQuery();
@@ -111,8 +107,16 @@ namespace Dawliasoft.Sculpture.DAAB.Repository
 
 		protected void DeleteIQ(string condition, DbTransaction transaction)
 		{
-			DbConnection connection = transaction != null ? transaction.Connection : this.OpenConnection();
+			DbConnection connection = this.ConnectionOf(transaction);
 			Command(connection, transaction, "DELETE FROM [" + typeof(T).Name + "]" + Where(condition)).ExecuteNonQuery();
+		}
+
+		/// <summary>
+		/// The transaction's connection, or this repository's own when there is no transaction.
+		/// </summary>
+		private DbConnection ConnectionOf(DbTransaction transaction)
+		{
+			return transaction != null ? transaction.Connection : this.OpenConnection();
 		}
 
 		private DbConnection OpenConnection()
