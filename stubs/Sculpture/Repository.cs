@@ -159,6 +159,11 @@ namespace Dawliasoft.Sculpture.DAAB.Repository
 			{
 				AddParameter(command, "@k" + i, type.GetProperty(keys[i]).GetValue(entity));
 			}
+			return KeyWhere(keys);
+		}
+
+		private static string KeyWhere(List<string> keys)
+		{
 			return " WHERE " + string.Join(" And ", keys.Select((k, i) => "[" + k + "] = @k" + i));
 		}
 
@@ -237,7 +242,7 @@ namespace Dawliasoft.Sculpture.DAAB.Repository
 			List<string> keys = Keys(entity.GetType(), connection, transaction);
 			object[] values = keys.Select(k => entity.GetType().GetProperty(k).GetValue(entity)).ToArray();
 			IList list = (IList)Activator.CreateInstance(property.PropertyType);
-			foreach (object item in Read(itemType, connection, transaction, " WHERE " + string.Join(" And ", keys.Select((k, i) => "[" + k + "] = @k" + i)), values))
+			foreach (object item in Read(itemType, connection, transaction, KeyWhere(keys), values))
 			{
 				list.Add(item);
 			}
