@@ -16,11 +16,7 @@ namespace Quamelor.DataAccess
 		int FindCount(string conditionString);
 		List<SA_CustomerNotice> GetAll(params string[] attachedProperties);
 		SA_CustomerNotice GetById(int customerNoticeId, params string[] attachedProperties);
-		/// <summary>
-		/// The parameter is named customerId though the method is named by company; the value is
-		/// passed through as given.
-		/// </summary>
-		List<SA_CustomerNotice> GetByCompany(int customerId, params string[] attachedProperties);
+		List<SA_CustomerNotice> GetByCompany(int companyId, params string[] attachedProperties);
 		List<SA_CustomerNotice> GetByCurrency(int currencyId, params string[] attachedProperties);
 		/// <summary>
 		/// The customer id comes before the company id here, the reverse of GetBySA_Customer in the

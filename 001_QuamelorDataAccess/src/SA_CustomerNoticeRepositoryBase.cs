@@ -49,11 +49,11 @@ namespace Quamelor.DataAccess
 		}
 
         /// <summary>
-        /// The value passed in is compared against the CustomerId column.
+        /// The value passed in is compared against the CompanyId column.
         /// </summary>
-        public List<SA_CustomerNotice> GetByCompany(int customerId, params string[] attachedProperties)
+        public List<SA_CustomerNotice> GetByCompany(int companyId, params string[] attachedProperties)
         {
-			return Find(" CustomerId = " + SculptureHelpers.GetWhereValue(customerId.ToString()), attachedProperties);
+			return Find(" CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()), attachedProperties);
         }
         public List<SA_CustomerNotice> GetByCurrency(int currencyId, params string[] attachedProperties)
         {

@@ -6,7 +6,7 @@ using Xunit;
 namespace Quamelor.Tests
 {
 	/// <summary>
-	/// Job 7, Sales: a sales area, a customer in it, and a sales invoice with one detail line.
+	/// Job 7, Sales: a sales area, a customer in it, a sales invoice with one detail line, and a customer notice.
 	/// </summary>
 	public class Job07SalesTests
 	{
@@ -17,11 +17,13 @@ namespace Quamelor.Tests
 			SA_CustomerService customers = new SA_CustomerService();
 			SA_SalesInvoiceService invoices = new SA_SalesInvoiceService();
 			SA_SalesInvoiceDetailService lines = new SA_SalesInvoiceDetailService();
+			SA_CustomerNoticeService notices = new SA_CustomerNoticeService();
 
 			areas.Insert(new SA_SalesArea { CompanyId = 107, SalesAreaId = 7001, SalesAreaNameAr = "Area Ar", SalesAreaNameEn = "North" });
 			customers.Insert(new SA_Customer { CompanyId = 107, CustomerId = 7002, CustomerNameAr = "Cust Ar", CustomerNameEn = "Acme", CustomerRateId = 7011, SalesAreaId = 7001, IsActive = true, BalanceLimit = 5000.5m });
 			invoices.Insert(new SA_SalesInvoice { SalesInvoiceId = 7003, CompanyId = 107, CustomerId = 7002, CurrencyId = 7005, DelegateId = 7006, InvoiceStatusId = 7007, PaymenTypeId = 7008, StoreId = 7009, InvoiceSerial = 7012, InvoiceDate = new DateTime(2024, 3, 5), TotalValue = 240.5m, PureValue = 230.5m, Notes = "first" });
 			lines.Insert(new SA_SalesInvoiceDetail { SalesInvoiceDetailId = 7004, CompanyId = 107, SalesInvoiceId = 7003, ItemId = 7010, UnitId = 7013, Quantity = 3, SalesPrice = 80.25m });
+			notices.Insert(new SA_CustomerNotice { CustomerNoticeId = 7014, CompanyId = 107, CustomerId = 7002, CurrencyId = 7005, TotalValue = 12.5m });
 			invoices.CommitChanges();
 
 			Assert.Equal("North", areas.GetById(107, 7001).SalesAreaNameEn);
@@ -38,6 +40,7 @@ namespace Quamelor.Tests
 			Assert.Equal(3, line.Quantity);
 			Assert.Equal(80.25m, line.SalesPrice);
 			Assert.Single(invoices.Find("CompanyId = 107"));
+			Assert.Equal(7014, Assert.Single(notices.GetByCompany(107)).CustomerNoticeId);
 
 			invoice = invoices.GetById(7003);
 			invoice.TotalValue = 300.75m;
