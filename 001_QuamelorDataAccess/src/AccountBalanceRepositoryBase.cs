@@ -262,12 +262,13 @@ namespace Quamelor.DataAccess
 		{
 			try
 			{
-				// Any exception raised by Commit is caught here, so the caller is not told whether
-				// the commit succeeded.
+				// Any exception raised by Commit is passed on to the caller, so a failed commit is
+				// reported.
 				Dawliasoft.Sculpture.DAAB.Repository.TransactionManager.Transaction.Commit();
 			}
 			catch
 			{
+				throw;
 			}
 		}
 
