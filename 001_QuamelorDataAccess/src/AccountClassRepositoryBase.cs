@@ -120,7 +120,7 @@ namespace Quamelor.DataAccess
         
 		/// <summary>
 		/// Commits the shared transaction, which covers every repository using it. An exception
-		/// from Commit is caught here and does not reach the caller.
+		/// from Commit is rethrown to the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 
@@ -131,6 +131,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}		
 		}
     }	
