@@ -226,13 +226,14 @@ namespace Quamelor.DataAccess {
         public virtual void CommitChanges()
         {
             // The shared transaction is committed for every repository using it; errors from
-            // Commit are swallowed.
+            // Commit are passed on to the caller.
             try
             {
                 TransactionManager.Transaction.Commit();
             }
             catch
             {
+                throw;
             }
         }
         #endregion CommitChanges
