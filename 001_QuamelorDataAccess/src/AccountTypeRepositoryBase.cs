@@ -140,8 +140,7 @@ namespace Quamelor.DataAccess
 
 			#region CommitChanges
 			/// <summary>
-			/// Commits the shared transaction and swallows any exception, so callers cannot tell if
-			/// it failed.
+			/// Commits the shared transaction and passes any exception on to the caller.
 			/// </summary>
 			public virtual void CommitChanges()
 			{
@@ -149,7 +148,7 @@ namespace Quamelor.DataAccess
 				{
 					TransactionManager.Transaction.Commit();
 				}
-				catch { }
+				catch { throw; }
 			}
 			#endregion
 		}
