@@ -284,12 +284,12 @@ namespace Quamelor.DataAccess
 			try
             {
                 // Commits the shared TransactionManager transaction for all repositories using it.
-                // Failures are caught here and not reported.
+                // Failures are passed on to the caller.
                 TransactionManager.Transaction.Commit();
             }
             catch
             {
-                // do nothing
+                throw;
             }
 		}
 		
