@@ -44,13 +44,12 @@ namespace Quamelor.DataAccess
 
 		#region GetByParentActivityId
 		/// <summary>
-		/// A null parentActivityId becomes an empty string through ToString, so the condition
-		/// compares with GetWhereValue of that empty string rather than testing for null.
+		/// A null parentActivityId is tested with IS NULL, so top-level activities are returned.
 		/// </summary>
 		public List<Entities.Activity> GetByParentActivity(int companyId, int? parentActivityId, params string[] attachedProperties)
 		{
 			return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()) +
-							" And  ParentActivityId = " + SculptureHelpers.GetWhereValue(parentActivityId.ToString()), attachedProperties);
+							(parentActivityId == null ? " And  ParentActivityId IS NULL" : " And  ParentActivityId = " + SculptureHelpers.GetWhereValue(parentActivityId.ToString())), attachedProperties);
 		}
 		#endregion
 
@@ -147,8 +146,7 @@ namespace Quamelor.DataAccess
 
 		#region CommitChanges
 		/// <summary>
-		/// Exceptions from Commit are swallowed, so a failed commit looks like a successful one to
-		/// the caller.
+		/// Exceptions from Commit are passed on to the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -158,6 +156,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		#endregion
