@@ -194,6 +194,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 
