@@ -230,6 +230,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		#endregion
