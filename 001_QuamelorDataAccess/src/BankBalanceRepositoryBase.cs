@@ -253,13 +253,13 @@ namespace Quamelor.DataAccess
         /// </summary>
         public virtual void CommitChanges()
         {
-            // Exceptions from Commit are caught and not rethrown. Callers cannot tell from this
-            // method whether the commit took place.
+            // Exceptions from Commit are passed on to the caller, so a failed commit is not
+            // taken for a saved one.
             try
             {                
                 TransactionManager.Transaction.Commit();
             }
-            catch{}
+            catch{ throw; }
         }
     }
 }
