@@ -189,6 +189,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 
