@@ -238,11 +238,12 @@ namespace Quamelor.DataAccess
 		{
 			try
 			{
-				// Exceptions from Commit are swallowed here.
+				// Exceptions from Commit are passed on to the caller.
 				TransactionManager.Transaction.Commit();
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		#endregion
