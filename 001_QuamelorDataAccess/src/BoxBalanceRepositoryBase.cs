@@ -220,6 +220,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 	}
