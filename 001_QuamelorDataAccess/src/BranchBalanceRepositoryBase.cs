@@ -181,7 +181,7 @@ namespace Quamelor.DataAccess
 		#endregion
 
         /// <summary>
-        /// Any exception from Commit is caught and ignored, so a failed commit is not reported.
+        /// Any exception from Commit is passed on to the caller, so a failed commit is reported.
         /// </summary>
         public virtual void CommitChanges()
         {
@@ -189,7 +189,7 @@ namespace Quamelor.DataAccess
             {
                 TransactionManager.Transaction.Commit();
             }
-            catch {}
+            catch { throw; }
         }
 	}
 }
