@@ -225,8 +225,7 @@ namespace Quamelor.DataAccess
         #region Transaction Methods
 
         /// <summary>
-        /// Commits the shared transaction and discards any exception from Commit, so callers get no
-        /// failure signal from this call.
+        /// Commits the shared transaction; any exception from Commit propagates to the caller.
         /// </summary>
         public virtual void CommitChanges()
         {
@@ -236,6 +235,7 @@ namespace Quamelor.DataAccess
             }
             catch
             {
+                throw;
             }
         }
         #endregion
