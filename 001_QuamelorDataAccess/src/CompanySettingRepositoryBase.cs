@@ -162,7 +162,7 @@ return null;
 			try {
 				TransactionManager.Transaction.Commit();
 			}
-			catch {}
+			catch { throw; }
 		}
 
 	}
