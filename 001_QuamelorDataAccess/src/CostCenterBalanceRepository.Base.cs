@@ -170,7 +170,7 @@ namespace Quamelor.DataAccess
 
 		#region CommitChanges
 		/// <summary>
-		/// A failed commit is caught and ignored, so no error reaches the caller.
+		/// A failed commit is passed on to the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -180,6 +180,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		#endregion
