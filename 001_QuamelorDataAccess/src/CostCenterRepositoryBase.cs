@@ -158,8 +158,8 @@ namespace Quamelor.DataAccess
 		#endregion
 
         /// <summary>
-        /// Exceptions from Commit are swallowed, so callers cannot tell whether the commit
-        /// succeeded.
+        /// Exceptions from Commit are passed on to the caller, so callers can tell whether the
+        /// commit succeeded.
         /// </summary>
         public virtual void CommitChanges()
         {
@@ -167,7 +167,7 @@ namespace Quamelor.DataAccess
             {
                 TransactionManager.Transaction.Commit();
             }
-            catch {}
+            catch { throw; }
         }
 	}
 }
