@@ -237,8 +237,8 @@ namespace Quamelor.DataAccess
         #region Transaction Methods
 
         /// <summary>
-        /// Commits the shared transaction. Any exception from Commit is discarded here, so this
-        /// call never tells the caller whether the commit succeeded.
+        /// Commits the shared transaction. Any exception from Commit is passed on to the caller,
+        /// so a failed commit is reported.
         /// </summary>
         public virtual void CommitChanges()
         {
@@ -248,6 +248,7 @@ namespace Quamelor.DataAccess
             }
             catch
             {
+                throw;
             }
         }
         #endregion
