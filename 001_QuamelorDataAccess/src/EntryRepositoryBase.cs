@@ -162,8 +162,7 @@ namespace Quamelor.DataAccess
 		#endregion
 
         /// <summary>
-        /// Commit failures are caught and dropped, so a failed commit looks the same as a
-        /// successful one.
+        /// Commit failures are rethrown to the caller.
         /// </summary>
         public virtual void CommitChanges()
         {
@@ -171,7 +170,7 @@ namespace Quamelor.DataAccess
             {
                 TransactionManager.Transaction.Commit();
             }
-            catch {}
+            catch { throw; }
         }
 	}
 }
