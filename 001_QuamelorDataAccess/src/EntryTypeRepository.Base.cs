@@ -132,8 +132,7 @@ namespace Quamelor.DataAccess
 
 		#region CommitChanges
 		/// <summary>
-		/// Any exception raised by Commit is swallowed, so callers are not told whether the commit
-		/// succeeded.
+		/// Any exception raised by Commit is passed on to the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -143,6 +142,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		#endregion
