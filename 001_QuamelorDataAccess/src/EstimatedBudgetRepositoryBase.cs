@@ -149,8 +149,7 @@ namespace Quamelor.DataAccess
 
 			#region CommitChanges
 			/// <summary>
-			/// Commits the shared transaction; exceptions from Commit are swallowed, so a failed
-			/// commit is silent.
+			/// Commits the shared transaction; exceptions from Commit are passed on to the caller.
 			/// </summary>
 			public virtual void CommitChanges()
 			{
@@ -158,7 +157,7 @@ namespace Quamelor.DataAccess
 				{
 					TransactionManager.Transaction.Commit();
 				}
-				catch { }
+				catch { throw; }
 			}
 			#endregion
 		}
