@@ -150,8 +150,8 @@ namespace Quamelor.DataAccess
 		#endregion
 
         /// <summary>
-        /// Any exception from Commit is swallowed, so the caller is not told whether the changes
-        /// were stored.
+        /// Any exception from Commit is passed on to the caller, so the caller is told when the
+        /// changes were not stored.
         /// </summary>
         public virtual void CommitChanges()
         {
@@ -159,7 +159,7 @@ namespace Quamelor.DataAccess
             {
                 TransactionManager.Transaction.Commit();
             }
-            catch {}
+            catch { throw; }
         }
 	}
 }
