@@ -372,13 +372,13 @@ namespace Quamelor.DataAccess
 			// queued by other repositories on the same transaction, not only this table's.
 			try
             {
-                // Any exception from Commit is caught and not rethrown. A caller cannot tell from
-                // this method whether the commit succeeded.
+                // Any exception from Commit is passed on to the caller, so a failed commit is
+                // never reported as success.
                 TransactionManager.Transaction.Commit();
             }
             catch
             {
-                // do nothing
+                throw;
             }
 		}
 		
