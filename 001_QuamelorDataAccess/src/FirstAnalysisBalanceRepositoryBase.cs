@@ -219,6 +219,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
         }
     }
