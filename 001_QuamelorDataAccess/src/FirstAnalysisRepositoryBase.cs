@@ -91,11 +91,11 @@ namespace Quamelor.DataAccess
         /// <returns>Returns a List of FirstAnalysis instance</returns>
         public List<FirstAnalysis> GetByParentFirstAnalysis(Int32 companyId, Int32? parentFirstAnalysisId, params string[] attachedProperties)
         {
-            // For a null parentFirstAnalysisId, ToString gives an empty string, and that empty
-            // text is what reaches GetWhereValue. CompanyId is always matched as well, so results
+            // For a null parentFirstAnalysisId, the condition tests the column for null.
+            // CompanyId is always matched as well, so results
             // stay within one company.
             return Find(" CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()) +
-                " And  ParentFirstAnalysisId = " + SculptureHelpers.GetWhereValue(parentFirstAnalysisId.ToString()), attachedProperties);
+                " And  ParentFirstAnalysisId " + (parentFirstAnalysisId.HasValue ? "= " + SculptureHelpers.GetWhereValue(parentFirstAnalysisId.ToString()) : "Is Null"), attachedProperties);
         }
 
 
@@ -228,7 +228,7 @@ namespace Quamelor.DataAccess
         /// </summary>        
         public virtual void CommitChanges()
         {
-			// Commit exceptions are caught and ignored, so failures do not reach the caller.
+			// Commit exceptions are passed on, so failures reach the caller.
 			try 
 			{
 				// Commits everything pending on the shared transaction.
@@ -236,7 +236,7 @@ namespace Quamelor.DataAccess
             }  
 			catch
 			{
-				//ignore
+				throw;
 			}
         }
 
