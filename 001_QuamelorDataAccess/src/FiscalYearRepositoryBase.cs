@@ -137,7 +137,7 @@ namespace Quamelor.DataAccess
         
 		/// <summary>
 		/// Commits the shared transaction, which also covers writes made by other repositories on
-		/// it. Any exception from Commit is caught here, so callers do not see it.
+		/// it. Any exception from Commit is passed on to the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 
@@ -148,6 +148,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}		
 		}
     }	
