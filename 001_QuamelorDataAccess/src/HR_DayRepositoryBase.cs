@@ -172,12 +172,13 @@ namespace Quamelor.DataAccess
 		{
 			try
 			{
-				// Exceptions from Commit are swallowed, so a failed commit leaves the caller
-				// without any signal.
+				// Exceptions from Commit are passed on to the caller, so a failed commit is
+				// reported.
 				TransactionManager.Transaction.Commit();
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		#endregion
