@@ -151,7 +151,7 @@ return null;
 			try {
 				TransactionManager.Transaction.Commit();
 			}
-			catch {}
+			catch { throw; }
 		}
 
 	}
