@@ -170,8 +170,8 @@ namespace Quamelor.DataAccess
 		/// <remarks>This method is only relevant in scenarios where transaction management is done through <see cref="Dawliasoft.Sculpture.DAAB.Repository.TransactionManager"/> class.</remarks>
 		public virtual void CommitChanges()
 		{
-			// Any exception thrown by Commit is caught and dropped, so this method returns
-			// normally even when no explicit transaction is in progress.
+			// An exception is dropped only when no explicit transaction is in progress, so this
+			// method returns normally in that case.
 			try
 			{
 				TransactionManager.Transaction.Commit();
@@ -179,6 +179,10 @@ namespace Quamelor.DataAccess
 			catch (Exception)
 			{
 				// Supporting automatic transaction management
+				if (TransactionManager.Transaction != null)
+				{
+					throw;
+				}
 			}
 		}
 	} // End of class HR_DependenBasicDocumentRepositoryBase.
