@@ -210,8 +210,9 @@ namespace Quamelor.DataAccess
             }
             catch(Exception ex)
             {
-                // Do Nothing. The transaction will be aborted automatiically
+                // Rethrow to the caller. The transaction will be aborted automatiically
                 // by the database once the connection is disposed.
+                throw;
             }
         }
 		#endregion        
