@@ -158,7 +158,7 @@ namespace Quamelor.DataAccess
 		#region CommitChanges
 		/// <summary>
 		/// Commits the shared transaction, which covers pending writes from every repository using
-		/// it. Exceptions are caught and not passed on.
+		/// it. Exceptions are passed on to the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -168,6 +168,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		#endregion
