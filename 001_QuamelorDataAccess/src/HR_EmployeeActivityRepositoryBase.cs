@@ -151,7 +151,9 @@ return null;
 			try {
 				TransactionManager.Transaction.Commit();
 			}
-			catch {}
+			catch {
+				throw;
+			}
 		}
 
 	}
