@@ -214,6 +214,7 @@ namespace Quamelor.DataAccess
             }
             catch
             {
+                throw;
             }
         }
     }
