@@ -250,11 +250,11 @@ namespace Quamelor.DataAccess
         {
             try
             {
-                // Any exception from Commit is swallowed, so success cannot be told from failure
+                // Any exception from Commit is passed on to the caller, so failure is visible
                 // here.
                 TransactionManager.Transaction.Commit();
             }
-            catch { }
+            catch { throw; }
         }
         #endregion
     }
