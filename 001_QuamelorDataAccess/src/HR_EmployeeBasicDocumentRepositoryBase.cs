@@ -214,12 +214,13 @@ namespace Quamelor.DataAccess
 		{
 			try
 			{
-				// Any exception thrown by Commit is caught and dropped, so the caller is not told
-				// whether the commit succeeded.
+				// Any exception thrown by Commit is passed on, so the caller is told when the
+				// commit did not succeed.
 				TransactionManager.Transaction.Commit();
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		#endregion
