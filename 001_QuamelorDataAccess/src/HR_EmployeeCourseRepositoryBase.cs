@@ -173,8 +173,8 @@ namespace Quamelor.DataAccess
 		/// <remarks>This method is only relevant in scenarios where transaction management is done through <see cref="Dawliasoft.Sculpture.DAAB.Repository.TransactionManager"/> class.</remarks>
 		public virtual void CommitChanges()
 		{
-			// Any exception thrown by Commit is caught and dropped, so this method returns
-			// normally even when no explicit transaction is in progress.
+			// When no explicit transaction is in progress, the exception from Commit is dropped,
+			// so this method returns normally.
 			try
 			{
 				TransactionManager.Transaction.Commit();
@@ -182,6 +182,10 @@ namespace Quamelor.DataAccess
 			catch (Exception)
 			{
 				// Supporting automatic transaction management
+				if (TransactionManager.Transaction != null)
+				{
+					throw;
+				}
 			}
 		}
 	} // End of class HR_EmployeeCourseRepositoryBase.
