@@ -275,13 +275,14 @@ namespace Quamelor.DataAccess {
         /// </summary>
         public virtual void CommitChanges()
         {
-            // Commit exceptions are swallowed, so a failed commit is not reported to the caller.
+            // Commit exceptions are passed on, so a failed commit is reported to the caller.
             try
             {
                 TransactionManager.Transaction.Commit();
             }
             catch
             {
+                throw;
             }
         }
         #endregion CommitChanges
