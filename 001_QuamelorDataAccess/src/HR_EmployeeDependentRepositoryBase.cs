@@ -173,7 +173,7 @@ namespace Quamelor.DataAccess
 		#region CommitChanges
 		/// <summary>
 		/// Commits the shared transaction, which also covers other repositories' pending work.
-		/// Exceptions from Commit are caught and not passed on.
+		/// If Commit fails, the exception is passed on.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -183,6 +183,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		#endregion
