@@ -278,7 +278,7 @@ namespace Quamelor.DataAccess
                 // other repositories on it is committed too.
                 TransactionManager.Transaction.Commit();
             }
-	    catch { }
+	    catch { throw; }
         }
         #endregion
     }
