@@ -250,7 +250,7 @@ namespace Quamelor.DataAccess
 		/// <summary>
 		/// Commits the transaction shared by every repository that uses TransactionManager,
 		/// including their pending inserts, updates and deletes. Any exception from Commit is
-		/// caught here and not passed on.
+		/// passed on to the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -260,6 +260,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		#endregion
