@@ -277,7 +277,7 @@ namespace Quamelor.DataAccess
                 // other repositories on it is committed too.
                 TransactionManager.Transaction.Commit();
             }
-	    catch { }
+	    catch { throw; }
         }
         #endregion
     }
