@@ -248,8 +248,8 @@ namespace Quamelor.DataAccess
         }
 
 		/// <summary>
-		/// Commits the shared transaction; any exception from Commit is caught and dropped, so the
-		/// caller cannot tell a failed commit from a successful one.
+		/// Commits the shared transaction; any exception from Commit is passed on to the
+		/// caller.
 		/// </summary>
 		public virtual void CommitChanges()
         {
@@ -259,6 +259,7 @@ namespace Quamelor.DataAccess
             }
             catch
             {
+                throw;
             }
         }
         #endregion
