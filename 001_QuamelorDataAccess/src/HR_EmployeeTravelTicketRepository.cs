@@ -158,6 +158,7 @@ namespace Quamelor.DataAccess
             }
             catch
             {
+                throw;
             }
         }
     }
