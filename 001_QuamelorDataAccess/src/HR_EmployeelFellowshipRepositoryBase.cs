@@ -184,7 +184,7 @@ namespace Quamelor.DataAccess
             {
                 TransactionManager.Transaction.Commit();
             }
-            catch
+            catch (InvalidOperationException)
             {
                 //transaction has been already committed - ignore.
             }
