@@ -146,8 +146,8 @@ namespace Quamelor.DataAccess
 
 			#region CommitChanges
 			/// <summary>
-			/// Commits the shared transaction; any exception from Commit is swallowed, so callers
-			/// get no signal that the commit failed.
+			/// Commits the shared transaction; any exception from Commit is passed on to the
+			/// caller.
 			/// </summary>
 			public virtual void CommitChanges()
 			{
@@ -155,7 +155,7 @@ namespace Quamelor.DataAccess
 				{
 					TransactionManager.Transaction.Commit();
 				}
-				catch { }
+				catch { throw; }
 			}
 			#endregion
 		}
