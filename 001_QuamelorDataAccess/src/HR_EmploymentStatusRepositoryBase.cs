@@ -149,8 +149,8 @@ namespace Quamelor.DataAccess
 		/// <remarks>This method is only relevant in scenarios where transaction management is done through <see cref="Dawliasoft.Sculpture.DAAB.Repository.TransactionManager"/> class.</remarks>
 		public virtual void CommitChanges()
 		{
-			// Any exception thrown by Commit is caught and dropped, so this method returns
-			// normally even when no explicit transaction is in progress.
+			// An exception is dropped only when no explicit transaction is in progress; a failed
+			// commit of an existing transaction is passed on to the caller.
 			try
 			{
 				TransactionManager.Transaction.Commit();
@@ -158,6 +158,10 @@ namespace Quamelor.DataAccess
 			catch (Exception)
 			{
 				// Supporting automatic transaction management
+				if (TransactionManager.Transaction != null)
+				{
+					throw;
+				}
 			}
 		}
 	} // End of class HR_EmploymentStatusRepositoryBase.
