@@ -194,14 +194,14 @@ namespace Quamelor.DataAccess {
         /// </summary>
         public virtual void CommitChanges()
         {
-            // The shared transaction is committed; any exception is caught here and not passed on
-            // to the caller.
+            // The shared transaction is committed; any exception is passed on to the caller.
             try
             {
                 TransactionManager.Transaction.Commit();
             }
             catch
             {
+                throw;
             }
         }
         #endregion CommitChanges
