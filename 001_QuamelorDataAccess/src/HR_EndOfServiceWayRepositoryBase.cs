@@ -166,7 +166,7 @@ namespace Quamelor.DataAccess
 		#region Commiting Changes
 
 		/// <summary>
-		/// Commits the shared transaction; any exception is caught and dropped.
+		/// Commits the shared transaction; any exception is passed on to the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -176,7 +176,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
-				// Nothing will happen
+				throw;
 			}
 		}
 
