@@ -155,10 +155,10 @@ namespace Quamelor.DataAccess
             //Commit Transaction
             try
             {
-                // Failures from Commit are swallowed and never reach the caller.
+                // Failures from Commit are passed on to the caller.
                 TransactionManager.Transaction.Commit();
             }
-            catch { }     
+            catch { throw; }     
         }
         #endregion
 
