@@ -237,6 +237,7 @@ namespace Quamelor.DataAccess
             }
             catch
             {
+                throw;
             }
         }
 
