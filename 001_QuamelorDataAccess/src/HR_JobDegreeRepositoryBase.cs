@@ -193,7 +193,7 @@ namespace Quamelor.DataAccess
         /// </summary>        
         public virtual void CommitChanges()
         {
-			// Any commit failure is caught and dropped without a trace.
+			// Any commit failure is passed on to the caller.
 			try 
 			{
 				// Commits all pending work on the shared transaction.
@@ -201,7 +201,7 @@ namespace Quamelor.DataAccess
             }  
 			catch
 			{
-				//ignore
+				throw;
 			}
         }
 
