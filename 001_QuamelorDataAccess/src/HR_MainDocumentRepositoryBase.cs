@@ -209,8 +209,9 @@ namespace Quamelor.DataAccess
             }
             catch(Exception ex)
             {
-                // Do Nothing. The transaction will be aborted automatiically
+                // Passed on to the caller. The transaction will be aborted automatiically
                 // by the database once the connection is disposed.
+                throw;
             }
         }
 		#endregion        
