@@ -110,8 +110,8 @@ namespace Quamelor.DataAccess
 		
 		public virtual void CommitChanges()
 		{
-			// A failing Commit is swallowed, so the caller gets no error.
-			try{ TransactionManager.Transaction.Commit();}catch{}
+			// A failing Commit is passed on to the caller.
+			TransactionManager.Transaction.Commit();
 		}
 		#endregion		
 	}
