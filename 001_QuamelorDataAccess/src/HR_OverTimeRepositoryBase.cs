@@ -227,15 +227,15 @@ namespace Quamelor.DataAccess
 		
 		#region CommitChanges():
 		/// <summary>
-		///  Commits the current <see cref="ITransactionManager"/> database transaction, ignoring any error.
+		///  Commits the current <see cref="ITransactionManager"/> database transaction, passing any error to the caller.
 		/// </summary>		
 		public virtual void CommitChanges()
 		{
-			// Commit errors are swallowed, so the caller cannot tell whether the pending writes
+			// Commit errors are rethrown, so the caller can tell whether the pending writes
 			// were kept.
 			try
 			{	TransactionManager.Transaction.Commit(); } 
-			catch { }
+			catch { throw; }
 		}
 		#endregion				
     }
