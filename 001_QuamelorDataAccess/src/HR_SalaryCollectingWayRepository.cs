@@ -235,6 +235,7 @@ namespace Quamelor.DataAccess
             }
             catch
             {
+                throw;
             }
         }
 
