@@ -190,8 +190,8 @@ namespace Quamelor.DataAccess
 		#region Commiting Changes
 
 		/// <summary>
-		/// Errors from Commit are swallowed, so a failed commit cannot be told apart from one that
-		/// succeeded.
+		/// Errors from Commit are passed on to the caller, so a failed commit can be told apart from
+		/// one that succeeded.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -201,7 +201,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
-				// Nothing will happen
+				throw;
 			}
 		}
 
