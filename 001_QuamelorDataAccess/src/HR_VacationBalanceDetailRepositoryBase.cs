@@ -250,10 +250,10 @@ namespace Quamelor.DataAccess
         {
             try
             {
-                // A failed commit is caught and ignored, so the caller gets no error.
+                // A failed commit is rethrown, so the caller gets the error.
                 TransactionManager.Transaction.Commit();
             }
-            catch { }
+            catch { throw; }
         }
         #endregion
     }
