@@ -198,15 +198,14 @@ namespace Quamelor.DataAccess
 		
 		#region CommitChanges():
 		/// <summary>
-		///  Commits the current <see cref="ITransactionManager"/> database transaction, ignoring any error.
+		///  Commits the current <see cref="ITransactionManager"/> database transaction, passing any error to the caller.
 		/// </summary>		
 		public virtual void CommitChanges()
 		{
-			// A failed commit is caught and ignored, so the caller gets no signal that the changes
-			// were lost.
+			// A failed commit is rethrown, so the caller learns that the changes were not saved.
 			try
 			{	TransactionManager.Transaction.Commit(); } 
-			catch { }
+			catch { throw; }
 		}
 		#endregion				
     }
