@@ -270,6 +270,7 @@ namespace Quamelor.DataAccess
             }
             catch
             {
+                throw;
             }
         }
 
