@@ -188,6 +188,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
         }
     }
