@@ -130,8 +130,8 @@ namespace Quamelor.DataAccess
 		
 		public virtual void CommitChanges()
 		{
-			// Commit errors are swallowed silently, so a failed commit does not reach the caller.
-			try{ TransactionManager.Transaction.Commit();}catch{}
+			// Commit errors are passed on, so a failed commit reaches the caller.
+			try{ TransactionManager.Transaction.Commit();}catch{ throw; }
 		}
 		#endregion		
 	}
