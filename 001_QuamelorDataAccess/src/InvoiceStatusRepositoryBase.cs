@@ -236,7 +236,7 @@ namespace Quamelor.DataAccess
                 // other repositories on it is committed as well.
                 TransactionManager.Transaction.Commit();
             }
-	    catch { }
+	    catch { throw; }
         }
         #endregion
     }
