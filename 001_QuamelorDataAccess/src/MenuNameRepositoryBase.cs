@@ -211,7 +211,7 @@ namespace Quamelor.DataAccess
         /// </summary>        
         public virtual void CommitChanges()
         {
-			// Exceptions from Commit are swallowed. The caller gets no sign of failure.
+			// If Commit fails, the exception is passed to the caller.
 			try 
 			{
 				// Commits every pending change on the shared transaction, not only the changes
@@ -220,7 +220,7 @@ namespace Quamelor.DataAccess
             }  
 			catch
 			{
-				//ignore
+				throw;
 			}
         }
 
