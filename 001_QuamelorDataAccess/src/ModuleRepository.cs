@@ -244,6 +244,7 @@ namespace Quamelor.DataAccess
             }
             catch
             {
+                throw;
             }
         }
 
