@@ -151,11 +151,12 @@ namespace Quamelor.DataAccess
         {
             try
             {
-                // Any exception from Commit is caught and ignored.
+                // Any exception from Commit is passed on to the caller.
                 TransactionManager.Transaction.Commit();
             }
             catch
             {
+                throw;
             }
         }
         #endregion
