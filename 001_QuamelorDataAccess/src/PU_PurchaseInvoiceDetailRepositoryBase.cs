@@ -254,15 +254,15 @@ namespace Quamelor.DataAccess
 		
 		#region CommitChanges():
 		/// <summary>
-		///  Commits the current <see cref="ITransactionManager"/> database transaction, ignoring any error.
+		///  Commits the current <see cref="ITransactionManager"/> database transaction, passing any error on to the caller.
 		/// </summary>		
 		public virtual void CommitChanges()
 		{
-			// Commit errors are caught and dropped, so the caller is never told whether the writes
-			// were saved.
+			// Commit errors are rethrown, so the caller is told when the writes
+			// were not saved.
 			try
 			{	TransactionManager.Transaction.Commit(); } 
-			catch { }
+			catch { throw; }
 		}
 		#endregion				
     }
