@@ -273,6 +273,7 @@ namespace Quamelor.DataAccess
             }
             catch
             {
+                throw;
             }
         }
         #endregion
