@@ -202,7 +202,7 @@ namespace Quamelor.DataAccess
 
 		/// <summary>
 		/// Commits the shared transaction, including work queued by other repositories. Exceptions
-		/// raised by Commit are caught and not passed on.
+		/// raised by Commit are passed on to the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -212,6 +212,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 
