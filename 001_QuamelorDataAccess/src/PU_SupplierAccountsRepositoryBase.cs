@@ -289,7 +289,7 @@ namespace Quamelor.DataAccess
 
 		/// <summary>
 		/// Commits the shared transaction, including work queued by other repositories. Exceptions
-		/// raised by Commit are caught and not passed on.
+		/// raised by Commit are passed on to the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -299,6 +299,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 
