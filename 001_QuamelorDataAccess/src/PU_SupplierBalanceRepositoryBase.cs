@@ -211,6 +211,7 @@ namespace Quamelor.DataAccess
             }
             catch
             {
+                throw;
             }
         }
         #endregion
