@@ -118,9 +118,9 @@ namespace Quamelor.DataAccess
 		
 		public virtual void CommitChanges()
 		{
-			// Any exception thrown by Commit is swallowed, so the caller cannot tell from this
+			// Any exception thrown by Commit is rethrown, so the caller can tell from this
 			// method whether the commit succeeded.
-			try{ TransactionManager.Transaction.Commit();}catch{}
+			try{ TransactionManager.Transaction.Commit();}catch{ throw; }
 		}
 		#endregion		
 	}
