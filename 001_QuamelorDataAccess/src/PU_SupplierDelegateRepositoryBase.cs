@@ -277,7 +277,7 @@ namespace Quamelor.DataAccess
                 // from the other repositories.
                 TransactionManager.Transaction.Commit();
             }
-	    catch { }
+	    catch { throw; }
         }
         #endregion
     }
