@@ -246,8 +246,8 @@ namespace Quamelor.DataAccess
         /// </summary>        
         public virtual void CommitChanges()
         {
-			// Any exception from Commit is caught and discarded, so the caller cannot tell whether
-			// the changes were stored.
+			// Any exception from Commit is passed on to the caller, so a failed commit is not
+			// taken as stored changes.
 			try 
 			{
 				// Commits the shared transaction, including changes made through other
@@ -256,7 +256,7 @@ namespace Quamelor.DataAccess
             }  
 			catch
 			{
-				//ignore
+				throw;
 			}
         }
 
