@@ -213,6 +213,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
         }
 
