@@ -256,11 +256,11 @@ namespace Quamelor.DataAccess
             //Commit Transaction
             try
             {
-                // Any exception thrown by Commit is swallowed, so callers get no signal when a
+                // Any exception thrown by Commit is passed on, so callers learn when a
                 // commit fails.
                 TransactionManager.Transaction.Commit();
             }
-            catch { }     
+            catch { throw; }     
         }
         #endregion
 
