@@ -201,15 +201,15 @@ namespace Quamelor.DataAccess
 		
 		#region CommitChanges():
 		/// <summary>
-		///  Commits the current <see cref="ITransactionManager"/> database transaction, ignoring any error.
+		///  Commits the current <see cref="ITransactionManager"/> database transaction, passing any error to the caller.
 		/// </summary>		
 		public virtual void CommitChanges()
 		{
-			// Any commit error is swallowed, so the caller cannot tell whether the changes were
+			// Any commit error is rethrown, so the caller can tell whether the changes were
 			// saved.
 			try
 			{	TransactionManager.Transaction.Commit(); } 
-			catch { }
+			catch { throw; }
 		}
 		#endregion				
     }
