@@ -179,6 +179,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
         }
     }
