@@ -242,6 +242,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
         }
 
