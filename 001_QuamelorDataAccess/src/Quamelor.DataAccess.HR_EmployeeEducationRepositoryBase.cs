@@ -210,7 +210,7 @@ namespace Quamelor.DataAccess
 		/// </summary>
 		public virtual void CommitChanges()
 		{
-			// Exceptions from Commit are caught and ignored, so the caller is never told that the
+			// Exceptions from Commit are caught and passed on, so the caller is told that the
 			// commit failed.
 			try
 			{
@@ -218,6 +218,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		#endregion
