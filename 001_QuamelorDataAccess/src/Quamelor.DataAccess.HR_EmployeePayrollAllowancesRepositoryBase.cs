@@ -287,7 +287,7 @@ namespace Quamelor.DataAccess
 		/// </summary>
 		public virtual void CommitChanges()
 		{
-			// Commit errors are swallowed, so a failed commit looks the same to the caller as a
+			// Commit errors are passed on to the caller, so a failed commit is not taken for a
 			// successful one.
 			try
 			{
@@ -295,6 +295,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		#endregion
