@@ -213,14 +213,15 @@ namespace Quamelor.DataAccess
 		/// </summary>
 		public virtual void CommitChanges()
 		{
-			// Any failure from Commit, including a missing transaction, is caught and dropped, so
-			// the caller gets no sign that the changes were not saved.
+			// Any failure from Commit, including a missing transaction, is passed on to the
+			// caller, so the caller knows the changes were not saved.
 			try
 			{
 				TransactionManager.Transaction.Commit();
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		#endregion
