@@ -164,8 +164,8 @@ namespace Quamelor.DataAccess
 		#endregion
 		
 		/// <summary>
-		/// Commits the shared transaction. Any exception from Commit is caught and discarded, so
-		/// the caller gets no error.
+		/// Commits the shared transaction. Any exception from Commit is passed on, so
+		/// the caller sees the error.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -175,6 +175,7 @@ namespace Quamelor.DataAccess
 		    }
 		    catch
 		    {
+		        throw;
 		    }
 		}
 	}
