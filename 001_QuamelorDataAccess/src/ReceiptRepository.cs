@@ -233,6 +233,7 @@ namespace Quamelor.DataAccess
             }
             catch
             {
+                throw;
             }
         }
     }
