@@ -242,7 +242,7 @@ namespace Quamelor.DataAccess
 		/// </summary>
 		public virtual void CommitChanges()
 		{
-			// Any exception from Commit is caught and dropped, so the caller gets no sign that the
+			// Any exception from Commit is passed on to the caller, so the caller knows that the
 			// commit failed.
 			try
 			{
@@ -250,7 +250,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
-				// Nothing will happen
+				throw;
 			}
 		}
 
