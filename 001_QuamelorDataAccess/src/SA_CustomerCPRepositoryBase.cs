@@ -232,12 +232,12 @@ namespace Quamelor.DataAccess
 			try
             {
                 // Commits the shared transaction used by every repository built on
-                // TransactionManager. Errors are caught and not surfaced.
+                // TransactionManager. Errors are passed on to the caller.
                 TransactionManager.Transaction.Commit();
             }
             catch
             {
-                // do nothing
+                throw;
             }
 		}
 		
