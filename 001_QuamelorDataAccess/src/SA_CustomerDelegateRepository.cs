@@ -268,7 +268,8 @@ namespace Quamelor.DataAccess
             }
             catch
             {
-
+                if (TransactionManager.Transaction != null)
+                    throw;
             }
         }
         #endregion
