@@ -149,7 +149,7 @@ namespace Quamelor.DataAccess
         
 		/// <summary>
 		/// Commits the shared transaction, which covers other repositories' writes too. An
-		/// exception from Commit is caught here and does not reach the caller.
+		/// exception from Commit is passed on to the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 
@@ -160,6 +160,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}		
 		}
     }	
