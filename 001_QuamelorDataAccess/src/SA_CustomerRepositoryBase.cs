@@ -179,7 +179,7 @@ namespace Quamelor.DataAccess
         #region Transaction Methods
 
         /// <summary>
-        /// Any exception from Commit is discarded, so a failed commit returns normally.
+        /// Any exception from Commit is passed on to the caller.
         /// </summary>
         public virtual void CommitChanges()
         {
@@ -189,6 +189,7 @@ namespace Quamelor.DataAccess
             }
             catch
             {
+                throw;
             }
         }
         #endregion
