@@ -207,14 +207,15 @@ namespace Quamelor.DataAccess
         public virtual void CommitChanges()
         {
             // Commit works on the transaction shared through TransactionManager, so it also
-            // commits work done by other repositories on it. Any exception from Commit is caught
-            // and dropped, and the caller gets no sign of a failed commit.
+            // commits work done by other repositories on it. Any exception from Commit is passed
+            // on to the caller.
             try
             {
                 TransactionManager.Transaction.Commit();
             }
             catch
             {
+                throw;
             }
         }
         #endregion CommitChanges
