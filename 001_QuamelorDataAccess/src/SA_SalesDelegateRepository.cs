@@ -246,11 +246,12 @@ namespace Quamelor.DataAccess
             {
                 // Commits the shared transaction, including pending work from every repository
                 // that used TransactionManager.Transaction.
-                TransactionManager.Transaction.Commit();
+                if (TransactionManager.Transaction != null)
+                    TransactionManager.Transaction.Commit();
             }
             catch
             {
-
+                throw;
             }
         }
         #endregion
