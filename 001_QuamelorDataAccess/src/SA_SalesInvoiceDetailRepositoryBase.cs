@@ -207,7 +207,7 @@ namespace Quamelor.DataAccess
         }
 
         /// <summary>
-        /// Commits work done by every repository on the shared transaction, and hides any error.
+        /// Commits work done by every repository on the shared transaction; an error is passed on to the caller.
         /// </summary>
         public virtual void CommitChanges()
         {
@@ -216,7 +216,9 @@ namespace Quamelor.DataAccess
                 TransactionManager.Transaction.Commit();
             }
             catch
-            {}
+            {
+                throw;
+            }
         }
     }
 }
