@@ -345,11 +345,11 @@ namespace Quamelor.DataAccess
         {
             try
             {
-                // Exceptions from Commit are swallowed, so the method returns normally even when
-                // the commit fails.
+                // Exceptions from Commit are passed on to the caller, so a failed commit is not
+                // reported as a success.
                 TransactionManager.Transaction.Commit();
             }
-            catch { }
+            catch { throw; }
         }
         #endregion
     }
