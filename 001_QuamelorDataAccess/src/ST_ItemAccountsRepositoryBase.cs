@@ -307,11 +307,11 @@ namespace Quamelor.DataAccess
         {
             try
             {                
-                // Exceptions from Commit are caught and not rethrown, so the caller is not told
+                // Exceptions from Commit are rethrown, so the caller is told
                 // when a commit fails.
                 TransactionManager.Transaction.Commit();
             }
-            catch{}
+            catch{ throw; }
         }
     }
 }
