@@ -232,13 +232,13 @@ namespace Quamelor.DataAccess
         /// </summary>
         public virtual void CommitChanges()
         {
-            // Any exception thrown by Commit is caught and discarded, so a caller cannot tell from
-            // this method whether the commit succeeded.
+            // Any exception thrown by Commit is passed on to the caller, so a failed commit is
+            // not mistaken for a successful one.
             try
             {
                 TransactionManager.Transaction.Commit();
             }
-            catch { }
+            catch { throw; }
         }
         #endregion
     }
