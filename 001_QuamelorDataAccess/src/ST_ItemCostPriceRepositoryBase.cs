@@ -233,7 +233,7 @@ namespace Quamelor.DataAccess
 		
 		/// <summary>
 		/// Commits the shared transaction, and with it every repository's pending writes.
-		/// Exceptions are swallowed, so a failure reaches no caller.
+		/// Exceptions are rethrown, so a failure reaches the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -243,6 +243,7 @@ namespace Quamelor.DataAccess
 		    }
 		    catch
 		    {
+		        throw;
 		    }
 		}
 	}
