@@ -159,11 +159,12 @@ namespace Quamelor.DataAccess
         {
             try
             {
-                // Commit failures are swallowed by the empty catch.
+                // Commit failures are passed on to the caller.
                 TransactionManager.Transaction.Commit();
             }
             catch
             {
+                throw;
             }
         }
         #endregion
