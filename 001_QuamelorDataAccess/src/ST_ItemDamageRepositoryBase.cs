@@ -229,11 +229,11 @@ namespace Quamelor.DataAccess
         {
             try
             {                
-                // Exceptions from Commit are caught and not rethrown, so a failed commit is not
-                // reported to the caller.
+                // Exceptions from Commit are passed on, so a failed commit is reported to the
+                // caller.
                 TransactionManager.Transaction.Commit();
             }
-            catch{}
+            catch{ throw; }
         }
     }
 }
