@@ -193,7 +193,7 @@ namespace Quamelor.DataAccess
 
 		/// <summary>
 		/// Commits the shared transaction, including work queued by other repositories. Exceptions
-		/// raised by Commit are caught and not passed on.
+		/// raised by Commit are passed on to the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -203,6 +203,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 
