@@ -212,7 +212,7 @@ namespace Quamelor.DataAccess
         }
 
         /// <summary>
-        /// Errors are swallowed here, so a failed commit looks the same to the caller as a good
+        /// Errors are passed on to the caller, so a failed commit is not mistaken for a good
         /// one.
         /// </summary>
         public virtual void CommitChanges()
@@ -222,7 +222,9 @@ namespace Quamelor.DataAccess
                 TransactionManager.Transaction.Commit();
             }
             catch
-            {}
+            {
+                throw;
+            }
         }
     }
 }
