@@ -166,7 +166,7 @@ namespace Quamelor.DataAccess
 
 		#region CommitChanges
 		/// <summary>
-		/// A failed commit is caught and ignored without reporting.
+		/// A failed commit is passed on to the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -176,6 +176,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		#endregion
