@@ -248,7 +248,7 @@ namespace Quamelor.DataAccess
 		
 		/// <summary>
 		/// Commits the shared transaction, including writes from the other repositories that use
-		/// it. Exceptions from Commit are swallowed, so a failed commit is not reported to the
+		/// it. Exceptions from Commit are passed on, so a failed commit is reported to the
 		/// caller.
 		/// </summary>
 		public virtual void CommitChanges()
@@ -259,6 +259,7 @@ namespace Quamelor.DataAccess
 		    }
 		    catch
 		    {
+		        throw;
 		    }
 		}
 	}
