@@ -222,8 +222,8 @@ namespace Quamelor.DataAccess
 		
 		/// <summary>
 		/// Commits the shared transaction, which also holds the pending writes of the other
-		/// repositories that use TransactionManager. Any exception from Commit is caught and
-		/// discarded, so the caller gets no error.
+		/// repositories that use TransactionManager. Any exception from Commit is passed on to
+		/// the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -233,6 +233,7 @@ namespace Quamelor.DataAccess
 		    }
 		    catch
 		    {
+		        throw;
 		    }
 		}
 	}
