@@ -160,8 +160,7 @@ namespace Quamelor.DataAccess
 
 			#region CommitChanges
 			/// <summary>
-			/// Commits the shared transaction; exceptions from Commit are swallowed, so failure is
-			/// silent.
+			/// Commits the shared transaction; exceptions from Commit propagate to the caller.
 			/// </summary>
 			public virtual void CommitChanges()
 			{
@@ -169,7 +168,7 @@ namespace Quamelor.DataAccess
 				{
 					TransactionManager.Transaction.Commit();
 				}
-				catch { }
+				catch { throw; }
 			}
 			#endregion
 		}
