@@ -214,13 +214,12 @@ namespace Quamelor.DataAccess
 		{
 			try
             {
-                // Commits the shared transaction. Any exception is caught and not rethrown, so
-                // success cannot be confirmed from here.
+                // Commits the shared transaction. Any exception is passed on to the caller.
                 TransactionManager.Transaction.Commit();
             }
             catch
             {
-                // do nothing
+                throw;
             }
 		}
 		
