@@ -148,7 +148,7 @@ namespace Quamelor.DataAccess
 
 			#region CommitChanges
 			/// <summary>
-			/// Commits the shared transaction; exceptions from Commit are swallowed.
+			/// Commits the shared transaction; exceptions from Commit are passed to the caller.
 			/// </summary>
 			public virtual void CommitChanges()
 			{
@@ -156,7 +156,7 @@ namespace Quamelor.DataAccess
 				{
 					TransactionManager.Transaction.Commit();
 				}
-				catch { }
+				catch { throw; }
 			}
 			#endregion
 		}
