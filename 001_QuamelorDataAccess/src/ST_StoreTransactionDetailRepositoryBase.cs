@@ -302,14 +302,16 @@ namespace Quamelor.DataAccess
         /// </summary>
         public virtual void CommitChanges()
         {
-            // Any failure, including a missing transaction, is swallowed; the caller cannot tell
+            // Any failure, including a missing transaction, is passed on, so the caller can tell
             // whether the commit happened.
             try
             {
                 TransactionManager.Transaction.Commit();
             }
             catch
-            {}
+            {
+                throw;
+            }
         }
     }
 }
