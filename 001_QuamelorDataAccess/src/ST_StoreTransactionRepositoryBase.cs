@@ -235,8 +235,9 @@ namespace Quamelor.DataAccess
             }
             catch(Exception ex)
             {
-                // Do Nothing. The transaction will be aborted automatiically
-                // by the database once the connection is disposed.
+                // The transaction will be aborted automatiically by the database
+                // once the connection is disposed; the caller is told of the failure.
+                throw;
             }
         }
 		#endregion        
