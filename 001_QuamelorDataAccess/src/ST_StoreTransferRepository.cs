@@ -282,11 +282,12 @@ namespace Quamelor.DataAccess
             {
                 // Commits the shared transaction, which covers pending changes made through any
                 // repository that used TransactionManager.Transaction.
-                TransactionManager.Transaction.Commit();
+                if (TransactionManager.Transaction != null)
+                    TransactionManager.Transaction.Commit();
             }
             catch
             {
-
+                throw;
             }
         }
         #endregion
