@@ -152,7 +152,7 @@ namespace Quamelor.DataAccess
         
 		/// <summary>
 		/// Commits the shared transaction for all repositories using it. An exception from Commit
-		/// is caught here and does not reach the caller.
+		/// is passed on to the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 
@@ -163,6 +163,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}		
 		}
     }	
