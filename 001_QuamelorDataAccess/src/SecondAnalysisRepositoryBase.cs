@@ -110,9 +110,10 @@ namespace Quamelor.DataAccess
 		/// <returns> A list of SecondAnalysis objects</returns>		
 		public List<SecondAnalysis> GetByParentSecondAnalysis(int companyId, Nullable<int> parentSecondAnalysisId, params string[] attachedProperties)
 		{
-			// parentSecondAnalysisId is nullable. Its ToString value is passed to GetWhereValue as
-			// it is, so what a null parent matches depends on how GetWhereValue formats it.
-			return Find(" CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()) +  " And " +  " ParentSecondAnalysisId = " + SculptureHelpers.GetWhereValue(parentSecondAnalysisId.ToString()), attachedProperties);
+			// parentSecondAnalysisId is nullable. A null parent matches rows whose
+			// ParentSecondAnalysisId Is Null, that is, the top-level codes.
+			string parentCondition = parentSecondAnalysisId.HasValue ? " ParentSecondAnalysisId = " + SculptureHelpers.GetWhereValue(parentSecondAnalysisId.Value.ToString()) : " ParentSecondAnalysisId Is Null";
+			return Find(" CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()) +  " And " + parentCondition, attachedProperties);
 		}		
 		#endregion
 				
@@ -273,6 +274,7 @@ namespace Quamelor.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		#endregion
