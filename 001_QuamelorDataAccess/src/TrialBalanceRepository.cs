@@ -296,7 +296,7 @@ namespace Quamelor.DataAccess
             }
             catch
             {
-
+                throw;
             }
         }
         #endregion
