@@ -159,7 +159,7 @@ return Find(" UserId = " + SculptureHelpers.GetWhereValue(userId.ToString()), at
 			try {
 				TransactionManager.Transaction.Commit();
 			}
-			catch {}
+			catch { throw; }
 		}
 
 	}
