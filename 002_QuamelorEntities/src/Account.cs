@@ -448,6 +448,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.ParentAccountId = value.AccountId;
+						this._entityData.ParentAccount = value;
 						// Runs after ParentAccountId is set. The company cascade in CompanyId
 						// therefore sees the new parent code already in place.
 						this.CompanyId = value.CompanyId;
@@ -601,6 +602,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.AccountClassId = value.AccountClassId;
+						this._entityData.AccountClass = value;
 					}
 				}
 			}
@@ -621,6 +623,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.AccountTypeId = value.AccountTypeId;
+						this._entityData.AccountType = value;
 					}
 				}
 			}
@@ -641,6 +644,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.CompanyId = value.CompanyId;
+						this._entityData.Company = value;
 					}
 				}
 			}
