@@ -621,6 +621,7 @@ namespace Quamelor.Entities
                         // its value differs from the current one.
                         AccountId = value.AccountId;
                         CompanyId = value.CompanyId;
+                        _entityData.Account = value;
                     }
                 }
             }
@@ -640,6 +641,7 @@ namespace Quamelor.Entities
                     if (value != null)
                     {
                         CompanyId = value.CompanyId;
+                        _entityData.Company = value;
                     }
                 }
             }
@@ -659,6 +661,7 @@ namespace Quamelor.Entities
                     if (value != null)
                     {
                         CurrencyId = value.CurrencyId;
+                        _entityData.Currency = value;
                     }
                 }
             }
@@ -678,6 +681,7 @@ namespace Quamelor.Entities
                     if (value != null)
                     {
                         FiscalYearId = value.FiscalYearId;
+                        _entityData.FiscalYear = value;
                     }
                 }
             }
