@@ -240,9 +240,9 @@ namespace Quamelor.Entities
                             item.CompanyId = _entityData.CompanyId;
                         }
                         
-                        // Drops the cached Company object, which may belong to the old id. The
+                        // Drops the cached Company object when it belongs to a different id. The
                         // Company setter sets this id from the object it is given.
-                        if (_entityData.Company != null)
+                        if (_entityData.Company != null && _entityData.Company.CompanyId != value)
                         {
                             _entityData.Company = null;
                         }
@@ -374,8 +374,8 @@ namespace Quamelor.Entities
                         SendPropertyChanging();
                         _entityData.ParentActivityId = value;
                         
-                        // Clears the cached parent object, which may no longer match the new key.
-                        if (_entityData.ParentActivity != null)
+                        // Clears the cached parent object when it no longer matches the new key.
+                        if (_entityData.ParentActivity != null && _entityData.ParentActivity.ActivityId != value)
                         {
                             _entityData.ParentActivity = null;
                         }
