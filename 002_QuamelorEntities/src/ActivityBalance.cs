@@ -421,8 +421,8 @@ namespace Quamelor.Entities
 					SendPropertyChanging();
 					_entityData.Activity = value;
 					// The Id setters called below clear the cached navigation object whenever the
-					// key value actually changes. So the reference assigned here is kept only if
-					// its ActivityId and CompanyId already match this record's keys.
+					// key value actually changes. So the reference is stored again after the keys
+					// have been updated.
 					SendPropertyChanged("Activity");
 					// Assigning null clears the reference but leaves the key values as they were.
 					if (value != null)
@@ -433,6 +433,7 @@ namespace Quamelor.Entities
 						// company differs.
 						this.ActivityId = value.ActivityId;
 						this.CompanyId = value.CompanyId;
+						_entityData.Activity = value;
 					}
 				}
 			}
@@ -451,6 +452,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.CompanyId = value.CompanyId;
+						_entityData.Company = value;
 					}
 				}
 			}
@@ -469,6 +471,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.CurrencyId = value.CurrencyId;
+						_entityData.Currency = value;
 					}
 				}
 			}
@@ -487,6 +490,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.FiscalYearId = value.FiscalYearId;
+						_entityData.FiscalYear = value;
 					}
 				}
 			}
