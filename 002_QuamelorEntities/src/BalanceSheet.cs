@@ -153,9 +153,8 @@ namespace Quamelor.Entities {
                     _entityData.Account = value;
                     SendPropertyChanged("Account");
                     // CompanyId is set first, and if it differs its setter clears the Account that
-                    // was just assigned. AccountId is then copied, but the Account reference may
-                    // already be null.
-                    if (value != null) { CompanyId = value.CompanyId;AccountId = value.AccountId; }
+                    // was just assigned, so the reference is restored after AccountId is copied.
+                    if (value != null) { CompanyId = value.CompanyId;AccountId = value.AccountId; _entityData.Account = value; }
                 }
             }
         }
@@ -177,8 +176,8 @@ namespace Quamelor.Entities {
                     _entityData.BalanceSheetCategory = value;
                     SendPropertyChanged("BalanceSheetCategory");
                     // If the id differs, the BSCategoryId setter clears the category just
-                    // assigned.
-                    if (value != null) { BSCategoryId = value.BSCategoryId; }
+                    // assigned, so it is restored afterwards.
+                    if (value != null) { BSCategoryId = value.BSCategoryId; _entityData.BalanceSheetCategory = value; }
                 }
             }
         }
@@ -200,8 +199,8 @@ namespace Quamelor.Entities {
                     _entityData.Company = value;
                     SendPropertyChanged("Company");
                     // If the id differs, the CompanyId setter clears both this Company and any
-                    // Account.
-                    if (value != null) { CompanyId = value.CompanyId; }
+                    // Account; this Company is then restored.
+                    if (value != null) { CompanyId = value.CompanyId; _entityData.Company = value; }
                 }
             }
         }
