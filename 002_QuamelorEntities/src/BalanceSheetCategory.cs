@@ -220,10 +220,11 @@ namespace Quamelor.Entities
                     if (value != null)
                     {
 
-                        // Assigning the id after the object clears nothing, because the object is
-                        // stored first; when the id differs, the CompanyId setter's cache clear
-                        // sees the object just set. A null Company leaves CompanyId as it was.
+                        // When the id differs, the CompanyId setter's cache clear drops the object
+                        // just set, so it is stored again afterwards. A null Company leaves
+                        // CompanyId as it was.
                         this.CompanyId = value.CompanyId;
+                        _entityData.Company = value;
 
                     }
                 }
