@@ -199,19 +199,19 @@ namespace Quamelor.Entities
 					{
 						tmp.CompanyId = _entityData.CompanyId;
 					}
-				// Every remaining related object is company scoped. Clearing them leaves only the
-				// scalar codes, which now refer to the new company.
-				if (_entityData.Branch != null)
+				// Every remaining related object is company scoped. Those from another company are
+				// cleared, leaving only the scalar codes, which now refer to the new company.
+				if (_entityData.Branch != null && _entityData.Branch.CompanyId != value)
 					_entityData.Branch = null;
-				if (_entityData.Company != null)
+				if (_entityData.Company != null && _entityData.Company.CompanyId != value)
 					_entityData.Company = null;
-				if (_entityData.CostCenter != null)
+				if (_entityData.CostCenter != null && _entityData.CostCenter.CompanyId != value)
 					_entityData.CostCenter = null;
-				if (_entityData.FirstAnalysis != null)
+				if (_entityData.FirstAnalysis != null && _entityData.FirstAnalysis.CompanyId != value)
 					_entityData.FirstAnalysis = null;
-				if (_entityData.Project != null)
+				if (_entityData.Project != null && _entityData.Project.CompanyId != value)
 					_entityData.Project = null;
-				if (_entityData.SecondAnalysis != null)
+				if (_entityData.SecondAnalysis != null && _entityData.SecondAnalysis.CompanyId != value)
 					_entityData.SecondAnalysis = null;
 
 					// The changed notice follows the child updates and the clearing, so listeners
@@ -520,6 +520,7 @@ namespace Quamelor.Entities
 						// follows that setter's rules.
 						this.CompanyId = value.CompanyId;
 						this.BankAccountId = value.AccountId;
+						_entityData.Account = value;
 					}
 				}
 			}
@@ -547,6 +548,7 @@ namespace Quamelor.Entities
 						// Same key sync as Account, using the activity's company and id.
 						this.CompanyId = value.CompanyId;
 						this.BankActivityId = value.ActivityId;
+						_entityData.Activity = value;
 					}
 				}
 			}
