@@ -70,7 +70,7 @@ namespace Quamelor.Entities
 					_entityData.BankId = value;
 					// A cached Bank for the old id would no longer match BankId, so it is dropped
 					// and must be set again if it is needed.
-					if (_entityData.Bank!=null)
+					if (_entityData.Bank!=null && _entityData.Bank.BankId != value)
 						_entityData.Bank=null;
 					//Notify that the property has changed
 					SendPropertyChanged("BankId");
@@ -171,7 +171,7 @@ namespace Quamelor.Entities
 					{
 						// Assigning BankId and CompanyId here runs their setters, so state moves
 						// to Changed through them; this setter never sets _entityState itself.
-						// BankId's setter clears the cached Bank whenever the id actually differs.
+						// BankId's setter clears a cached Bank whose id no longer matches BankId.
 						BankId = value.BankId;
 						CompanyId = value.CompanyId;
 					}
