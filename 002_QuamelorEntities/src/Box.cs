@@ -447,7 +447,7 @@ namespace Quamelor.Entities
                         _entityData.Branch = null;
                     }
                     // Even the Company object itself is cleared. A setter that assigns an object
-                    // and then sets CompanyId can therefore see that object cleared again when the
+                    // and then sets CompanyId must therefore store that object again when the
                     // company ids differ.
                     if (_entityData.Company != null)
                     {
@@ -731,6 +731,7 @@ namespace Quamelor.Entities
                         // reference when the company differs, so this order leaves BoxAccountId
                         // holding the new key in either case.
                         this.CompanyId = value.CompanyId;
+                        this._entityData.Account = value;
                         this.BoxAccountId = value.AccountId;
                     }
                 }
@@ -752,6 +753,7 @@ namespace Quamelor.Entities
                     if ((value != null))
                     {
                         this.CompanyId = value.CompanyId;
+                        this._entityData.Activity = value;
                         this.BoxActivityId = value.ActivityId;
                     }
                 }
@@ -827,6 +829,7 @@ namespace Quamelor.Entities
                     if ((value != null))
                     {
                         this.CompanyId = value.CompanyId;
+                        this._entityData.Branch = value;
                         this.BoxBranchId = value.BranchId;
                     }
                 }
@@ -851,6 +854,7 @@ namespace Quamelor.Entities
                     if ((value != null))
                     {
                         this.CompanyId = value.CompanyId;
+                        this._entityData.Company = value;
                     }
                 }
             }
@@ -871,6 +875,7 @@ namespace Quamelor.Entities
                     if ((value != null))
                     {
                         this.CompanyId = value.CompanyId;
+                        this._entityData.CostCenter = value;
                         this.BoxCostCenterId = value.CostCenterId;
                     }
                 }
@@ -892,6 +897,7 @@ namespace Quamelor.Entities
                     if ((value != null))
                     {
                         this.CompanyId = value.CompanyId;
+                        this._entityData.FirstAnalysis = value;
                         this.BoxFirstAnalysisId = value.FirstAnalysisId;
                     }
                 }
@@ -913,6 +919,7 @@ namespace Quamelor.Entities
                     if ((value != null))
                     {
                         this.CompanyId = value.CompanyId;
+                        this._entityData.Project = value;
                         this.BoxProjectId = value.ProjectId;
                     }
                 }
@@ -934,6 +941,7 @@ namespace Quamelor.Entities
                     if ((value != null))
                     {
                         this.CompanyId = value.CompanyId;
+                        this._entityData.SecondAnalysis = value;
                         this.BoxSecondanalysisId = value.SecondAnalysisId;
                     }
                 }
