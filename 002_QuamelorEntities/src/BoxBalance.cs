@@ -159,7 +159,7 @@ namespace Quamelor.Entities
 					_entityData.BoxId = value;
 					// A loaded Box that no longer matches the new id is dropped, keeping the
 					// object and the key consistent.
-					if (_entityData.Box != null) { _entityData.Box = null; }
+					if (_entityData.Box != null && _entityData.Box.BoxId != value) { _entityData.Box = null; }
 					SendPropertyChanged("BoxId");
 
 					// Only Unchanged becomes Modified; other states are preserved.
@@ -197,7 +197,7 @@ namespace Quamelor.Entities
 					SendPropertyChanging();
 					_entityData.CurrencyId = value;
 					// Drops a Currency that no longer matches the id.
-					if (_entityData.Currency != null) { _entityData.Currency = null; }
+					if (_entityData.Currency != null && _entityData.Currency.CurrencyId != value) { _entityData.Currency = null; }
 					SendPropertyChanged("CurrencyId");
 
 					if (_entityState == EntityState.Unchanged) { _entityState = EntityState.Modified; }
@@ -216,7 +216,7 @@ namespace Quamelor.Entities
 					SendPropertyChanging();
 					_entityData.FiscalYearId = value;
 					// Drops a FiscalYear that no longer matches the id.
-					if (_entityData.FiscalYear != null) { _entityData.FiscalYear = null; }
+					if (_entityData.FiscalYear != null && _entityData.FiscalYear.FiscalYearId != value) { _entityData.FiscalYear = null; }
 					SendPropertyChanged("FiscalYearId");
 
 					if (_entityState == EntityState.Unchanged) { _entityState = EntityState.Modified; }
