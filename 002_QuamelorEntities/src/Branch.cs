@@ -241,9 +241,9 @@ namespace Quamelor.Entities
 					    o.CompanyId = _entityData.CompanyId;
 					}
 
-					// The cached Company object no longer matches the new CompanyId, so it is
+					// A cached Company object that no longer matches the new CompanyId is
 					// dropped. Readers of Company will see null until it is set again.
-					if(_entityData.Company != null)
+					if(_entityData.Company != null && _entityData.Company.CompanyId != _entityData.CompanyId)
 					{
 						_entityData.Company = null;
 					}
@@ -528,7 +528,7 @@ namespace Quamelor.Entities
 
 					// A non-null Company pushes its CompanyId through the CompanyId setter. That
 					// setter cascades to the company-related children, marks the entity Changed
-					// and may clear the cached Company. Assigning null leaves CompanyId as it is,
+					// and keeps the cached Company, whose id matches. Assigning null leaves CompanyId as it is,
 					// and the state is not marked Changed by this setter.
 					if(value != null)
 					{
