@@ -116,7 +116,7 @@ namespace Quamelor.Entities
 					
 					// A cached Branch object may no longer match the new key, so it is dropped
 					// here rather than left pointing at a different branch.
-					if (_entityData.Branch != null)
+					if (_entityData.Branch != null && _entityData.Branch.BranchId != value)
 					{
 						_entityData.Branch = null;
 					}
@@ -143,7 +143,7 @@ namespace Quamelor.Entities
 					_entityData.CompanyId = value;
 					
 					// A cached Company may not match the new key, so it is dropped.
-					if (_entityData.Company != null)
+					if (_entityData.Company != null && _entityData.Company.CompanyId != value)
 					{
 						_entityData.Company = null;
 					}
@@ -167,7 +167,7 @@ namespace Quamelor.Entities
 					_entityData.CurrencyId = value;
 					
 					// A cached Currency may not match the new key, so it is dropped.
-					if (_entityData.Currency != null)
+					if (_entityData.Currency != null && _entityData.Currency.CurrencyId != value)
 					{
 						_entityData.Currency = null;
 					}
@@ -191,7 +191,7 @@ namespace Quamelor.Entities
 					_entityData.FiscalYearId = value;
 					
 					// A cached FiscalYear may not match the new key, so it is dropped.
-					if (_entityData.FiscalYear != null)
+					if (_entityData.FiscalYear != null && _entityData.FiscalYear.FiscalYearId != value)
 					{
 						_entityData.FiscalYear = null;
 					}
