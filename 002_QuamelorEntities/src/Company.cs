@@ -1437,11 +1437,11 @@ namespace Quamelor.Entities
 					{
 						o.CompanyId = this._entityData.CompanyId;
 					}
-					// For this list, the company identifier is written to the child's CustomerId
+					// For this list, the company identifier is written to the child's CompanyId
 					// member.
 					foreach (SA_CustomerNotice o in this._entityData.SA_CustomerNoticeList)
 					{
-						o.CustomerId = this._entityData.CompanyId;
+						o.CompanyId = this._entityData.CompanyId;
 					}
 					foreach (SA_CustomerNoticeDetail o in this._entityData.SA_CustomerNoticeDetailList)
 					{
