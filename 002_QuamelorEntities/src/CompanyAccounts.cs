@@ -1264,6 +1264,7 @@ namespace Quamelor.Entities
 						// differs, that setter's side effects run: related objects are cleared,
 						// events fire and the state becomes Changed.
 						this.CompanyId = value.CompanyId;
+						_entityData.Account = value;
 						// Only the pay account id is filled from the related object. The absence,
 						// overtime, ticket and vacation account ids are set solely through their
 						// own properties.
@@ -1289,6 +1290,7 @@ namespace Quamelor.Entities
 					if(value != null)
 					{
 						this.CompanyId = value.CompanyId;
+						_entityData.Activity = value;
 						// The activity fills payActivityId only. The other posting groups'
 						// activity ids are not derived from it.
 						this.payActivityId = value.ActivityId;
@@ -1313,6 +1315,7 @@ namespace Quamelor.Entities
 					if(value != null)
 					{
 						this.CompanyId = value.CompanyId;
+						_entityData.Branch = value;
 						// The branch fills payBranchId only.
 						this.payBranchId = value.BranchId;
 					}
@@ -1338,6 +1341,7 @@ namespace Quamelor.Entities
 						// Company supplies only the company key and has no id of its own in this
 						// record.
 						this.CompanyId = value.CompanyId;
+						_entityData.Company = value;
 					}
 				}
 			}
@@ -1359,6 +1363,7 @@ namespace Quamelor.Entities
 					if(value != null)
 					{
 						this.CompanyId = value.CompanyId;
+						_entityData.CostCenter = value;
 						// The cost center fills payCostCenterId only.
 						this.payCostCenterId = value.CostCenterId;
 					}
@@ -1382,6 +1387,7 @@ namespace Quamelor.Entities
 					if(value != null)
 					{
 						this.CompanyId = value.CompanyId;
+						_entityData.FirstAnalysis = value;
 						// The first analysis fills payFirstAnalysisId only.
 						this.payFirstAnalysisId = value.FirstAnalysisId;
 					}
@@ -1405,6 +1411,7 @@ namespace Quamelor.Entities
 					if(value != null)
 					{
 						this.CompanyId = value.CompanyId;
+						_entityData.Project = value;
 						// The project fills payProjectId only.
 						this.payProjectId = value.ProjectId;
 					}
@@ -1428,6 +1435,7 @@ namespace Quamelor.Entities
 					if(value != null)
 					{
 						this.CompanyId = value.CompanyId;
+						_entityData.SecondAnalysis = value;
 						// The second analysis fills paySecondAnalysisId only.
 						this.paySecondAnalysisId = value.SecondAnalysisId;
 					}
