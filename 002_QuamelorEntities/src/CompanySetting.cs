@@ -378,7 +378,9 @@ namespace Quamelor.Entities
 						// The keys are copied through the public setters, so they raise their own
 						// events and mark the entity Modified. The account key goes into
 						// CurrencyDiffAccountId, not ArbahAccountId.
-						CompanyId = value.CompanyId;						CurrencyDiffAccountId = value.AccountId;					}
+						CompanyId = value.CompanyId;						CurrencyDiffAccountId = value.AccountId;
+						_entityData.Account = value;
+					}
 				}
 			}
 		}			
@@ -402,7 +404,9 @@ namespace Quamelor.Entities
 					{
 						// Goes through the CompanyId setter. That setter clears references only
 						// when the id actually differs.
-						CompanyId = value.CompanyId;					}
+						CompanyId = value.CompanyId;
+						_entityData.Company = value;
+					}
 				}
 			}
 		}			
@@ -426,7 +430,9 @@ namespace Quamelor.Entities
 					{
 						// Goes through the LocalCurrencyId setter, which clears Currency only when
 						// the id actually differs.
-						LocalCurrencyId = value.CurrencyId;					}
+						LocalCurrencyId = value.CurrencyId;
+						_entityData.Currency = value;
+					}
 				}
 			}
 		}			
