@@ -63,8 +63,7 @@ namespace Quamelor.DataAccess
 		#endregion
 
         /// <summary>
-        /// Commit failures are caught and dropped, so a failed commit looks the same as a
-        /// successful one.
+        /// Commit failures are passed on to the caller.
         /// </summary>
         public virtual void CommitChanges()
         {
@@ -72,7 +71,7 @@ namespace Quamelor.DataAccess
             {
                 TransactionManager.Transaction.Commit();
             }
-            catch {}
+            catch { throw; }
         }
 	}
 }
