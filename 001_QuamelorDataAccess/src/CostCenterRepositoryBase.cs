@@ -66,12 +66,11 @@ namespace Quamelor.DataAccess
 
 		#region GetByParentCostCenter
 		/// <summary>
-		/// When parentCostCenterId is null, its ToString value still goes into the condition
-		/// unchanged, so the shown code does not search for a null parent.
+		/// A null parentCostCenterId is tested with IS NULL, so top-level cost centers are returned.
 		/// </summary>
 		public List<CostCenter> GetByParentCostCenter(Int32 companyId, Nullable<Int32> parentCostCenterId, params string[] attachedProperties)
         {
-		    return Find(" CompanyId = " + companyId.ToString().GetWhereValue() + " And  ParentCostCenterId = " + parentCostCenterId.ToString().GetWhereValue(), attachedProperties);
+		    return Find(" CompanyId = " + companyId.ToString().GetWhereValue() + (parentCostCenterId == null ? " And  ParentCostCenterId IS NULL" : " And  ParentCostCenterId = " + parentCostCenterId.ToString().GetWhereValue()), attachedProperties);
         }
 
 		#endregion

@@ -17,7 +17,7 @@ namespace Quamelor.DataAccess
 		CostCenter GetById(int  companyId,int  costCenterId,params string[] attachedProperties) ;
 		List<CostCenter> GetByCompany(int  companyId,params string[] attachedProperties) ;
 		/// <summary>
-		/// The parent id is nullable; what null selects is left to the implementation.
+		/// The parent id is nullable; a null asks for cost centers that have no parent.
 		/// </summary>
 		List<CostCenter> GetByParentCostCenter(int  companyId,int?  parentCostCenterId,params string[] attachedProperties) ;
 		void Insert(CostCenter costCenter ,params string[] attachedProperties) ;

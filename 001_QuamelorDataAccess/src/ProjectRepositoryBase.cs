@@ -77,10 +77,9 @@ namespace Quamelor.DataAccess
 		/// </summary>
         public List<Project> GetByParentProject(int companyId, int? parentProjectId, params string[] attachedProperties)
         {
-            // A null parentProjectId reaches GetWhereValue as an empty string, because
-            // Nullable<int>.ToString() returns "" when there is no value. The condition still
-            // joins the company and the parent with And.
-            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()) + " And  ParentProjectId = " + SculptureHelpers.GetWhereValue(parentProjectId.ToString()), attachedProperties);
+            // A null parentProjectId is tested with IS NULL, so top-level projects are returned.
+            // The condition joins the company and the parent with And.
+            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()) + (parentProjectId == null ? " And  ParentProjectId IS NULL" : " And  ParentProjectId = " + SculptureHelpers.GetWhereValue(parentProjectId.ToString())), attachedProperties);
         }
 
         /// <summary>
