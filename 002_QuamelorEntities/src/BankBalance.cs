@@ -271,9 +271,9 @@ namespace Quamelor.Entities {
 
         /// <summary>
         /// Setting a Bank also copies its BankId and CompanyId through the id setters, so those
-        /// fire their own events and mark the entity Changed. The order matters: the BankId setter
-        /// clears the Bank reference when the id differs, which clears the Bank that was just
-        /// assigned. Setting null keeps the ids unchanged.
+        /// fire their own events and mark the entity Changed. The BankId setter clears the Bank
+        /// reference when the id differs, so the Bank is stored again after the ids. Setting null
+        /// keeps the ids unchanged.
         /// </summary>
         public Bank Bank
         {
@@ -290,8 +290,8 @@ namespace Quamelor.Entities {
                     _entityData.Bank = value;
                     SendPropertyChanged("Bank");
                     // BankId is assigned before CompanyId. If the id changes, the BankId setter
-                    // nulls the Bank that was set two lines above.
-                    if (value != null) { BankId = value.BankId;CompanyId = value.CompanyId; }
+                    // nulls the Bank set above, so it is stored again after the keys.
+                    if (value != null) { BankId = value.BankId;CompanyId = value.CompanyId; _entityData.Bank = value; }
                 }
             }
         }
@@ -312,9 +312,9 @@ namespace Quamelor.Entities {
                     SendPropertyChanging();
                     _entityData.Currency = value;
                     SendPropertyChanged("Currency");
-                    // If the id differs, the CurrencyId setter clears the Currency just assigned.
-                    // Only the id stays in step.
-                    if (value != null) { CurrencyId = value.CurrencyId; }
+                    // If the id differs, the CurrencyId setter clears the Currency just assigned,
+                    // so it is stored again afterwards.
+                    if (value != null) { CurrencyId = value.CurrencyId; _entityData.Currency = value; }
                 }
             }
         }
@@ -336,8 +336,8 @@ namespace Quamelor.Entities {
                     _entityData.FiscalYear = value;
                     SendPropertyChanged("FiscalYear");
                     // If the id differs, the FiscalYearId setter clears the FiscalYear just
-                    // assigned. Only the id stays in step.
-                    if (value != null) { FiscalYearId = value.FiscalYearId; }
+                    // assigned, so it is stored again afterwards.
+                    if (value != null) { FiscalYearId = value.FiscalYearId; _entityData.FiscalYear = value; }
                 }
             }
         }

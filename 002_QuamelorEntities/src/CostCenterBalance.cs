@@ -670,6 +670,7 @@ namespace Quamelor.Entities
                         // This keeps change events and the Unchanged-to-Changed step in line with
                         // a direct id edit.
                         CompanyId = value.CompanyId;
+                        _entityData.Company = value;
                     }
                 }
             }
@@ -699,6 +700,7 @@ namespace Quamelor.Entities
                         // Assigning a cost centre can therefore change CompanyId as well.
                         CostCenterId = value.CostCenterId;
 			CompanyId = value.CompanyId;
+                        _entityData.CostCenter = value;
                     }
                 }
             }
@@ -725,6 +727,7 @@ namespace Quamelor.Entities
                     if (value != null)
                     {
                         CurrencyId = value.CurrencyId;
+                        _entityData.Currency = value;
                     }
                 }
             }
@@ -751,6 +754,7 @@ namespace Quamelor.Entities
                     if (value != null)
                     {
                         FiscalYearId = value.FiscalYearId;
+                        _entityData.FiscalYear = value;
                     }
                 }
             }

@@ -149,10 +149,11 @@ namespace Quamelor.Entities
 					base.SendPropertyChanging();
 					this._entityData.Company = value;
 					base.SendPropertyChanged("Company");
-					// Setting the object also sets the id. The id setter clears the reference only
-					// when the id actually changes, and the new object's id is what it is set to,
-					// so the reference survives. Setting null keeps the old id.
+					// Setting the object also sets the id. The id setter clears the reference when
+					// the id actually changes, so the reference is stored again after it. Setting
+					// null keeps the old id.
 					if (value != null) this.CompanyId = value.CompanyId;
+					this._entityData.Company = value;
 				}
 			}
 		}
@@ -172,6 +173,7 @@ namespace Quamelor.Entities
 					// Mirrors Company: the id follows the assigned Currency, and null leaves
 					// CurrencyId untouched.
 					if (value != null) this.CurrencyId = value.CurrencyId;
+					this._entityData.Currency = value;
 				}
 			}
 		}	

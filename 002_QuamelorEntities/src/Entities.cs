@@ -213,6 +213,7 @@ namespace Quamelor.Entities
 					{
 						this.CustomerId = value.CustomerId;
 						this.CompanyId = value.CompanyId;
+						_entityData.SA_Customer = value;
 					}
 				}
 			}
@@ -240,6 +241,7 @@ namespace Quamelor.Entities
 						// Copies the delegate's key through the public setter, with the same
 						// events and state change as a direct DelegateId assignment.
 						this.DelegateId = value.SalesDelegateId;
+						_entityData.SA_SalesDelegate = value;
 					}
 				}
 			}

@@ -629,15 +629,14 @@ namespace Quamelor.Entities
 					// CompanyId setter it may call does that.
 					SendPropertyChanged("Company");
 					// Setting a Company copies its key into CompanyId, and that setter clears
-					// _entityData.Company only when the key differs. Example: assigning a Company
-					// whose CompanyId is 7 while CompanyId is 3 sets the key to 7, then the setter
-					// clears the Company just stored, because the reference is already set before
-					// the key is copied.
+					// _entityData.Company when the key differs, so the Company is stored again
+					// after the key is copied.
 					if (value != null)
 					{
 						// Setting the relation to null leaves CompanyId unchanged; the key is only
 						// written from a non-null Company.
 						this.CompanyId = value.CompanyId;
+						_entityData.Company = value;
 					}
 				}
 			}
@@ -662,6 +661,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.DocumentTypeId = value.DocumentTypeId;
+						_entityData.DocumentType = value;
 					}
 				}
 			}
@@ -707,6 +707,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.EntryTypeId = value.EntryTypeId;
+						_entityData.EntryType = value;
 					}
 				}
 			}

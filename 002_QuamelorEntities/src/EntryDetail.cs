@@ -504,13 +504,13 @@ namespace Quamelor.Entities
 				// they were.
 				if (value != null)
 				{
-					// If the id differs, the AccountId setter runs after the object has been
-					// stored, and that setter clears the cached Account again. Keep this order in
-					// mind before changing either setter.
+					// If the id differs, the AccountId setter clears the cached Account, so it is
+					// stored again after the keys are copied.
 					this.AccountId = value.AccountId;
 					// The line takes its company from the account. That overwrites any CompanyId
 					// set earlier, and a change here clears the cached Company.
 					this.CompanyId = value.CompanyId;
+					this._entityData.Account = value;
 				}
 			}
 		}
@@ -530,6 +530,7 @@ namespace Quamelor.Entities
 				{
 					this.ActivityId = value.ActivityId;
 					this.CompanyId = value.CompanyId;
+					this._entityData.Activity = value;
 				}
 			}
 		}
@@ -549,6 +550,7 @@ namespace Quamelor.Entities
 				{
 					this.BranchId = value.BranchId;
 					this.CompanyId = value.CompanyId;
+					this._entityData.Branch = value;
 				}
 			}
 		}
@@ -567,6 +569,7 @@ namespace Quamelor.Entities
 				if (value != null)
 				{
 					this.CompanyId = value.CompanyId;
+					this._entityData.Company = value;
 				}
 			}
 		}
@@ -586,6 +589,7 @@ namespace Quamelor.Entities
 				{
 					this.CostCenterId = value.CostCenterId;
 					this.CompanyId = value.CompanyId;
+					this._entityData.CostCenter = value;
 				}
 			}
 		}
@@ -605,6 +609,7 @@ namespace Quamelor.Entities
 				{
 					// Currency carries no company, so only CurrencyId is copied here.
 					this.CurrencyId = value.CurrencyId;
+					this._entityData.Currency = value;
 				}
 			}
 		}
@@ -625,6 +630,7 @@ namespace Quamelor.Entities
 					// Only EntryId is copied from the entry. The company of the line is not taken
 					// from it.
 					this.EntryId = value.EntryId;
+					this._entityData.Entry = value;
 				}
 			}
 		}
@@ -644,6 +650,7 @@ namespace Quamelor.Entities
 				{
 					this.FirstAnalysisId = value.FirstAnalysisId;
 					this.CompanyId = value.CompanyId;
+					this._entityData.FirstAnalysis = value;
 				}
 			}
 		}
@@ -663,6 +670,7 @@ namespace Quamelor.Entities
 				{
 					this.ProjectId = value.ProjectId;
 					this.CompanyId = value.CompanyId;
+					this._entityData.Project = value;
 				}
 			}
 		}
@@ -682,6 +690,7 @@ namespace Quamelor.Entities
 				{
 					this.SecondAnalysisId = value.SecondAnalysisId;
 					this.CompanyId = value.CompanyId;
+					this._entityData.SecondAnalysis = value;
 				}
 			}
 		}

@@ -206,7 +206,7 @@ namespace Quamelor.Entities
 			{
 				// The related object is stored first, then its keys are copied through the key
 				// setters. A key setter clears this cached object whenever the key it writes is
-				// different.
+				// different, so the object is stored again after the keys.
 				if(_entityData.Account != value)
 				{
 					SendPropertyChanging();
@@ -220,6 +220,7 @@ namespace Quamelor.Entities
 					{
 						AccountId = value.AccountId;
 						CompanyId = value.CompanyId;
+						_entityData.Account = value;
 					}
 				}
 			}
@@ -241,6 +242,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						CompanyId = value.CompanyId;
+						_entityData.Company = value;
 					}
 				}
 			}
@@ -262,6 +264,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						CurrencyId = value.CurrencyId;
+						_entityData.Currency = value;
 					}
 				}
 			}
@@ -283,6 +286,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						EstimateBudgetId = value.EstimatedBudgetId;
+						_entityData.EstimatedBudget = value;
 					}
 				}
 			}

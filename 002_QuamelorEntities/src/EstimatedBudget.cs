@@ -236,6 +236,7 @@ namespace Quamelor.Entities
                     if (value != null)
                     {
                         this.CompanyId = value.CompanyId;
+                        _entityData.Company = value;
                     }
                 }
             }

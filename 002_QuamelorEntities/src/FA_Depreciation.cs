@@ -353,6 +353,7 @@ namespace Quamelor.Entities
 						// their own change events and can mark the entity Modified.
 						this.FixedAssetId = value.FixedAssetId;
 						this.CompanyId = value.CompanyId;
+						_entityData.FA_FixedAsset = value;
 					}
 				}
 			}

@@ -721,16 +721,13 @@ namespace Quamelor.Entities
                     // reference.
                     if (value != null)
                     {
-                        // The key setter is called after the new Account is stored. That setter
-                        // clears Account only when the key actually differs, so this order would
-                        // normally drop the object just assigned. The shown setter clears whenever
-                        // the key changes, which means a new Account with a different AccountId is
-                        // stored, then cleared by this call. Keep this order in mind before
-                        // relying on Account being non-null after assignment.
+                        // The key setter clears Account when the key actually differs, so the object
+                        // is stored again after the keys are copied.
                         this.DepreciationAccountId = value.AccountId;
                         // CompanyId is copied too because the related row is keyed by company as
                         // well. Changing CompanyId here also clears the cached Company reference.
                         this.CompanyId = value.CompanyId;
+                        this._entityData.Account = value;
                     }
                 }
             }
@@ -749,11 +746,10 @@ namespace Quamelor.Entities
 
                     if (value != null)
                     {
-                        // Same sequence as Account: storing the Activity and then setting a
-                        // different DepreciationActivityId makes that setter clear the Activity
-                        // just stored.
+                        // Same sequence as Account: the Activity is stored again after the key.
                         this.DepreciationActivityId = value.ActivityId;
                         this.CompanyId = value.CompanyId;
+                        this._entityData.Activity = value;
                     }
                 }
             }
@@ -772,10 +768,10 @@ namespace Quamelor.Entities
 
                     if (value != null)
                     {
-                        // Same sequence as Account: a Branch whose BranchId differs from the
-                        // current key is stored, then cleared again by the key setter.
+                        // Same sequence as Account: the Branch is stored again after the key.
                         this.DepreciationBranchId = value.BranchId;
                         this.CompanyId = value.CompanyId;
+                        this._entityData.Branch = value;
                     }
                 }
             }
@@ -794,10 +790,10 @@ namespace Quamelor.Entities
 
                     if (value != null)
                     {
-                        // CompanyId's setter clears the cached Company when the id changes. So a
-                        // Company whose id differs from the current one is stored, then dropped
-                        // again by this call.
+                        // CompanyId's setter clears the cached Company when the id changes, so the
+                        // Company is stored again after this call.
                         this.CompanyId = value.CompanyId;
+                        this._entityData.Company = value;
                     }
                 }
             }
@@ -816,10 +812,10 @@ namespace Quamelor.Entities
 
                     if (value != null)
                     {
-                        // Same sequence as Account: the new CostCenter is cleared by the key
-                        // setter when its id differs from the current DepreciationCostCenterId.
+                        // Same sequence as Account: the CostCenter is stored again after the key.
                         this.DepreciationCostCenterId = value.CostCenterId;
                         this.CompanyId = value.CompanyId;
+                        this._entityData.CostCenter = value;
                     }
                 }
             }
@@ -853,12 +849,12 @@ namespace Quamelor.Entities
 
                     if (value != null)
                     {
-                        // Same sequence as Account: the key setter clears ParentFA_FixedAsset when
-                        // the parent's FixedAssetId differs from the current ParentFixedAssetId.
-                        // This only changes the parent link; the parent's FA_FixedAssetList is not
-                        // touched.
+                        // Same sequence as Account: ParentFA_FixedAsset is stored again after the
+                        // key. This only changes the parent link; the parent's FA_FixedAssetList is
+                        // not touched.
                         this.ParentFixedAssetId = value.FixedAssetId;
                         this.CompanyId = value.CompanyId;
+                        this._entityData.ParentFA_FixedAsset = value;
                     }
                 }
             }
@@ -895,10 +891,10 @@ namespace Quamelor.Entities
 
                     if (value != null)
                     {
-                        // Same sequence as Account: a different DepreciationFirstAnalysisId makes
-                        // that setter clear the FirstAnalysis just stored.
+                        // Same sequence as Account: the FirstAnalysis is stored again after the key.
                         this.DepreciationFirstAnalysisId = value.FirstAnalysisId;
                         this.CompanyId = value.CompanyId;
+                        this._entityData.FirstAnalysis = value;
                     }
                 }
             }
@@ -917,10 +913,10 @@ namespace Quamelor.Entities
 
                     if (value != null)
                     {
-                        // Same sequence as Account: a different DepreciationProjectId makes that
-                        // setter clear the Project just stored.
+                        // Same sequence as Account: the Project is stored again after the key.
                         this.DepreciationProjectId = value.ProjectId;
                         this.CompanyId = value.CompanyId;
+                        this._entityData.Project = value;
                     }
                 }
             }
@@ -939,10 +935,10 @@ namespace Quamelor.Entities
 
                     if (value != null)
                     {
-                        // Same sequence as Account: a different DepreciationSecondAnalysisId makes
-                        // that setter clear the SecondAnalysis just stored.
+                        // Same sequence as Account: the SecondAnalysis is stored again after the key.
                         this.DepreciationSecondAnalysisId = value.SecondAnalysisId;
                         this.CompanyId = value.CompanyId;
+                        this._entityData.SecondAnalysis = value;
                     }
                 }
             }

@@ -599,6 +599,7 @@ namespace Quamelor.Entities
 					{
 					  AssetAccountId = value.AccountId;
 					  CompanyId = value.CompanyId;
+					  _entityData.Account = value;
 					}
 				}
            }
@@ -622,6 +623,7 @@ namespace Quamelor.Entities
 					  // assignment leaves the ids unchanged.
 					  AssetActivityId = value.ActivityId;
 					  CompanyId = value.CompanyId;
+					  _entityData.Activity = value;
 					}
 				}
            }
@@ -645,6 +647,7 @@ namespace Quamelor.Entities
 					  // leaves the ids unchanged.
 					  AssetBranchId = value.BranchId;
 					  CompanyId = value.CompanyId;
+					  _entityData.Branch = value;
 					}
 				}
            }
@@ -667,6 +670,7 @@ namespace Quamelor.Entities
 					  // Only the company id is synchronised here. When it differs, the CompanyId
 					  // setter also clears the cached SecondAnalysis.
 					  CompanyId = value.CompanyId;
+					  _entityData.Company = value;
 					}
 				}
            }
@@ -690,6 +694,7 @@ namespace Quamelor.Entities
 					  // assignment leaves the ids unchanged.
 					  AssetCostCenterId = value.CostCenterId;
 					  CompanyId = value.CompanyId;
+					  _entityData.CostCenter = value;
 					}
 				}
            }
@@ -713,6 +718,7 @@ namespace Quamelor.Entities
 					  // assignment leaves the ids unchanged.
 					  FixedAssetId = value.FixedAssetId;
 					  CompanyId = value.CompanyId;
+					  _entityData.FA_FixedAsset = value;
 					}
 				}
            }
@@ -736,6 +742,7 @@ namespace Quamelor.Entities
 					  // assignment leaves the ids unchanged.
 					  AssetFirstAnalysisId = value.FirstAnalysisId;
 					  CompanyId = value.CompanyId;
+					  _entityData.FirstAnalysis = value;
 					}
 				}
            }
@@ -759,6 +766,7 @@ namespace Quamelor.Entities
 					  // leaves the ids unchanged.
 					  AssetProjectId = value.ProjectId;
 					  CompanyId = value.CompanyId;
+					  _entityData.Project = value;
 					}
 				}
            }
@@ -782,6 +790,7 @@ namespace Quamelor.Entities
 					  // order used by the other association setters.
 					  CompanyId = value.CompanyId;
 					  AssetSecondAnalysisId = value.SecondAnalysisId;
+					  _entityData.SecondAnalysis = value;
 					}
 				}
            }

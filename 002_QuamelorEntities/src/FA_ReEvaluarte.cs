@@ -456,6 +456,7 @@ namespace Quamelor.Entities
 	                    // events and mark the record Modified.
 	                    this.ReevaluateAccountId = value.AccountId;
 	                    this.CompanyId = value.CompanyId;
+	                    _entityData.Account = value;
 					}
                 }
 			}
@@ -481,6 +482,7 @@ namespace Quamelor.Entities
 					{
 	                    this.ReevaluateActivityId = value.ActivityId;
 	                    this.CompanyId = value.CompanyId;
+	                    _entityData.Activity = value;
 					}
                 }
 			}
@@ -506,6 +508,7 @@ namespace Quamelor.Entities
 					{
 	                    this.ReevaluateBranchId = value.BranchId;
 	                    this.CompanyId = value.CompanyId;
+	                    _entityData.Branch = value;
 					}
                 }
 			}
@@ -531,6 +534,7 @@ namespace Quamelor.Entities
 					{
 	                    this.ReevaluateCostCenterId = value.CostCenterId;
 	                    this.CompanyId = value.CompanyId;
+	                    _entityData.CostCenter = value;
 					}
                 }
 			}
@@ -556,6 +560,7 @@ namespace Quamelor.Entities
 					{
 	                    this.FixedAssetId = value.FixedAssetId;
 	                    this.CompanyId = value.CompanyId;
+	                    _entityData.FA_FixedAsset = value;
 					}
                 }
 			}
@@ -581,6 +586,7 @@ namespace Quamelor.Entities
 					{
 	                    this.ReevaluateFirstAnalysisId = value.FirstAnalysisId;
 	                    this.CompanyId = value.CompanyId;
+	                    _entityData.FirstAnalysis = value;
 					}
                 }
 			}
@@ -606,6 +612,7 @@ namespace Quamelor.Entities
 					{
 	                    this.ReevaluateProjectId = value.ProjectId;
 	                    this.CompanyId = value.CompanyId;
+	                    _entityData.Project = value;
 					}
                 }
 			}
@@ -631,6 +638,7 @@ namespace Quamelor.Entities
 					{
 	                    this.ReevaluateSecondAnalysisId = value.SecondAnalysisId;
 	                    this.CompanyId = value.CompanyId;
+	                    _entityData.SecondAnalysis = value;
 					}
                 }
 			}

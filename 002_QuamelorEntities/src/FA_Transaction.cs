@@ -631,6 +631,7 @@ namespace Quamelor.Entities
 					{ 
 						this.TransactionAccountId = value.AccountId;
 						this.CompanyId = value.CompanyId;
+						_entityData.Account = value;
 					}
 				}
 			}
@@ -655,6 +656,7 @@ namespace Quamelor.Entities
 					{ 
 						this.TransactionActivityId = value.ActivityId;
 						this.CompanyId = value.CompanyId;
+						_entityData.Activity = value;
 					}
 				}
 			}
@@ -680,6 +682,7 @@ namespace Quamelor.Entities
 					{ 
 						this.TransactionBranchId = value.BranchId;
 						this.CompanyId = value.CompanyId;
+						_entityData.Branch = value;
 					}
 				}
 			}
@@ -704,6 +707,7 @@ namespace Quamelor.Entities
 					if (value != null) 
 					{ 
 						this.CompanyId = value.CompanyId;
+						_entityData.Company = value;
 					}
 				}
 			}
@@ -728,6 +732,7 @@ namespace Quamelor.Entities
 					{ 
 						this.TransactionCostCenterId = value.CostCenterId;
 						this.CompanyId = value.CompanyId;
+						_entityData.CostCenter = value;
 					}
 				}
 			}
@@ -751,6 +756,7 @@ namespace Quamelor.Entities
 					if (value != null) 
 					{ 
 						this.CurrencyId = value.CurrencyId;
+						_entityData.Currency = value;
 					}
 				}
 			}
@@ -775,6 +781,7 @@ namespace Quamelor.Entities
 					{ 
 						this.FixedAssetId = value.FixedAssetId;
 						this.CompanyId = value.CompanyId;
+						_entityData.FA_FixedAsset = value;
 					}
 				}
 			}
@@ -799,6 +806,7 @@ namespace Quamelor.Entities
 					{ 
 						this.TransactionFirstAnalysisId = value.FirstAnalysisId;
 						this.CompanyId = value.CompanyId;
+						_entityData.FirstAnalysis = value;
 					}
 				}
 			}
@@ -823,6 +831,7 @@ namespace Quamelor.Entities
 					{ 
 						this.TransactionProjectId = value.ProjectId;
 						this.CompanyId = value.CompanyId;
+						_entityData.Project = value;
 					}
 				}
 			}
@@ -847,6 +856,7 @@ namespace Quamelor.Entities
 					{ 
 						this.TransactionSecondAnalysisId = value.SecondAnalysisId;
 						this.CompanyId = value.CompanyId;
+						_entityData.SecondAnalysis = value;
 					}
 				}
 			}

@@ -278,10 +278,10 @@ namespace Quamelor.Entities
 					_entityData.Company = value;
 					this.SendPropertyChanged("Company");
 					
-					// Setting the object also sets CompanyId. That setter does not clear Company
-					// again here, because Company already holds the new value before CompanyId
-					// changes, and a null value leaves the key unchanged.
-					if (value != null) { this.CompanyId = value.CompanyId; }
+					// Setting the object also sets CompanyId. That setter clears Company when the
+					// id changes, so Company is stored again after it; a null value leaves the
+					// key unchanged.
+					if (value != null) { this.CompanyId = value.CompanyId; _entityData.Company = value; }
 					
 				}
 			}

@@ -331,7 +331,7 @@ namespace Quamelor.Entities
                     // EmployeeDependentId as it was. A non-null assignment goes through the id
                     // setter, and only that setter moves the entity state to Changed. This setter
                     // never touches the state itself.
-                    if (value != null) {this.EmployeeDependentId = value.EmployeeDependentId;}
+                    if (value != null) {this.EmployeeDependentId = value.EmployeeDependentId; _entityData.HR_EmployeeDependent = value; }
                 }
             }
         }
@@ -348,7 +348,7 @@ namespace Quamelor.Entities
                     SendPropertyChanged("HR_MainDocument");
                     // A null assignment leaves MainDocumentId untouched. Any state change comes
                     // only from the MainDocumentId setter, and only when the id differs.
-                    if (value != null) {this.MainDocumentId = value.MainDocumentId;}
+                    if (value != null) {this.MainDocumentId = value.MainDocumentId; _entityData.HR_MainDocument = value; }
                 }
             }
         }

@@ -1215,6 +1215,7 @@ namespace Quamelor.Entities
 						// in _entityData at that moment.
 						this.CompanyId = value.CompanyId;
 						this.SalaryAccountId = value.AccountId;
+						_entityData.Account = value;
 					}
 				}
 			}
@@ -1237,6 +1238,7 @@ namespace Quamelor.Entities
 					{
 						this.CompanyId = value.CompanyId;
 						this.SalaryActivityId = value.ActivityId;
+						_entityData.Activity = value;
 					}
 				}
 			}
@@ -1259,6 +1261,7 @@ namespace Quamelor.Entities
 					{
 						this.CompanyId = value.CompanyId;
 						this.SalaryBranchId = value.BranchId;
+						_entityData.Branch = value;
 					}
 				}
 			}
@@ -1280,6 +1283,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.CompanyId = value.CompanyId;
+						_entityData.Company = value;
 					}
 				}
 			}
@@ -1302,6 +1306,7 @@ namespace Quamelor.Entities
 					{
 						this.CompanyId = value.CompanyId;
 						this.SalaryCostCenterId = value.CostCenterId;
+						_entityData.CostCenter = value;
 					}
 				}
 			}
@@ -1324,6 +1329,7 @@ namespace Quamelor.Entities
 					{
 						this.CompanyId = value.CompanyId;
 						this.SalaryFirstAnalysisId = value.FirstAnalysisId;
+						_entityData.FirstAnalysis = value;
 					}
 				}
 			}
@@ -1370,6 +1376,7 @@ namespace Quamelor.Entities
 						// only when the id actually changes.
 						this.DirectManagerId = value.EmployeeId;
 						this.CompanyId = value.CompanyId;
+						_entityData.ParentHR_Employee = value;
 					}
 				}
 			}
@@ -1619,6 +1626,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.EmployeeActivityId = value.EmployeeActivityId;
+						_entityData.HR_EmployeeActivity = value;
 					}
 				}
 			}
@@ -1640,6 +1648,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.EmployeeSpecialtyId = value.EmployeeSpecialtyId;
+						_entityData.HR_EmployeeSpecialty = value;
 					}
 				}
 			}
@@ -1661,6 +1670,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.EmploymentNatureId = value.EmploymentNatureId;
+						_entityData.HR_EmploymentNature = value;
 					}
 				}
 			}
@@ -1682,6 +1692,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.EmploymentStatusId = value.EmploymentStatusId;
+						_entityData.HR_EmploymentStatus = value;
 					}
 				}
 			}
@@ -1703,6 +1714,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.EmploymentTypeId = value.EmploymentTypeId;
+						_entityData.HR_EmploymentType = value;
 					}
 				}
 			}
@@ -1724,6 +1736,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.EndOfServiceWayId = value.EndOfServiceWayId;
+						_entityData.HR_EndOfServiceWay = value;
 					}
 				}
 			}
@@ -1745,6 +1758,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.JobDegreeId = value.JobDegreeId;
+						_entityData.HR_JobDegree = value;
 					}
 				}
 			}
@@ -1766,6 +1780,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.JobNameId = value.JobNameId;
+						_entityData.HR_JobName = value;
 					}
 				}
 			}
@@ -1787,6 +1802,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.NationalityId = value.NationalityId;
+						_entityData.HR_Nationality = value;
 					}
 				}
 			}
@@ -1808,6 +1824,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.SalaryCollectingWayId = value.SalaryCollectingWayId;
+						_entityData.HR_SalaryCollectingWay = value;
 					}
 				}
 			}
@@ -1830,6 +1847,7 @@ namespace Quamelor.Entities
 					{
 						this.CompanyId = value.CompanyId;
 						this.SalaryProjectId = value.ProjectId;
+						_entityData.Project = value;
 					}
 				}
 			}
@@ -1852,6 +1870,7 @@ namespace Quamelor.Entities
 					{
 						this.CompanyId = value.CompanyId;
 						this.SalarySecondAnalysisId = value.SecondAnalysisId;
+						_entityData.SecondAnalysis = value;
 					}
 				}
 			}

@@ -246,10 +246,10 @@ namespace Quamelor.Entities
 					_entityData.Company = value;
 					SendPropertyChanged("Company");
 					// Setting a Company copies its key through the CompanyId setter. That setter
-					// sees _entityData.Company is not null and would clear it, but only when the
-					// key differs; when it differs, the Company just assigned is dropped again.
-					// Setting null leaves CompanyId unchanged.
+					// sees _entityData.Company is not null and clears it when the key differs, so
+					// the Company is stored again after it. Setting null leaves CompanyId unchanged.
 					if (value != null) CompanyId = value.CompanyId;
+					_entityData.Company = value;
 				}
 			}
 		}
@@ -271,11 +271,12 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 					   // Both keys go through their public setters, so change events and the move
-					   // to Changed state happen for each. As with Company, a key that differs
-					   // clears the HR_Employee just assigned. CompanyId is taken from the
-					   // employee, which also drops any cached Company whose key differs.
+					   // to Changed state happen for each. As with Company, the HR_Employee is
+					   // stored again after the keys. CompanyId is taken from the employee, which
+					   // also drops any cached Company whose key differs.
 					   EmployeeId = value.EmployeeId;
 					   CompanyId = value.CompanyId;
+					   _entityData.HR_Employee = value;
 					}
 				}
 			}

@@ -496,8 +496,7 @@ namespace Quamelor.Entities
 				{
 					this.SendPropertyChanging();
 					// The related object is stored before the key setters run. Those setters clear
-					// the stored object again when the key they receive differs from the current
-					// key.
+					// it when the key they receive differs, so it is stored again after them.
 					this._entityData.Account = value;
 					this.SendPropertyChanged("Account");
 					// Assigning null only drops the related object. The key fields keep their
@@ -511,6 +510,7 @@ namespace Quamelor.Entities
 						// Every related object except the allowance type also pushes its
 						// CompanyId, so the last related object assigned decides the company.
 						this.CompanyId = value.CompanyId;
+						this._entityData.Account = value;
 					}
 				}
 			}
@@ -536,6 +536,7 @@ namespace Quamelor.Entities
 					{
 						this.AllowanceActivityId = value.ActivityId;
 						this.CompanyId = value.CompanyId;
+						this._entityData.Activity = value;
 					}
 				}
 			}
@@ -561,6 +562,7 @@ namespace Quamelor.Entities
 					{
 						this.AllowanceBranchId = value.BranchId;
 						this.CompanyId = value.CompanyId;
+						this._entityData.Branch = value;
 					}
 				}
 			}
@@ -587,6 +589,7 @@ namespace Quamelor.Entities
 						// Setting the company here clears the cached Company only when the id
 						// actually differs from the current one.
 						this.CompanyId = value.CompanyId;
+						this._entityData.Company = value;
 					}
 				}
 			}
@@ -612,6 +615,7 @@ namespace Quamelor.Entities
 					{
 						this.AllowanceCostCenterId = value.CostCenterId;
 						this.CompanyId = value.CompanyId;
+						this._entityData.CostCenter = value;
 					}
 				}
 			}
@@ -637,6 +641,7 @@ namespace Quamelor.Entities
 					{
 						this.AllowanceFirstAnalysisId = value.FirstAnalysisId;
 						this.CompanyId = value.CompanyId;
+						this._entityData.FirstAnalysis = value;
 					}
 				}
 			}
@@ -662,6 +667,7 @@ namespace Quamelor.Entities
 					{
 						this.EmployeeId = value.EmployeeId;
 						this.CompanyId = value.CompanyId;
+						this._entityData.HR_Employee = value;
 					}
 				}
 			}
@@ -687,6 +693,7 @@ namespace Quamelor.Entities
 					{
 						this.AllowanceProjectId = value.ProjectId;
 						this.CompanyId = value.CompanyId;
+						this._entityData.Project = value;
 					}
 				}
 			}
@@ -712,6 +719,7 @@ namespace Quamelor.Entities
 					{
 						this.AllowanceSecondAnalysisId = value.SecondAnalysisId;
 						this.CompanyId = value.CompanyId;
+						this._entityData.SecondAnalysis = value;
 					}
 				}
 			}
@@ -738,6 +746,7 @@ namespace Quamelor.Entities
 						// Unlike the other related objects, the allowance type does not set
 						// CompanyId.
 						this.AllowanceTypeId = value.AllowanceTypeId;
+						this._entityData.HR_AllowanceType = value;
 					}
 				}
 			}

@@ -372,9 +372,9 @@ namespace Quamelor.Entities
                     if ((object)value != null)
                     {
                         // Setting Company pushes its key into CompanyId. That setter clears the
-                        // cached Company only when the key actually differs, so the object
-                        // assigned just above survives when the keys already match.
+                        // cached Company when the key actually differs, so it is stored again after.
                         this.CompanyId = value.CompanyId;
+                        _entityData.Company = value;
                     }
                 }
             }
@@ -400,12 +400,13 @@ namespace Quamelor.Entities
                     if ((object)value != null)
                     {
                         // Pushes both keys from the employee. Each key setter clears its own
-                        // cached navigation object only when its key differs, so the employee
-                        // assigned above is kept when EmployeeId already matched.
+                        // cached navigation object when its key differs, so the employee is stored
+                        // again after them.
                         this.EmployeeId = value.EmployeeId;
                         // Passing through the CompanyId setter can also drop a cached Company
                         // whose key no longer matches the employee's company.
                         this.CompanyId = value.CompanyId;
+                        _entityData.HR_Employee = value;
                     }
                 }
             }

@@ -412,6 +412,7 @@ namespace Quamelor.Entities{
                     if (value != null)
                     {
                         CompanyId = value.CompanyId;
+                        _entityData.Company = value;
                     }
                 }
             }
@@ -433,6 +434,7 @@ namespace Quamelor.Entities{
                     {
                         EmployeeId = value.EmployeeId;
                         CompanyId = value.CompanyId;
+                        _entityData.HR_Employee = value;
                     }
                 }
             }
@@ -452,6 +454,7 @@ namespace Quamelor.Entities{
                     if (value != null)
                     {
                         MainDocumentId = value.MainDocumentId;
+                        _entityData.HR_MainDocument = value;
                     }
                 }
             }

@@ -356,11 +356,11 @@ using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;namespace Quam
 					_entityData.Company = value;
 					SendPropertyChanged("Company");
 					// Setting a non-null Company copies its CompanyId into this entity through the
-					// CompanyId setter. That setter then clears _entityData.Company whenever the
-					// id actually changes, so the object just assigned can be dropped again. The
-					// reference survives only when CompanyId already equalled value.CompanyId.
-					// Assigning null leaves CompanyId unchanged.
+					// CompanyId setter. That setter clears _entityData.Company whenever the id
+					// actually changes, so the object is stored again after it. Assigning null
+					// leaves CompanyId unchanged.
 					if (value != null) CompanyId = value.CompanyId;
+					_entityData.Company = value;
 				}
 			}
 		}
@@ -380,14 +380,14 @@ using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;namespace Quam
 					if (value != null) 
 					{
 						// EmployeeId is copied first and CompanyId second. Each setter nulls
-						// _entityData.HR_Employee or _entityData.Company when its id changes, so a
-						// new employee with a different EmployeeId drops the HR_Employee reference
-						// just assigned.
+						// _entityData.HR_Employee or _entityData.Company when its id changes, so the
+						// employee is stored again after both.
 						EmployeeId = value.EmployeeId;
 						// The company id comes from the employee, so a Company object already set
 						// here is cleared whenever the employee's CompanyId differs from the
 						// current one.
 						CompanyId = value.CompanyId;
+						_entityData.HR_Employee = value;
 					}
 				}
 			}

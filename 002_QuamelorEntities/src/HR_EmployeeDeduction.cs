@@ -511,8 +511,8 @@ namespace Quamelor.Entities
 				// rewrites the keys.
 				if (_entityData.Account != value)
 				{
-					// The reference is stored first. The key setters called below then see a
-					// non-null Account, but they only clear it when the key actually differs.
+					// The reference is stored first. The key setters called below clear it when
+					// the key actually differs, so it is stored again after them.
 					SendPropertyChanging();
 					_entityData.Account = value;
 					SendPropertyChanged("Account");
@@ -522,13 +522,13 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						// When the incoming Account's key differs from the current one, this
-						// setter clears _entityData.Account, the object that was just assigned.
-						// After such an assignment the Account getter returns null.
+						// setter clears _entityData.Account, so it is stored again below.
 						this.DeductionAccountId = value.AccountId;
 						// CompanyId is overwritten from the related record. A later assignment of
 						// any company-scoped object, such as Branch or Project, replaces it, and
 						// the CompanyId setter also clears the cached Company.
 						this.CompanyId = value.CompanyId;
+						_entityData.Account = value;
 					}
 				}
 			}
@@ -550,6 +550,7 @@ namespace Quamelor.Entities
 					{
 						this.DeductionActivityId = value.ActivityId;
 						this.CompanyId = value.CompanyId;
+						_entityData.Activity = value;
 					}
 				}
 			}
@@ -571,6 +572,7 @@ namespace Quamelor.Entities
 					{
 						this.DeductionBranchId = value.BranchId;
 						this.CompanyId = value.CompanyId;
+						_entityData.Branch = value;
 					}
 				}
 			}
@@ -591,8 +593,9 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						// If value.CompanyId differs from the current CompanyId, the CompanyId
-						// setter nulls the Company that was just stored.
+						// setter nulls the Company, so it is stored again after it.
 						this.CompanyId = value.CompanyId;
+						_entityData.Company = value;
 					}
 				}
 			}
@@ -614,6 +617,7 @@ namespace Quamelor.Entities
 					{
 						this.DeductionCostCenterId = value.CostCenterId;
 						this.CompanyId = value.CompanyId;
+						_entityData.CostCenter = value;
 					}
 				}
 			}
@@ -635,6 +639,7 @@ namespace Quamelor.Entities
 					{
 						this.DeductionFirstAnalysisId = value.FirstAnalysisId;
 						this.CompanyId = value.CompanyId;
+						_entityData.FirstAnalysis = value;
 					}
 				}
 			}
@@ -658,6 +663,7 @@ namespace Quamelor.Entities
 						// Changing CompanyId here also drops any cached Company.
 						this.EmployeeId = value.EmployeeId;
 						this.CompanyId = value.CompanyId;
+						_entityData.HR_Employee = value;
 					}
 				}
 			}
@@ -679,6 +685,7 @@ namespace Quamelor.Entities
 					{
 						this.DeductionProjectId = value.ProjectId;
 						this.CompanyId = value.CompanyId;
+						_entityData.Project = value;
 					}
 				}
 			}
@@ -700,6 +707,7 @@ namespace Quamelor.Entities
 					{
 						this.DeductionSecondAnalysisId = value.SecondAnalysisId;
 						this.CompanyId = value.CompanyId;
+						_entityData.SecondAnalysis = value;
 					}
 				}
 			}
@@ -722,6 +730,7 @@ namespace Quamelor.Entities
 						// The deduction type carries no CompanyId, so only the type key is
 						// synchronised.
 						this.DeductionTypeId = value.DeductionTypeId;
+						_entityData.HR_DeductionType = value;
 					}
 				}
 			}

@@ -446,6 +446,7 @@ namespace Quamelor.Entities
                         // Goes through the CompanyId setter, so it raises that property's events
                         // and may change the state.
                         CompanyId = value.CompanyId;
+                        _entityData.Company = value;
                     }
                 }
             }
@@ -469,6 +470,7 @@ namespace Quamelor.Entities
                         // Syncs the key through the EducationDegreeId setter. That setter clears
                         // the cached degree if the id differs from the current one.
                         EducationDegreeId = value.EducationDegreeId;
+                        _entityData.HR_EducationDegree = value;
                     }
                 }
             }
@@ -496,6 +498,7 @@ namespace Quamelor.Entities
                         // EmployeeId is set first and CompanyId second. Each assignment raises its
                         // own events and can clear its own cached reference.
                         EmployeeId = value.EmployeeId;CompanyId = value.CompanyId;
+                        _entityData.HR_Employee = value;
                     }
                 }
             }

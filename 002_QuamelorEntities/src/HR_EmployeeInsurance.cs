@@ -299,6 +299,7 @@ namespace  Quamelor.Entities
 					// Runs after the Company field has been written, so the CompanyId setter sees
 					// the new object when it checks the cached reference.
 					if( value != null ) CompanyId = value.CompanyId;
+					_entityData.Company = value;
 				}
 			}
 		}
@@ -315,6 +316,7 @@ namespace  Quamelor.Entities
 					// Assigning an employee updates two foreign keys: the employee id and the
 					// company id taken from that employee.
 					if( value != null ) EmployeeId = value.EmployeeId;
+					_entityData.HR_Employee = value;
 					if( value != null ) CompanyId = value.CompanyId;
 				}
 			}
@@ -330,6 +332,7 @@ namespace  Quamelor.Entities
 					_entityData.HR_HealthInsuranceDegree = value;
 					SendPropertyChanged("HR_HealthInsuranceDegree");
 					if( value != null ) HealthInsuranceDegreeId = value.HealthInsuranceDegreeId;
+					_entityData.HR_HealthInsuranceDegree = value;
 				}
 			}
 		}

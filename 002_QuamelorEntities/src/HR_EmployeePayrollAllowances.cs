@@ -350,6 +350,7 @@ namespace Quamelor.Entities
 						// example, assigning a Branch from company 2 after an Account from company
 						// 1 leaves CompanyId at 2.
 						CompanyId = value.CompanyId;
+						_entityData.Account = value;
 					}
 				}
 			}
@@ -372,6 +373,7 @@ namespace Quamelor.Entities
 					{
 						AllowanceActivityId = value.ActivityId;
 						CompanyId = value.CompanyId;
+						_entityData.Activity = value;
 					}
 				}
 			}
@@ -394,6 +396,7 @@ namespace Quamelor.Entities
 					{
 						AllowanceBranchId = value.BranchId;
 						CompanyId = value.CompanyId;
+						_entityData.Branch = value;
 					}
 				}
 			}
@@ -415,6 +418,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						CompanyId = value.CompanyId;
+						_entityData.Company = value;
 					}
 				}
 			}
@@ -437,6 +441,7 @@ namespace Quamelor.Entities
 					{
 						AllowanceCostCenterId = value.CostCenterId;
 						CompanyId = value.CompanyId;
+						_entityData.CostCenter = value;
 					}
 				}
 			}
@@ -459,6 +464,7 @@ namespace Quamelor.Entities
 					{
 						AllowanceFirstAnalysisId = value.FirstAnalysisId;
 						CompanyId = value.CompanyId;
+						_entityData.FirstAnalysis = value;
 					}
 				}
 			}
@@ -481,6 +487,7 @@ namespace Quamelor.Entities
 					{
 						AllowanceProjectId = value.ProjectId;
 						CompanyId = value.CompanyId;
+						_entityData.Project = value;
 					}
 				}
 			}
@@ -503,6 +510,7 @@ namespace Quamelor.Entities
 					{
 						AllowanceSecondAnalysisId = value.SecondAnalysisId;
 						CompanyId = value.CompanyId;
+						_entityData.SecondAnalysis = value;
 					}
 				}
 			}
@@ -528,6 +536,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						AllowanceTypeId = value.AllowanceTypeId;
+						_entityData.HR_AllowanceType = value;
 					}
 				}
 			}
@@ -552,6 +561,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						PayrollId = value.PayrollId;
+						_entityData.HR_EmployeePyroll = value;
 					}
 				}
 			}

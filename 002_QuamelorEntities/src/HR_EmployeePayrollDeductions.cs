@@ -353,6 +353,7 @@ namespace Quamelor.Entities
                         // company. Its setter also clears any cached Company reference when the id
                         // differs.
                         this.CompanyId = value.CompanyId;
+                        this._entityData.Account = value;
                     }
                 }
             }
@@ -372,6 +373,7 @@ namespace Quamelor.Entities
                     {
                         this.DeductionActivityId = value.ActivityId;
                         this.CompanyId = value.CompanyId;
+                        this._entityData.Activity = value;
                     }
                 }
             }
@@ -391,6 +393,7 @@ namespace Quamelor.Entities
                     {
                         this.DeductionBranchId = value.BranchId;
                         this.CompanyId = value.CompanyId;
+                        this._entityData.Branch = value;
                     }
                 }
             }
@@ -409,9 +412,10 @@ namespace Quamelor.Entities
                     if (value != null)
                     {
                         // Setting Company writes the id through the CompanyId setter. That setter
-                        // clears the Company reference only when the id actually changes, so the
-                        // object just assigned stays in place.
+                        // clears the Company reference when the id actually changes, so the object
+                        // is stored again after it.
                         this.CompanyId = value.CompanyId;
+                        this._entityData.Company = value;
                     }
                 }
             }
@@ -431,6 +435,7 @@ namespace Quamelor.Entities
                     {
                         this.DeductionCostCenterId = value.CostCenterId;
                         this.CompanyId = value.CompanyId;
+                        this._entityData.CostCenter = value;
                     }
                 }
             }
@@ -450,6 +455,7 @@ namespace Quamelor.Entities
                     {
                         this.DeductionFirstAnalysisId = value.FirstAnalysisId;
                         this.CompanyId = value.CompanyId;
+                        this._entityData.FirstAnalysis = value;
                     }
                 }
             }
@@ -469,6 +475,7 @@ namespace Quamelor.Entities
                     {
                         this.DeductionProjectId = value.ProjectId;
                         this.CompanyId = value.CompanyId;
+                        this._entityData.Project = value;
                     }
                 }
             }
@@ -488,6 +495,7 @@ namespace Quamelor.Entities
                     {
                         this.DeductionSecondAnalysisId = value.SecondAnalysisId;
                         this.CompanyId = value.CompanyId;
+                        this._entityData.SecondAnalysis = value;
                     }
                 }
             }
@@ -508,6 +516,7 @@ namespace Quamelor.Entities
                         // Deduction types carry no company, so only DeductionTypeId is
                         // synchronised here.
                         this.DeductionTypeId = value.DeductionTypeId;
+                        this._entityData.HR_DeductionType = value;
                     }
                 }
             }
@@ -528,6 +537,7 @@ namespace Quamelor.Entities
                         // Only PayrollId is synchronised. The payroll record's company is not
                         // copied into CompanyId.
                         this.PayrollId = value.PayrollId;
+                        this._entityData.HR_EmployeePyroll = value;
                     }
                 }
             }

@@ -721,6 +721,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.EntryId = value.EntryId;
+						this._entityData.Entry = value;
 					}
 				}
 			}
@@ -745,6 +746,7 @@ namespace Quamelor.Entities
 					{
 						this.EmployeeId = value.EmployeeId;
 						this.CompanyId = value.CompanyId;
+						this._entityData.HR_Employee = value;
 					}
 				}
 			}
@@ -796,6 +798,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.PeriodId = value.PeriodId;
+						this._entityData.HR_PayrollPeriods = value;
 					}
 				}
 			}

@@ -494,6 +494,7 @@ namespace Quamelor.Entities
 						// Runs only for a non-null company. Assigning null clears the reference
 						// but leaves CompanyId as it was.
 						CompanyId = value.CompanyId;
+						_entityData.Company = value;
 					}
 				}				
 			}
@@ -519,6 +520,7 @@ namespace Quamelor.Entities
 						// Modified. Assigning null leaves both keys unchanged.
 						EmployeeId = value.EmployeeId;
 						CompanyId = value.CompanyId;
+						_entityData.HR_Employee = value;
 					}
 				}				
 			}

@@ -439,6 +439,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{			
 					this.CompanyId = value.CompanyId;
+					_entityData.Company = value;
 					}				
 				}
 			}
@@ -470,6 +471,7 @@ namespace Quamelor.Entities
 					// The fellowship takes its company from the employee, which overwrites any
 					// CompanyId set earlier, and a changed value also clears a loaded Company.
 					this.CompanyId = value.CompanyId;
+					_entityData.HR_Employee = value;
 					}				
 				}
 			}

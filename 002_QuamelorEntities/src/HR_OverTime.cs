@@ -450,6 +450,7 @@ namespace Quamelor.Entities
 					// A null assignment clears the reference but leaves CompanyId as it was.
 					if (value != null)
 						CompanyId = value.CompanyId;
+					_entityData.Company = value;
 				}
 			}
 		}
@@ -475,6 +476,7 @@ namespace Quamelor.Entities
 						// their own setters. Each setter raises its own events and state change.
 						EmployeeId = value.EmployeeId;
 						CompanyId = value.CompanyId;
+						_entityData.HR_Employee = value;
 					}
 				}
 			}

@@ -289,6 +289,7 @@ namespace Quamelor.Entities
                     // that if the key changes.
                     if (value != null)
 					    this.CompanyId = value.CompanyId;
+                    _entityData.Company = value;
                 }
 		    }
 		    get { return _entityData.Company; }
@@ -306,6 +307,7 @@ namespace Quamelor.Entities
                     // Setting null leaves DayId unchanged.
                     if (value != null)
 					    this.DayId = value.DayId;
+                    _entityData.HR_Day = value;
                 }
 		    }
 		    get { return _entityData.HR_Day; }
@@ -327,6 +329,7 @@ namespace Quamelor.Entities
                     {
 					    this.EmployeeId = value.EmployeeId;
 					    this.CompanyId = value.CompanyId;
+					    _entityData.HR_Employee = value;
                     }
                 }
 		    }

@@ -243,6 +243,7 @@ namespace Quamelor.Entities
                     // The key is copied only when a Company is assigned. Assigning null leaves
                     // CompanyId as it was.
                     if (value != null) CompanyId = value.CompanyId;
+                    _entityData.Company = value;
                 }
             }
         }
@@ -262,7 +263,7 @@ namespace Quamelor.Entities
                     this.SendPropertyChanged("HR_Employee");
                     // An employee carries both EmployeeId and CompanyId, and both keys are taken
                     // from it. Assigning null leaves both keys unchanged.
-                    if (value != null) { EmployeeId = value.EmployeeId; CompanyId = value.CompanyId; }
+                    if (value != null) { EmployeeId = value.EmployeeId; CompanyId = value.CompanyId; _entityData.HR_Employee = value; }
                 }
             }
         }

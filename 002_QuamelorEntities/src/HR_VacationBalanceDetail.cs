@@ -258,7 +258,7 @@ namespace Quamelor.Entities
 				{
 					SendPropertyChanging();
 					// The parent object is stored first; assigning EmployeeVacationId afterwards
-					// clears it again only when the id actually differs from the parent's key.
+					// clears it when the id differs, so it is stored again after that.
 					_entityData.HR_EmployeeVacation = value;
 
 					SendPropertyChanged("HR_EmployeeVacation");
@@ -269,6 +269,7 @@ namespace Quamelor.Entities
 						// This goes through the id setter, which updates the entity state; the
 						// parent assignment alone never changes _entityState.
 						this.EmployeeVacationId = value.EmployeeVacationId;
+						_entityData.HR_EmployeeVacation = value;
 					}
 				}
 			}
@@ -283,16 +284,15 @@ namespace Quamelor.Entities
 				if (_entityData.HR_VacationBalance != value)
 				{
 					SendPropertyChanging();
-					// Storing the parent before syncing the id means the id setter clears it only
-					// when the current id differs from the parent's key.
+					// The id setter clears the parent when the current id differs from the
+					// parent's key, so the parent is stored again after the id.
 					_entityData.HR_VacationBalance = value;
 
 					SendPropertyChanged("HR_VacationBalance");
 					if (value != null)
 					{
-						// When the ids differ, the id setter drops the balance stored just above,
-						// so it ends up null and only the id is kept.
 						this.VacationBalancesId = value.VacationBalancesId;
+						_entityData.HR_VacationBalance = value;
 					}
 				}
 			}

@@ -385,6 +385,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.CompanyId = value.CompanyId;
+						_entityData.Company = value;
 					}
 				}
 			}
@@ -409,6 +410,7 @@ namespace Quamelor.Entities
 					{
 						this.EmployeeId = value.EmployeeId;
 						this.CompanyId = value.CompanyId;
+						_entityData.HR_Employee = value;
 					}
 				}
 			}

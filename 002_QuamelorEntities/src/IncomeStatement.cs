@@ -128,11 +128,10 @@ namespace Quamelor.Entities
 					if(value != null)
 					{
 						// Setting CompanyId clears _entityData.Account, which this setter has just
-						// assigned. The order is CompanyId first, then AccountId. With a new
-						// company id, Account reads null afterwards, though the ids are copied
-						// across.
+						// assigned, so it is stored again after the ids are copied.
 						this.CompanyId = value.CompanyId;
 						this.AccountId = value.AccountId;
+						_entityData.Account = value;
 					}
 				}
 			}
@@ -152,9 +151,10 @@ namespace Quamelor.Entities
 					SendPropertyChanged("Company");
 					if(value != null)
 					{
-						// CompanyId's setter clears Company again when the id differs, so Company
-						// stays set only when the ids already matched.
+						// CompanyId's setter clears Company when the id differs, so Company is
+						// stored again after it.
 						this.CompanyId = value.CompanyId;
+						_entityData.Company = value;
 					}
 				}
 			}
@@ -174,9 +174,10 @@ namespace Quamelor.Entities
 					SendPropertyChanged("IncomeStatementCategory");
 					if(value != null)
 					{
-						// ISCategoryId's setter nulls IncomeStatementCategory when the id differs.
-						// That undoes this assignment unless the ids already agreed.
+						// ISCategoryId's setter nulls IncomeStatementCategory when the id differs,
+						// so it is stored again after it.
 						this.ISCategoryId = value.ISCategoryId;
+						_entityData.IncomeStatementCategory = value;
 					}
 				}
 			}

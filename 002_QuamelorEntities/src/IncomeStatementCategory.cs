@@ -170,6 +170,7 @@ namespace Quamelor.Entities
                     if (value != null)
                     {
                         CompanyId = value.CompanyId;
+                        _entityData.Company = value;
                     }
                 }
             }

@@ -271,8 +271,9 @@ namespace Quamelor.Entities
 						// Setting Module pushes its id through the ModuleId setter, which raises
 						// its own events and marks the entity Changed; the Module setter itself
 						// never changes the state. If the ids differ, that setter clears the
-						// cache, so Module reads null again right after it is assigned.
+						// cache, so Module is stored again after it.
 						this.ModuleId = value.ModuleId;
+						this._entityData.Module = value;
 					}
 				}
 			}

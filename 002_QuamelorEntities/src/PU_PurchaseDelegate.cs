@@ -238,11 +238,12 @@ namespace Quamelor.Entities
 					this._entityData.HR_Employee = value;
 					this.SendPropertyChanged("HR_Employee");
 					// The employee key is the pair EmployeeId and CompanyId, so both are copied.
-					// If EmployeeId changes, its setter clears the employee that was just stored.
+					// If EmployeeId changes, its setter clears the employee, which is then stored again.
 					if (value != null)
 					{
 						this.EmployeeId= value.EmployeeId;
 						this.CompanyId= value.CompanyId;
+						this._entityData.HR_Employee = value;
 					}
 				}
 			}

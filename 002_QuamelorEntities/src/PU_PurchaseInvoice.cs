@@ -622,6 +622,7 @@ namespace Quamelor.Entities
                     {
                         this.CompanyId = value.CompanyId;
                         this.BankId = value.BankId;
+                        _entityData.Bank = value;
                     }
 				}
 			}
@@ -642,6 +643,7 @@ namespace Quamelor.Entities
                     {
                         this.CompanyId = value.CompanyId;
                         this.BoxId = value.BoxId;
+                        _entityData.Box = value;
                     }
 				}
 			}
@@ -661,6 +663,7 @@ namespace Quamelor.Entities
                     if (value != null)
                     {
                         this.CompanyId = value.CompanyId;
+                        _entityData.Company = value;
                     }
 				}
 			}
@@ -680,6 +683,7 @@ namespace Quamelor.Entities
                     if (value != null)
                     {
                         this.CurrencyId = value.CurrencyId;
+                        _entityData.Currency = value;
                     }
 				}
 			}
@@ -699,6 +703,7 @@ namespace Quamelor.Entities
                     if (value != null)
                     {
                         this.InvoiceStatusId = value.InvoiceStatusId;
+                        _entityData.InvoiceStatus = value;
                     }
 				}
 			}
@@ -718,6 +723,7 @@ namespace Quamelor.Entities
                     if (value != null)
                     {
                         this.PaymentTypeId = value.PaymentTypeId;
+                        _entityData.PaymentType = value;
                     }
 				}
 			}
@@ -737,6 +743,7 @@ namespace Quamelor.Entities
                     if (value != null)
                     {
                         this.DelegateId = value.PurchaseDelegateId;
+                        _entityData.PU_PurchaseDelegate = value;
                     }
 				}
 			}
@@ -768,6 +775,7 @@ namespace Quamelor.Entities
                     if (value != null)
                     {
                         this.PurchaseInvoiceId = value.PurchaseInvoiceId;
+                        _entityData.ParentPU_PurchaseInvoice = value;
                     }
 				}
 			}
@@ -808,6 +816,7 @@ namespace Quamelor.Entities
                     {
                         this.CompanyId = value.CompanyId;
                         this.SupplierId = value.SupplierId;
+                        _entityData.PU_Supplier = value;
                     }
 				}
 			}
@@ -828,6 +837,7 @@ namespace Quamelor.Entities
                     {
                         this.CompanyId = value.CompanyId;
                         this.StoreId = value.StoreId;
+                        _entityData.ST_Store = value;
                     }
 				}
 			}

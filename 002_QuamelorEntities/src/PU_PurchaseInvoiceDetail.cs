@@ -319,11 +319,10 @@ namespace Quamelor.Entities
 					this._entityData.PU_PurchaseInvoice = value;
 					this.SendPropertyChanged("PU_PurchaseInvoice");
 					// The reference is stored before the key is copied. When the key differs, the
-					// PurchaseInvoiceId setter then clears the reference that was just assigned,
-					// so after this call the property reads null while PurchaseInvoiceId holds the
-					// new value.
+					// PurchaseInvoiceId setter clears it, so it is stored again after the key.
 					if (value != null)
 						this.PurchaseInvoiceId= value.PurchaseInvoiceId;
+					this._entityData.PU_PurchaseInvoice = value;
 				}
 			}
         }
@@ -344,11 +343,12 @@ namespace Quamelor.Entities
 					this._entityData.ST_Item = value;
 					this.SendPropertyChanged("ST_Item");
 					// Item is keyed on both ItemId and CompanyId, so both are copied. The ItemId
-					// setter clears the stored item when the key differs.
+					// setter clears the stored item when the key differs, so it is stored again.
 					if (value != null)
 					{
 						this.ItemId= value.ItemId;
 						this.CompanyId= value.CompanyId;
+						this._entityData.ST_Item = value;
 					}
 				}
 			}
@@ -369,9 +369,11 @@ namespace Quamelor.Entities
 					this._entityData.ST_ItemUnit = value;
 					this.SendPropertyChanged("ST_ItemUnit");
 					// Copies ItemUnitId into UnitId, mapping the unit key to a different column
-					// name. The UnitId setter clears the stored unit when the value differs.
+					// name. The UnitId setter clears the stored unit when the value differs, so
+					// it is stored again.
 					if (value != null)
 						this.UnitId= value.ItemUnitId;
+					this._entityData.ST_ItemUnit = value;
 				}
 			}
 		}

@@ -287,8 +287,9 @@ namespace Quamelor.Entities
 					if(null != value)
 					{
 						// This nested setter clears the stored Company reference whenever the id
-						// differs from the current one.
+						// differs from the current one, so the reference is stored again after it.
 						this.CompanyId = value.CompanyId;
+						_entityData.Company = value;
 					}
 					
 				}
@@ -320,8 +321,9 @@ namespace Quamelor.Entities
 					if(null != value)
 					{
 						// This nested setter clears the stored invoice reference whenever the id
-						// differs from the current one.
+						// differs from the current one, so the reference is stored again after it.
 						this.PurchaseInvoiceId = value.PurchaseInvoiceId;
+						_entityData.PU_PurchaseInvoice = value;
 					}
 					
 				}

@@ -746,6 +746,7 @@ namespace Quamelor.Entities
 					if(value != null)
 					{
 						this.CompanyId =  value.CompanyId;
+						_entityData.Company = value;
 					}
 				}
 			}
@@ -767,6 +768,7 @@ namespace Quamelor.Entities
 					if(value != null)
 					{
 						this.SupplierRateId =  value.RateId;
+						_entityData.CustomerSupplierRate = value;
 					}
 				}
 			}

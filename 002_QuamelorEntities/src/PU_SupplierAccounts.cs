@@ -463,14 +463,15 @@ namespace Quamelor.Entities
 					// Assigning a related object also writes its keys back into this entity. Null
 					// clears the reference and leaves the ids as they are. CompanyId is set before
 					// the credit id. If the company differs, the CompanyId setter clears every
-					// reference, including the one stored just above, so after the call this
-					// property reads null while the ids hold the new values.
+					// reference, including the one stored just above, so it is stored again after
+					// the ids.
 					if( value != null )
 					{
     				    CompanyId = value.CompanyId;
     				    // The related objects feed only the credit ids. The gained-discount ids
     				    // never change through a navigation property.
     				    CreditAccountId = value.AccountId;
+    				    _entityData.Account = value;
 					}
 				}
 			}
@@ -491,6 +492,7 @@ namespace Quamelor.Entities
 					{
     				    CompanyId = value.CompanyId;
     				    CreditActivityId = value.ActivityId;
+    				    _entityData.Activity = value;
 					}
 				}
 			}
@@ -511,6 +513,7 @@ namespace Quamelor.Entities
 					{
     				    CompanyId = value.CompanyId;
     				    CreditBranchId = value.BranchId;
+    				    _entityData.Branch = value;
 					}
 				}
 			}
@@ -531,6 +534,7 @@ namespace Quamelor.Entities
 					{
     				    CompanyId = value.CompanyId;
     				    CreditCostCenterId = value.CostCenterId;
+    				    _entityData.CostCenter = value;
 					}
 				}
 			}
@@ -551,6 +555,7 @@ namespace Quamelor.Entities
 					{
     				    CompanyId = value.CompanyId;
     				    CreditFirstAnalysisId = value.FirstAnalysisId;
+    				    _entityData.FirstAnalysis = value;
 					}
 				}
 			}
@@ -571,6 +576,7 @@ namespace Quamelor.Entities
 					{
     				    CompanyId = value.CompanyId;
     				    CreditProjectId = value.ProjectId;
+    				    _entityData.Project = value;
 					}
 				}
 			}
@@ -590,10 +596,11 @@ namespace Quamelor.Entities
 					if( value != null )
 					{
     				    // SupplierId is set before CompanyId. A company change then clears the
-    				    // other references but leaves this supplier in place, because the
-    				    // CompanyId setter does not touch PU_Supplier.
+    				    // other references; the SupplierId setter clears this supplier when its id
+    				    // differs, so it is stored again after both.
     				    SupplierId = value.SupplierId;
     				    CompanyId = value.CompanyId;
+    				    _entityData.PU_Supplier = value;
 					}
 				}
 			}
@@ -614,6 +621,7 @@ namespace Quamelor.Entities
 					{
     				    CompanyId = value.CompanyId;
     				    CreditSecondAnalysisId = value.SecondAnalysisId;
+    				    _entityData.SecondAnalysis = value;
 					}
 				}
 			}

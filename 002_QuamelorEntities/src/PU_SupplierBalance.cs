@@ -452,6 +452,7 @@ namespace Quamelor.Entities
 						// Goes through the CurrencyId setter, so the entity state changes only
 						// when the key itself differs.
 						CurrencyId = value.CurrencyId;
+						_entityData.Currency = value;
 					}
 				}
 			}
@@ -479,6 +480,7 @@ namespace Quamelor.Entities
 						// Goes through the FiscalYearId setter, so the state changes only when the
 						// key differs.
 						FiscalYearId = value.FiscalYearId;
+						_entityData.FiscalYear = value;
 					}
 				}
 			}
@@ -508,6 +510,7 @@ namespace Quamelor.Entities
 						// with its own events.
 						SupplierId = value.SupplierId;
 						CompanyId = value.CompanyId;
+						_entityData.PU_Supplier = value;
 					}
 				}
 			}

@@ -289,11 +289,12 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
             // Assigning a supplier goes through the SupplierId and CompanyId setters, so state and
-            // change events follow the same rules as a direct edit. Because SupplierId already
-            // equals value.SupplierId here, that setter does nothing and the supplier just
-            // assigned is kept rather than cleared. Assigning null leaves both ids as they were.
+            // change events follow the same rules as a direct edit. The SupplierId setter clears
+            // the supplier when the id differs, so it is stored again after the ids. Assigning
+            // null leaves both ids as they were.
             SupplierId = value.SupplierId;
 CompanyId = value.CompanyId;
+						_entityData.PU_Supplier = value;
 					}
 				}
 			}

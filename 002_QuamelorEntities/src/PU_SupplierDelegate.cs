@@ -312,6 +312,7 @@ namespace Quamelor.Entities
 						// Goes through the DelegateId setter, so the entity state changes only
 						// when the key itself differs.
 						DelegateId = value.PurchaseDelegateId;
+						_entityData.PU_PurchaseDelegate = value;
 					}
 				}
 			}
@@ -341,6 +342,7 @@ namespace Quamelor.Entities
 						// with its own events.
 						SupplierId = value.SupplierId;
 						CompanyId = value.CompanyId;
+						_entityData.PU_Supplier = value;
 					}
 				}
 			}

@@ -302,6 +302,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						CurrencyId = value.CurrencyId;
+						_entityData.Currency = value;
 					}
 				}
 			}
@@ -320,6 +321,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						DelegateId = value.PurchaseDelegateId;
+						_entityData.PU_PurchaseDelegate = value;
 					}
 				}
 			}
@@ -341,6 +343,7 @@ namespace Quamelor.Entities
 					{
 						CompanyId = value.CompanyId;
 						SupplierId = value.SupplierId;
+						_entityData.PU_Supplier = value;
 					}
 				}
 			}

@@ -471,6 +471,7 @@ namespace Quamelor.Entities
 						// the CompanyId setter clears the cached references on this line's data.
 						this.CompanyId = value.CompanyId;
 						this.OppositeAccountId = value.AccountId;
+						_entityData.Account = value;
 					}
 				}
 			}
@@ -492,6 +493,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.AccountTypeId = value.AccountTypeId;
+						_entityData.AccountType = value;
 					}
 				}
 			}
@@ -516,6 +518,7 @@ namespace Quamelor.Entities
 						// FirstAnalysis, Project and SecondAnalysis.
 						this.CompanyId = value.CompanyId;
 						this.OppositeActivityId = value.ActivityId;
+						_entityData.Activity = value;
 					}
 				}
 			}
@@ -537,6 +540,7 @@ namespace Quamelor.Entities
 					{
 						this.CompanyId = value.CompanyId;
 						this.OppositeBranchId = value.BranchId;
+						_entityData.Branch = value;
 					}
 				}
 			}
@@ -558,6 +562,7 @@ namespace Quamelor.Entities
 					{
 						this.CompanyId = value.CompanyId;
 						this.OppositeCostCenterId = value.CostCenterId;
+						_entityData.CostCenter = value;
 					}
 				}
 			}
@@ -579,6 +584,7 @@ namespace Quamelor.Entities
 					{
 						this.CompanyId = value.CompanyId;
 						this.OppositeFirstAnalysisId = value.FirstAnalysisId;
+						_entityData.FirstAnalysis = value;
 					}
 				}
 			}
@@ -600,6 +606,7 @@ namespace Quamelor.Entities
 					{
 						this.CompanyId = value.CompanyId;
 						this.OppositeProjectId = value.ProjectId;
+						_entityData.Project = value;
 					}
 				}
 			}
@@ -622,6 +629,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.PurchaseInvoiceId = value.PurchaseInvoiceId;
+						_entityData.PU_PurchaseInvoice = value;
 					}
 				}
 			}
@@ -644,6 +652,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.SupplierNoticeId = value.SupplierNoticeId;
+						_entityData.PU_SupplierNotice = value;
 					}
 				}
 			}
@@ -665,6 +674,7 @@ namespace Quamelor.Entities
 					{
 						this.CompanyId = value.CompanyId;
 						this.OppositeSecondanalysisId = value.SecondAnalysisId;
+						_entityData.SecondAnalysis = value;
 					}
 				}
 			}

@@ -624,6 +624,7 @@ namespace Quamelor.Entities
                         // the account id is set.
                         this.CompanyId = value.CompanyId;
                         this.OppositeAccountId = value.AccountId;
+                        _entityData.Account = value;
                     }
                 }
             }
@@ -645,6 +646,7 @@ namespace Quamelor.Entities
                     {
                         this.CompanyId = value.CompanyId;
                         this.OppositeActivityId = value.ActivityId;
+                        _entityData.Activity = value;
                     }
                 }
             }
@@ -666,6 +668,7 @@ namespace Quamelor.Entities
                     {
                         this.CompanyId = value.CompanyId;
                         this.BankId = value.BankId;
+                        _entityData.Bank = value;
                     }
                 }
             }
@@ -687,6 +690,7 @@ namespace Quamelor.Entities
                     {
                         this.CompanyId = value.CompanyId;
                         this.BoxId = value.BoxId;
+                        _entityData.Box = value;
                     }
                 }
             }
@@ -708,6 +712,7 @@ namespace Quamelor.Entities
                     {
                         this.CompanyId = value.CompanyId;
                         this.OppositeBranchId = value.BranchId;
+                        _entityData.Branch = value;
                     }
                 }
             }
@@ -730,6 +735,7 @@ namespace Quamelor.Entities
                     if (value != null)                    
                     {
                         this.CompanyId = value.CompanyId;
+                        _entityData.Company = value;
                     }
                 }
             }
@@ -751,6 +757,7 @@ namespace Quamelor.Entities
                     {
                         this.CompanyId = value.CompanyId;
                         this.OppositeCostCenterId = value.CostCenterId;
+                        _entityData.CostCenter = value;
                     }
                 }
             }
@@ -773,6 +780,7 @@ namespace Quamelor.Entities
                     if (value != null)                    
                     {
                         this.CurrencyId = value.CurrencyId;
+                        _entityData.Currency = value;
                     }
                 }
             }
@@ -794,6 +802,7 @@ namespace Quamelor.Entities
                     {
                         this.CompanyId = value.CompanyId;
                         this.OppositeFirstAnalysisId = value.FirstAnalysisId;
+                        _entityData.FirstAnalysis = value;
                     }
                 }
             }
@@ -816,6 +825,7 @@ namespace Quamelor.Entities
                     if (value != null)                    
                     {
                         this.PaymentTypeId = value.PaymentTypeId;
+                        _entityData.PaymentType = value;
                     }
                 }
             }
@@ -837,6 +847,7 @@ namespace Quamelor.Entities
                     {
                         this.CompanyId = value.CompanyId;
                         this.OppositeProjectId = value.ProjectId;
+                        _entityData.Project = value;
                     }
                 }
             }
@@ -858,6 +869,7 @@ namespace Quamelor.Entities
                     {
                         this.CompanyId = value.CompanyId;
                         this.OppositeSecondanalysisId = value.SecondAnalysisId;
+                        _entityData.SecondAnalysis = value;
                     }
                 }
             }

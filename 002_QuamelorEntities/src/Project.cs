@@ -390,8 +390,8 @@ namespace Quamelor.Entities
 		set
 			{
 				// The Company reference is assigned first, and then CompanyId is copied from it.
-				// That setter clears the cached Company whenever the id actually changes. Setting
-				// null keeps the current CompanyId.
+				// That setter clears the cached Company whenever the id actually changes, so it
+				// is stored again after. Setting null keeps the current CompanyId.
 				if (_entityData.Company != value)
 				{
 						SendPropertyChanging();
@@ -400,6 +400,7 @@ namespace Quamelor.Entities
 						if (value != null)
 						{
 							CompanyId = value.CompanyId;
+							_entityData.Company = value;
 						}
 				}
 			}
@@ -494,6 +495,7 @@ namespace Quamelor.Entities
 						{
 							ParentProjectId = value.ProjectId;
 							CompanyId = value.CompanyId;
+							_entityData.ParentProject = value;
 						}
 				}
 			}

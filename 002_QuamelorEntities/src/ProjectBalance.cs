@@ -534,13 +534,14 @@ namespace Quamelor.Entities
                 {
                     SendPropertyChanging();
                     // The reference is stored before the key is copied. If the new key differs,
-                    // the CompanyId setter then runs its own reset of this same field.
+                    // the CompanyId setter resets this same field, so it is stored again after.
                     _entityData.Company = value;
                     SendPropertyChanged("Company");
                     
                     // Update parent key (CompanyId) with the one from Primary Key property
                     if (value != null)
                         this.CompanyId = value.CompanyId;
+                    _entityData.Company = value;
                 }
             }
         }
@@ -563,6 +564,7 @@ namespace Quamelor.Entities
                     // Update parent key (CurrencyId) with the one from Primary Key property
                     if (value != null)
                         this.CurrencyId = value.CurrencyId;
+                    _entityData.Currency = value;
                 }
             }
         }
@@ -585,6 +587,7 @@ namespace Quamelor.Entities
                     // Update parent key (FiscalYearId) with the one from Primary Key property
                     if (value != null)
                         this.FiscalYearId = value.FiscalYearId;
+                    _entityData.FiscalYear = value;
                 }
             }
         }
@@ -613,6 +616,7 @@ namespace Quamelor.Entities
                         // matches is dropped.
                         this.ProjectId = value.ProjectId;
                         this.CompanyId = value.CompanyId;
+                        _entityData.Project = value;
                     }
                 }
             }

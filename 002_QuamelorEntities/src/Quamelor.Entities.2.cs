@@ -242,7 +242,7 @@ namespace Quamelor.Entities
 					// Pushes the related object's key into CompanyId, which raises its own change
 					// events and marks the entity modified. Assigning null leaves CompanyId
 					// untouched.
-					if (value != null) { CompanyId = value.CompanyId; }
+					if (value != null) { CompanyId = value.CompanyId; _entityData.Company = value; }
 				}
 			}
 		}
@@ -281,7 +281,7 @@ namespace Quamelor.Entities
 					// Copies both the parent id and the parent's CompanyId, because a cost center
 					// and its parent are kept in the same company. The parent id is set first,
 					// then the company. Assigning null changes neither key.
-					if (value != null) { ParentCostCenterId = value.CostCenterId; CompanyId = value.CompanyId; }
+					if (value != null) { ParentCostCenterId = value.CostCenterId; CompanyId = value.CompanyId; _entityData.ParentCostCenter = value; }
 				}
 			}
 		}

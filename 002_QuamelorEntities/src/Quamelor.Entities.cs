@@ -870,8 +870,9 @@ namespace Quamelor.Entities
 					{ 
 						// The id is assigned through the property so that its events and state
 						// update apply. When the id changes, that setter also runs its own
-						// clearing of the cached Company.
+						// clearing of the cached Company, so the Company is stored again after.
 						CompanyId = value.CompanyId;
+						_entityData.Company = value;
 					} 
                 }
             }
@@ -893,6 +894,7 @@ namespace Quamelor.Entities
 						// Assigned through the property, so the id events and the state update
 						// apply. Assigning null leaves CurrencyId unchanged.
 						CurrencyId = value.CurrencyId;
+						_entityData.Currency = value;
 					} 
                 }
             }
@@ -918,6 +920,7 @@ namespace Quamelor.Entities
 						// When the company id differs, this goes through the CompanyId setter,
 						// which clears the cached Company.
 						CompanyId = value.CompanyId;
+						_entityData.FirstAnalysis = value;
 					} 
                 }
             }
@@ -939,6 +942,7 @@ namespace Quamelor.Entities
 						// Assigned through the property, so the id events and the state update
 						// apply. Assigning null leaves FiscalYearId unchanged.
 						FiscalYearId = value.FiscalYearId;
+						_entityData.FiscalYear = value;
 					} 
                 }
             }

@@ -554,6 +554,7 @@ namespace Quamelor.Entities
 						// and leaves the ids as they were.
 						this.CompanyId = value.CompanyId;
 						this.OppositeAccountId = value.AccountId;
+						_entityData.Account = value;
 					}
 				}
 			}
@@ -576,6 +577,7 @@ namespace Quamelor.Entities
 					{
 						this.CompanyId = value.CompanyId;
 						this.OppositeActivityId = value.ActivityId;
+						_entityData.Activity = value;
 					}
 				}
 			}
@@ -598,6 +600,7 @@ namespace Quamelor.Entities
 					{
 						this.CompanyId = value.CompanyId;
 						this.BankId = value.BankId;
+						_entityData.Bank = value;
 					}
 				}
 			}
@@ -620,6 +623,7 @@ namespace Quamelor.Entities
 					{
 						this.CompanyId = value.CompanyId;
 						this.BoxId = value.BoxId;
+						_entityData.Box = value;
 					}
 				}
 			}
@@ -642,6 +646,7 @@ namespace Quamelor.Entities
 					{
 						this.CompanyId = value.CompanyId;
 						this.OppositeBranchId = value.BranchId;
+						_entityData.Branch = value;
 					}
 				}
 			}
@@ -663,6 +668,7 @@ namespace Quamelor.Entities
 					if(value != null)
 					{
 						this.CompanyId = value.CompanyId;
+						_entityData.Company = value;
 					}
 				}
 			}
@@ -685,6 +691,7 @@ namespace Quamelor.Entities
 					{
 						this.CompanyId = value.CompanyId;
 						this.OppositeCostCenterId = value.CostCenterId;
+						_entityData.CostCenter = value;
 					}
 				}
 			}
@@ -708,6 +715,7 @@ namespace Quamelor.Entities
 						// Currency is not tied to the company, so setting it updates only
 						// CurrencyId and never CompanyId.
 						this.CurrencyId = value.CurrencyId;
+						_entityData.Currency = value;
 					}
 				}
 			}
@@ -730,6 +738,7 @@ namespace Quamelor.Entities
 					{
 						this.CompanyId = value.CompanyId;
 						this.OppositeFirstAnalysisId = value.FirstAnalysisId;
+						_entityData.FirstAnalysis = value;
 					}
 				}
 			}
@@ -753,6 +762,7 @@ namespace Quamelor.Entities
 						// Payment type is not tied to the company, so only PaymentTypeId is
 						// synced.
 						this.PaymentTypeId = value.PaymentTypeId;
+						_entityData.PaymentType = value;
 					}
 				}
 			}
@@ -775,6 +785,7 @@ namespace Quamelor.Entities
 					{
 						this.CompanyId = value.CompanyId;
 						this.OppositeProjectId = value.ProjectId;
+						_entityData.Project = value;
 					}
 				}
 			}
@@ -797,6 +808,7 @@ namespace Quamelor.Entities
 					{
 						this.CompanyId = value.CompanyId;
 						this.OppositeSecondanalysisId = value.SecondAnalysisId;
+						_entityData.SecondAnalysis = value;
 					}
 				}
 			}

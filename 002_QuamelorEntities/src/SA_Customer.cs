@@ -606,10 +606,11 @@ namespace Quamelor.Entities
                     if (value != null)
                     {
                         // Setting the reference also sets the id through the CompanyId property.
-                        // That property change clears the Company field it finds set and then
-                        // resets SA_SalesArea, so after this call Company reads as null. Passing
-                        // null clears only the reference and leaves the id as it was.
+                        // That property change clears the Company field it finds set and resets
+                        // SA_SalesArea, so Company is stored again after it. Passing null clears
+                        // only the reference and leaves the id as it was.
                         CompanyId = value.CompanyId;
+                        _entityData.Company = value;
                     }
                 }
             }
@@ -635,9 +636,10 @@ namespace Quamelor.Entities
                     if (value != null)
                     {
                         // The rate's RateId becomes CustomerRateId through the property. That
-                        // setter then clears the CustomerSupplierRate field this setter just
-                        // assigned, unless the id was already equal.
+                        // setter clears the CustomerSupplierRate field when the id differs, so it
+                        // is stored again after it.
                         CustomerRateId = value.RateId;
+                        _entityData.CustomerSupplierRate = value;
                     }
                 }
             }
@@ -741,6 +743,7 @@ namespace Quamelor.Entities
                         // so the id still comes through.
                         CompanyId = value.CompanyId;
                         SalesAreaId = value.SalesAreaId;
+                        _entityData.SA_SalesArea = value;
                     }
                 }
             }

@@ -615,6 +615,7 @@ namespace Quamelor.Entities
 						// Both keys are copied through the public setters, so each raises its own
 						// change events and can move the entity state from Unchanged to Changed.
 						this.DebitAccountId = value.AccountId;
+						this._entityData.Account = value;
 					}
 				}
 			}
@@ -646,6 +647,7 @@ namespace Quamelor.Entities
 						// The activity's key goes into the debit activity column. The
 						// discount-allowance activity id is set only through its own property.
 						this.DebitActivityId = value.ActivityId;
+						this._entityData.Activity = value;
 					}
 				}
 			}
@@ -677,6 +679,7 @@ namespace Quamelor.Entities
 						// The branch's key goes into the debit branch column.
 						// DiscountAllowBranchId is not affected.
 						this.DebitBranchId = value.BranchId;
+						this._entityData.Branch = value;
 					}
 				}
 			}
@@ -708,6 +711,7 @@ namespace Quamelor.Entities
 						// The cost centre's key is written to DiscountAllowCostCenterId, not to
 						// DebitCostCenterId.
 						this.DiscountAllowCostCenterId = value.CostCenterId;
+						this._entityData.CostCenter = value;
 					}
 				}
 			}
@@ -738,6 +742,7 @@ namespace Quamelor.Entities
 						this.CompanyId = value.CompanyId;
 						// The first-analysis key fills the debit column only.
 						this.DebitFirstAnalysisId = value.FirstAnalysisId;
+						this._entityData.FirstAnalysis = value;
 					}
 				}
 			}
@@ -768,6 +773,7 @@ namespace Quamelor.Entities
 						this.CompanyId = value.CompanyId;
 						// The project key fills the debit column only.
 						this.DebitProjectId = value.ProjectId;
+						this._entityData.Project = value;
 					}
 				}
 			}
@@ -797,6 +803,7 @@ namespace Quamelor.Entities
 						
 						this.CustomerId = value.CustomerId;
 						this.CompanyId = value.CompanyId;
+						this._entityData.SA_Customer = value;
 					}
 				}
 			}
@@ -827,6 +834,7 @@ namespace Quamelor.Entities
 						this.CompanyId = value.CompanyId;
 						// The second-analysis key fills the debit column only.
 						this.DebitSecondAnalysisId = value.SecondAnalysisId;
+						this._entityData.SecondAnalysis = value;
 					}
 				}
 			}

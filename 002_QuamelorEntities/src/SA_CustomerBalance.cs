@@ -365,8 +365,9 @@ namespace Quamelor.Entities
                 if (value != null)
                 {
                     // The id setter clears _entityData.Currency whenever the id differs from the
-                    // current one.
+                    // current one, so it is stored again after.
                     this.CurrencyId = value.CurrencyId;
+                    _entityData.Currency = value;
                 }
             }
         }
@@ -390,8 +391,9 @@ namespace Quamelor.Entities
                 if (value != null)
                 {
                     // The id setter clears _entityData.FiscalYear whenever the id differs from the
-                    // current one.
+                    // current one, so it is stored again after.
                     this.FiscalYearId = value.FiscalYearId;
+                    _entityData.FiscalYear = value;
                 }
             }
         }
@@ -415,9 +417,11 @@ namespace Quamelor.Entities
                 if (value != null)
                 {
                     // CustomerId is set first, and its setter clears _entityData.SA_Customer when
-                    // the id differs. CompanyId only updates the value and the state.
+                    // the id differs, so it is stored again after both. CompanyId only updates the
+                    // value and the state.
                     this.CustomerId = value.CustomerId;
                     this.CompanyId = value.CompanyId;
+                    _entityData.SA_Customer = value;
                 }
             }
         }

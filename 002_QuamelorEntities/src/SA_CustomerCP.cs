@@ -365,9 +365,10 @@ namespace Quamelor.Entities
 						// Setting a customer pulls its CustomerId and CompanyId through the public
 						// setters, so both raise change events and can move the state to Changed.
 						// Setting CustomerId here also clears the cached customer through the
-						// CustomerId setter whenever the id differs.
+						// CustomerId setter whenever the id differs, so it is stored again after.
 						CustomerId = value.CustomerId;
 						CompanyId = value.CompanyId;
+						_entityData.SA_Customer = value;
 					}
 				}
 			}

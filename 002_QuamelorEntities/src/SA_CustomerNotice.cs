@@ -457,6 +457,7 @@ namespace Quamelor.Entities {
                 if (value != null)
                 {
                                 			        this.CustomerId = value.CompanyId;
+                                			        _entityData.Company = value;
                              }
             }
         }
@@ -475,6 +476,7 @@ namespace Quamelor.Entities {
                                 			        // The id is taken from the assigned currency so the
                                 			        // key follows the navigation value.
                                 			        this.CurrencyId = value.CurrencyId;
+                                			        _entityData.Currency = value;
                              }
             }
         }
@@ -491,12 +493,12 @@ namespace Quamelor.Entities {
                 if (value != null)
                 {
                                 			        // CompanyId is assigned first, which clears the
-                                			        // stored customer through the CompanyId setter. If
-                                			        // the company value differs, the customer just
-                                			        // stored above is nulled again. If it matches, the
-                                			        // setter does nothing and the customer is kept.
+                                			        // stored customer through the CompanyId setter when
+                                			        // the company value differs, so the customer is
+                                			        // stored again after the keys.
                                 			        this.CompanyId = value.CompanyId;
                 			        this.CustomerId = value.CustomerId;
+                			        _entityData.SA_Customer = value;
                              }
             }
         }
@@ -530,6 +532,7 @@ namespace Quamelor.Entities {
                                 			        // The key follows the assigned delegate's
                                 			        // SalesDelegateId.
                                 			        this.DelegateId = value.SalesDelegateId;
+                                			        _entityData.SA_SalesDelegate = value;
                              }
             }
         }

@@ -437,13 +437,12 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						// CompanyId is assigned before OppositeAccountId, and the CompanyId setter
-						// nulls the cached Account. So when the new account's company differs from
-						// the current CompanyId, the Account stored just above is cleared again,
-						// and Account reads back null although OppositeAccountId is set. The same
-						// happens for Activity, Branch, CostCenter, FirstAnalysis, Project and
-						// SecondAnalysis.
+						// nulls the cached Account when the company differs, so the Account is
+						// stored again after the keys. The same holds for Activity, Branch,
+						// CostCenter, FirstAnalysis, Project and SecondAnalysis.
 						CompanyId = value.CompanyId;
 						OppositeAccountId = value.AccountId;
+						_entityData.Account = value;
 					}
 				}
 			}
@@ -462,10 +461,9 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						// If the id differs, the AccountTypeId setter nulls
-						// _entityData.AccountType, the object stored just above, so AccountType
-						// reads back null after the call. Only when the ids already match does the
-						// reference stay.
+						// _entityData.AccountType, so it is stored again after the id.
 						AccountTypeId = value.AccountTypeId;
+						_entityData.AccountType = value;
 					}
 				}
 			}
@@ -485,6 +483,7 @@ namespace Quamelor.Entities
 					{
 						CompanyId = value.CompanyId;
 						OppositeActivityId = value.ActivityId;
+						_entityData.Activity = value;
 					}
 				}
 			}
@@ -504,6 +503,7 @@ namespace Quamelor.Entities
 					{
 						CompanyId = value.CompanyId;
 						OppositeBranchId = value.BranchId;
+						_entityData.Branch = value;
 					}
 				}
 			}
@@ -522,9 +522,9 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						// If the company differs, the CompanyId setter clears _entityData.Company,
-						// which was just assigned. Company then reads back null after this setter
-						// returns.
+						// so it is stored again after the id.
 						CompanyId = value.CompanyId;
+						_entityData.Company = value;
 					}
 				}
 			}
@@ -544,6 +544,7 @@ namespace Quamelor.Entities
 					{
 						CompanyId = value.CompanyId;
 						OppositeCostCenterId = value.CostCenterId;
+						_entityData.CostCenter = value;
 					}
 				}
 			}
@@ -563,6 +564,7 @@ namespace Quamelor.Entities
 					{
 						CompanyId = value.CompanyId;
 						OppositeFirstAnalysisId = value.FirstAnalysisId;
+						_entityData.FirstAnalysis = value;
 					}
 				}
 			}
@@ -582,6 +584,7 @@ namespace Quamelor.Entities
 					{
 						CompanyId = value.CompanyId;
 						OppositeProjectId = value.ProjectId;
+						_entityData.Project = value;
 					}
 				}
 			}
@@ -600,8 +603,9 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						// Same pattern: a new CustomerNoticeId clears the SA_CustomerNotice
-						// reference just stored, so only the id survives when the ids differ.
+						// reference, which is then stored again.
 						CustomerNoticeId = value.CustomerNoticeId;
+						_entityData.SA_CustomerNotice = value;
 					}
 				}
 			}
@@ -619,9 +623,10 @@ namespace Quamelor.Entities
 					base.SendPropertyChanged("SA_SalesInvoice");
 					if (value != null)
 					{
-						// Same pattern: a new SalesInvoiceId clears the SA_SalesInvoice reference
-						// just stored, so only the id survives when the ids differ.
+						// Same pattern: a new SalesInvoiceId clears the SA_SalesInvoice reference,
+						// which is then stored again.
 						SalesInvoiceId = value.SalesInvoiceId;
+						_entityData.SA_SalesInvoice = value;
 					}
 				}
 			}
@@ -641,6 +646,7 @@ namespace Quamelor.Entities
 					{
 						CompanyId = value.CompanyId;
 						OppositeSecondanalysisId = value.SecondAnalysisId;
+						_entityData.SecondAnalysis = value;
 					}
 				}
 			}

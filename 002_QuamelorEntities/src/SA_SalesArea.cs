@@ -242,10 +242,11 @@ namespace Quamelor.Entities
                     this._entityData.Company = value;
                     this.SendPropertyChanged("Company");
                     // Copying the id runs the CompanyId setter. If the id differs, that setter
-                    // clears the Company that was just stored and updates all customers.
+                    // clears the Company, which is then stored again, and updates all customers.
                     if ((value != null))
                     {
                         this.CompanyId = value.CompanyId;
+                        this._entityData.Company = value;
                     }
                 }
             }

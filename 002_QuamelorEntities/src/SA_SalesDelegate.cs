@@ -260,6 +260,7 @@ namespace Quamelor.Entities
 					{
 						this.EmployeeId = value.EmployeeId;
 						this.CompanyId = value.CompanyId;	
+						this._entityData.HR_Employee = value;
 					}
 				}
 			}

@@ -291,12 +291,13 @@ namespace Quamelor.Entities
 				    SendPropertyChanged("SA_SalesInvoice");
 
                     // Setting null keeps the current SalesInvoiceId. A non-null value copies its
-                    // id through the SalesInvoiceId setter, which does not clear this reference
-                    // again because the ids then match.
+                    // id through the SalesInvoiceId setter, which clears this reference when the
+                    // id differs, so it is stored again after.
                     if (value != null)
                     {
         					SalesInvoiceId = value.SalesInvoiceId;
 					
+        					_entityData.SA_SalesInvoice = value;
                     }
 				}
 			}
@@ -320,10 +321,11 @@ namespace Quamelor.Entities
                     {
         					// ItemId is copied before CompanyId. Each copy goes through its
         					// setter, so it raises its own change events and can mark the entity
-        					// Changed. The ItemId setter only clears ST_Item when the id differs,
-        					// and ST_Item was just assigned, so the new reference survives.
+        					// Changed. The ItemId setter clears ST_Item when the id differs, so it
+        					// is stored again after both.
         					ItemId = value.ItemId;
 							CompanyId = value.CompanyId;
+							_entityData.ST_Item = value;
                     }
 				}
 			}
@@ -349,6 +351,7 @@ namespace Quamelor.Entities
         					// property named UnitId.
         					UnitId = value.ItemUnitId;
 					
+        					_entityData.ST_ItemUnit = value;
                     }
 				}
 			}

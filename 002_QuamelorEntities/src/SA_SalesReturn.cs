@@ -200,12 +200,11 @@ namespace Quamelor.Entities
                     this.SendPropertyChanged("Company");
                     if ((value != null))
                     {
-                        // Assigning the id after the reference keeps the two in step; because the
-                        // new id differs, the CompanyId setter's clearing check finds the
-                        // reference already replaced with a non-null value and clears it, so the
-                        // navigation ends up null while CompanyId holds the new id. Assigning null
-                        // leaves CompanyId as it was.
+                        // Assigning the id after the reference keeps the two in step; when the
+                        // new id differs, the CompanyId setter clears the reference, so it is
+                        // stored again after. Assigning null leaves CompanyId as it was.
                         this.CompanyId = value.CompanyId;
+                        this._entityData.Company = value;
                     }
                 }
             }
@@ -225,8 +224,9 @@ namespace Quamelor.Entities
                     if ((value != null))
                     {
                         // Same pattern as Company: the SalesInvoiceId setter clears the reference
-                        // just stored whenever the id changes, and marks the entity Changed.
+                        // whenever the id changes, and marks the entity Changed; it is stored again after.
                         this.SalesInvoiceId = value.SalesInvoiceId;
+                        this._entityData.SA_SalesInvoice = value;
                     }
                 }
             }

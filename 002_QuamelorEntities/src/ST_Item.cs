@@ -335,6 +335,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.CompanyId = value.CompanyId;
+						this._entityData.Company = value;
 					}
 				}
 			}
@@ -398,6 +399,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 						this.ItemClassId = value.ItemClassId;
+						this._entityData.ST_ItemClass = value;
 					}
 				}
 			}
@@ -416,13 +418,13 @@ namespace Quamelor.Entities
 					this._entityData.ST_ItemGroup = value;
 					this.SendPropertyChanged("ST_ItemGroup");
 					// Assigning a group rewrites both CompanyId and ItemGroupId. The CompanyId
-					// setter clears _entityData.ST_ItemGroup when the id differs, so with a group
-					// from another company the object just stored is dropped again and
-					// ST_ItemGroup reads back null.
+					// setter clears _entityData.ST_ItemGroup when the id differs, so the group
+					// is stored again after both.
 					if (value != null)
 					{
 						this.CompanyId = value.CompanyId;
 						this.ItemGroupId = value.ItemGroupId;
+						this._entityData.ST_ItemGroup = value;
 					}
 				}
 			}
@@ -445,6 +447,7 @@ namespace Quamelor.Entities
 						// As with ST_ItemClass, only a differing ItemUnitId marks the entity
 						// Changed. A null unit leaves ItemUnitId as it was.
 						this.ItemUnitId = value.ItemUnitId;
+						this._entityData.ST_ItemUnit = value;
 					}
 				}
 			}

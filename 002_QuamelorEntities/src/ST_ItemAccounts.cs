@@ -814,13 +814,13 @@ namespace Quamelor.Entities
 
 					// CompanyId is assigned only after _entityData.Account holds the new value. If
 					// the company actually changes, the CompanyId setter clears every
-					// company-scoped link, including the account just stored, so Account reads
-					// back as null afterwards. Keep this order in mind before reordering these
-					// steps.
+					// company-scoped link, including the account just stored, so the account is
+					// stored again after the keys.
 					if (value != null)
 					{
 						CompanyId = value.CompanyId;
 						PurchaseExpensesAccountId = value.AccountId;
+						_entityData.Account = value;
 					}
 				}
 			}
@@ -833,8 +833,8 @@ namespace Quamelor.Entities
 			}
 
 			// Setting an activity copies its company and id into CompanyId and
-			// PurchaseExpensesActivityId only. If the company differs, the CompanyId setter then
-			// clears the activity link that was just set.
+			// PurchaseExpensesActivityId only. If the company differs, the CompanyId setter
+			// clears the activity link, which is then stored again.
 			set
 			{
 				if (_entityData.Activity != value)
@@ -848,6 +848,7 @@ namespace Quamelor.Entities
 					{
 						CompanyId = value.CompanyId;
 						PurchaseExpensesActivityId = value.ActivityId;
+						_entityData.Activity = value;
 					}
 				}
 			}
@@ -860,8 +861,8 @@ namespace Quamelor.Entities
 			}
 
 			// Setting a branch copies its company and id into CompanyId and
-			// PurchaseExpensesBranchId only. If the company changes, the branch link that was just
-			// set is cleared again.
+			// PurchaseExpensesBranchId only. If the company changes, the CompanyId setter clears
+			// the branch link, which is then stored again.
 			set
 			{
 				if (_entityData.Branch != value)
@@ -875,6 +876,7 @@ namespace Quamelor.Entities
 					{
 						CompanyId = value.CompanyId;
 						PurchaseExpensesBranchId = value.BranchId;
+						_entityData.Branch = value;
 					}
 				}
 			}
@@ -887,8 +889,8 @@ namespace Quamelor.Entities
 			}
 
 			// Setting a cost center copies its company and id into CompanyId and
-			// PurchaseExpensesCostCenterId only. If the company changes, the cost center link that
-			// was just set is cleared again.
+			// PurchaseExpensesCostCenterId only. If the company changes, the CompanyId setter
+			// clears the cost center link, which is then stored again.
 			set
 			{
 				if (_entityData.CostCenter != value)
@@ -902,6 +904,7 @@ namespace Quamelor.Entities
 					{
 						CompanyId = value.CompanyId;
 						PurchaseExpensesCostCenterId = value.CostCenterId;
+						_entityData.CostCenter = value;
 					}
 				}
 			}
@@ -914,8 +917,8 @@ namespace Quamelor.Entities
 			}
 
 			// Setting a first analysis copies its company and id into CompanyId and
-			// PurchaseExpensesFirstAnalysisId only. If the company changes, the first analysis
-			// link that was just set is cleared again.
+			// PurchaseExpensesFirstAnalysisId only. If the company changes, the CompanyId setter
+			// clears the first analysis link, which is then stored again.
 			set
 			{
 				if (_entityData.FirstAnalysis != value)
@@ -929,6 +932,7 @@ namespace Quamelor.Entities
 					{
 						CompanyId = value.CompanyId;
 						PurchaseExpensesFirstAnalysisId = value.FirstAnalysisId;
+						_entityData.FirstAnalysis = value;
 					}
 				}
 			}
@@ -941,8 +945,8 @@ namespace Quamelor.Entities
 			}
 
 			// Setting a project copies its company and id into CompanyId and
-			// PurchaseExpensesProjectId only. If the company changes, the project link that was
-			// just set is cleared again.
+			// PurchaseExpensesProjectId only. If the company changes, the CompanyId setter clears
+			// the project link, which is then stored again.
 			set
 			{
 				if (_entityData.Project != value)
@@ -956,6 +960,7 @@ namespace Quamelor.Entities
 					{
 						CompanyId = value.CompanyId;
 						PurchaseExpensesProjectId = value.ProjectId;
+						_entityData.Project = value;
 					}
 				}
 			}
@@ -968,8 +973,8 @@ namespace Quamelor.Entities
 			}
 
 			// Setting a second analysis copies its company and id into CompanyId and
-			// PurchaseExpensesSecondAnalysisId only. If the company changes, the second analysis
-			// link that was just set is cleared again.
+			// PurchaseExpensesSecondAnalysisId only. If the company changes, the CompanyId setter
+			// clears the second analysis link, which is then stored again.
 			set
 			{
 				if (_entityData.SecondAnalysis != value)
@@ -983,6 +988,7 @@ namespace Quamelor.Entities
 					{
 						CompanyId = value.CompanyId;
 						PurchaseExpensesSecondAnalysisId = value.SecondAnalysisId;
+						_entityData.SecondAnalysis = value;
 					}
 				}
 			}
@@ -995,8 +1001,8 @@ namespace Quamelor.Entities
 			}
 
 			// Setting an item copies its item id first and its company second. A different ItemId
-			// clears the item link just stored. A different CompanyId then clears the
-			// company-scoped links, but it does not clear the item link.
+			// clears the item link, and a different CompanyId clears the company-scoped links; the
+			// item link is stored again after both.
 			set
 			{
 				if (_entityData.ST_Item != value)
@@ -1011,6 +1017,7 @@ namespace Quamelor.Entities
 					{
 						ItemId = value.ItemId;
 						CompanyId = value.CompanyId;
+						_entityData.ST_Item = value;
 					}
 				}
 			}

@@ -204,6 +204,7 @@ namespace Quamelor.Entities
 					// taken from a non-null object.
 					if (value != null) {
 						this.CompanyId = value.CompanyId;
+						_entityData.Company = value;
 					}
 				}
 			}
@@ -220,6 +221,7 @@ namespace Quamelor.Entities
 					SendPropertyChanged("FiscalYear");
 					if (value != null) {
 						this.FiscalYearId = value.FiscalYearId;
+						_entityData.FiscalYear = value;
 					}
 				}
 			}
@@ -239,6 +241,7 @@ namespace Quamelor.Entities
 					if (value != null) {
 						this.ItemId = value.ItemId;
 						this.CompanyId = value.CompanyId;
+						_entityData.ST_Item = value;
 					}
 				}
 			}
@@ -258,6 +261,7 @@ namespace Quamelor.Entities
 					if (value != null) {
 						this.CompanyId = value.CompanyId;
 						this.StoreId = value.StoreId;
+						_entityData.ST_Store = value;
 					}
 				}
 			}

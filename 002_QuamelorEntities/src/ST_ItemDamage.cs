@@ -236,11 +236,12 @@ namespace Quamelor.Entities
 					SendPropertyChanged(@"Company");
 
 					// Setting null clears the reference but keeps CompanyId. Setting a Company
-					// goes through the CompanyId setter, which clears _entityData.Company again
-					// whenever the ids differ.
+					// goes through the CompanyId setter, which clears _entityData.Company
+					// whenever the ids differ, so it is stored again after.
 					if (value != null)
 					{
 						this.CompanyId = value.CompanyId;
+						_entityData.Company = value;
 					}
 
 				} // if (_entityData.Company != value)
@@ -277,12 +278,13 @@ namespace Quamelor.Entities
 					SendPropertyChanged(@"ST_Store");
 
 					// Company is copied before Store. When the company differs, the CompanyId
-					// setter clears the ST_Store reference that was just assigned, although
-					// StoreId is still updated.
+					// setter clears the ST_Store reference, which is then stored again after
+					// StoreId.
 					if (value != null)
 					{
 						this.CompanyId = value.CompanyId;
 						this.StoreId = value.StoreId;
+						_entityData.ST_Store = value;
 					}
 
 				} // if (_entityData.ST_Store != value)

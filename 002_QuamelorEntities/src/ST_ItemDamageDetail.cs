@@ -348,9 +348,8 @@ namespace Quamelor.Entities
                 if (_entityData.ST_Item != value)
                 {
                     SendPropertyChanging();
-                    // The reference is stored before ItemId is assigned. ItemId's setter only
-                    // clears ST_Item when the id actually changes, and the id is then set from
-                    // this same object, so the new reference is kept.
+                    // The reference is stored before ItemId is assigned. ItemId's setter clears
+                    // ST_Item when the id actually changes, so it is stored again after the keys.
                     _entityData.ST_Item = value;
                     SendPropertyChanged("ST_Item");
                     if (value != null) 
@@ -359,6 +358,7 @@ namespace Quamelor.Entities
                         // CompanyId is also taken from the item, so after this assignment the
                         // detail line always carries the item's company.
                         CompanyId = value.CompanyId;
+                        _entityData.ST_Item = value;
                     }
                     
                 }
@@ -381,6 +381,7 @@ namespace Quamelor.Entities
                     if (value != null) 
                     {
                         ItemDamageId = value.ItemDamageId;
+                        _entityData.ST_ItemDamage = value;
                     }
                     
                 }
@@ -403,6 +404,7 @@ namespace Quamelor.Entities
                         // The key comes from ItemUnitId on the unit, not from a property named
                         // UnitId.
                         UnitId = value.ItemUnitId;
+                        _entityData.ST_ItemUnit = value;
                     }
                     
                 }

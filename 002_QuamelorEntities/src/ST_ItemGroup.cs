@@ -198,6 +198,7 @@ namespace Quamelor.Entities
                         // item in the group. A null Company leaves CompanyId unchanged.
                         this.CompanyId = value.CompanyId;
 
+                        _entityData.Company = value;
                     }
                 }
             }

@@ -318,13 +318,13 @@ namespace Quamelor.Entities
                     this._entityData.PriceType = value;
                     this.SendPropertyChanged("PriceType");
                     // Pulls the keys from the related object. The CompanyId setter clears
-                    // _entityData.PriceType when the id differs, so a PriceType from another
-                    // company ends up stored as null while CompanyId and PriceTypeId keep its
-                    // values. Setting null leaves both ids alone.
+                    // _entityData.PriceType when the id differs, so it is stored again after
+                    // the keys. Setting null leaves both ids alone.
                     if ((value != null))
                     {
                         this.CompanyId = value.CompanyId;
                         this.PriceTypeId = value.PriceTypeId;
+                        this._entityData.PriceType = value;
                     }
                 }
             }
@@ -344,13 +344,14 @@ namespace Quamelor.Entities
                     this.SendPropertyChanging();
                     this._entityData.ST_Item = value;
                     this.SendPropertyChanged("ST_Item");
-                    // ItemId is set first. If the item's CompanyId differs from the current one,
-                    // the CompanyId setter then clears the linked PriceType, but ST_Item itself is
-                    // kept.
+                    // ItemId is set first, and its setter clears ST_Item when the id differs, so
+                    // ST_Item is stored again after the keys. If the item's CompanyId differs,
+                    // the CompanyId setter also clears the linked PriceType.
                     if ((value != null))
                     {
                         this.ItemId = value.ItemId;
                         this.CompanyId = value.CompanyId;
+                        this._entityData.ST_Item = value;
                     }
                 }
             }
@@ -375,6 +376,7 @@ namespace Quamelor.Entities
                         // The unit key comes from ItemUnitId. Setting null leaves UnitId
                         // unchanged.
                         this.UnitId = value.ItemUnitId;
+                        this._entityData.ST_ItemUnit = value;
                     }
                 }
             }

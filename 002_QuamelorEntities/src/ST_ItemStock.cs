@@ -226,6 +226,7 @@ namespace Quamelor.Entities {
                     this.SendPropertyChanged("Company");
                     if ((value != null)) {
                         this.CompanyId = value.CompanyId;
+                        this._entityData.Company = value;
                     }
                 }
             }
@@ -245,6 +246,7 @@ namespace Quamelor.Entities {
                     this.SendPropertyChanged("FiscalYear");
                     if ((value != null)) {
                         this.FiscalYearId = value.FiscalYearId;
+                        this._entityData.FiscalYear = value;
                     }
                 }
             }
@@ -264,6 +266,7 @@ namespace Quamelor.Entities {
                     if ((value != null)) {
                         this.ItemId = value.ItemId;
                         this.CompanyId = value.CompanyId;
+                        this._entityData.ST_Item = value;
                     }
                 }
             }
@@ -282,6 +285,7 @@ namespace Quamelor.Entities {
                     this.SendPropertyChanged("ST_ItemUnit");
                     if ((value != null)) {
                         this.UnitId = value.ItemUnitId;
+                        this._entityData.ST_ItemUnit = value;
                     }
                 }
             }
@@ -303,6 +307,7 @@ namespace Quamelor.Entities {
                     if ((value != null)) {
                         this.CompanyId = value.CompanyId;
                         this.StoreId = value.StoreId;
+                        this._entityData.ST_Store = value;
                     }
                 }
             }

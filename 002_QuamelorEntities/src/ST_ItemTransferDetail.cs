@@ -296,9 +296,9 @@ namespace Quamelor.Entities
                     SendPropertyChanged("ST_Item");
                     
                     // The key fields are copied from the reference only after the reference is
-                    // stored. ItemId's setter clears the reference only when the id differs, so
-                    // with a different id the object just assigned is cleared again. With the same
-                    // id it is kept. Setting null leaves ItemId and CompanyId as they were.
+                    // stored. ItemId's setter clears the reference when the id differs, so it is
+                    // stored again after the keys. Setting null leaves ItemId and CompanyId as
+                    // they were.
                     if (value != null) 
                     {
                         // Setting ItemId here can flip the entity state to Changed. The reference
@@ -307,6 +307,7 @@ namespace Quamelor.Entities
                         // CompanyId is taken from the item as well, so attaching an item from
                         // another company moves this detail to that company.
                         this.CompanyId = value.CompanyId;
+                        _entityData.ST_Item = value;
                     }
                 }
             }
@@ -329,11 +330,12 @@ namespace Quamelor.Entities
                     SendPropertyChanged("ST_ItemTransfer");
                     
                     // With a non-null transfer, TransferId is copied from it. If the id differs,
-                    // the TransferId setter clears the transfer that was just assigned. Null keeps
-                    // the current TransferId.
+                    // the TransferId setter clears the transfer, which is then stored again. Null
+                    // keeps the current TransferId.
                     if (value != null) 
                     {
                         this.TransferId = value.TransferId;
+                        _entityData.ST_ItemTransfer = value;
                     }
                 }
             }
@@ -356,10 +358,11 @@ namespace Quamelor.Entities
                     SendPropertyChanged("ST_ItemUnit");
                     
                     // The unit key comes from ItemUnitId, not UnitId. If it differs from the
-                    // current UnitId, the setter clears the unit just assigned.
+                    // current UnitId, the setter clears the unit, which is then stored again.
                     if (value != null) 
                     {
                         this.UnitId = value.ItemUnitId;
+                        _entityData.ST_ItemUnit = value;
                     }
                 }
             }

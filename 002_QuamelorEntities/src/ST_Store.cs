@@ -464,12 +464,12 @@ namespace Quamelor.Entities
 					SendPropertyChanged("Company");
 					
 					// Assigning a non-null Company goes through the CompanyId setter, which clears
-					// _entityData.Company again whenever the id differs. Afterwards Company reads
-					// null unless the new company's id matched the old CompanyId. Assigning null
-					// keeps CompanyId unchanged.
+					// _entityData.Company whenever the id differs, so it is stored again after.
+					// Assigning null keeps CompanyId unchanged.
 					if (value != null)
 					{
 						this.CompanyId = value.CompanyId;
+						_entityData.Company = value;
 					}
 				}
 			}

@@ -269,7 +269,7 @@ namespace Quamelor.Entities {
 					// Assigning a related object copies its key through the CompanyId setter. That
 					// setter is also what marks the entity Changed. Assigning null leaves
 					// CompanyId untouched.
-					if (value != null) { this.CompanyId = value.CompanyId; }		
+					if (value != null) { this.CompanyId = value.CompanyId; _entityData.Company = value; }		
 				}		
 			}		
 		}
@@ -287,7 +287,7 @@ namespace Quamelor.Entities {
 					SendPropertyChanging();		
 					_entityData.ST_Store = value;		
 					SendPropertyChanged("ST_Store");		
-					if (value != null) { this.StoreId = value.StoreId; }		
+					if (value != null) { this.StoreId = value.StoreId; _entityData.ST_Store = value; }		
 					if (value != null) { this.CompanyId = value.CompanyId; }		
 				}		
 			}		
@@ -308,7 +308,7 @@ namespace Quamelor.Entities {
 					SendPropertyChanging();		
 					_entityData.ST_TransactionType = value;		
 					SendPropertyChanged("ST_TransactionType");		
-					if (value != null) { this.TransactionTypeId = value.TransactionTypeId; }		
+					if (value != null) { this.TransactionTypeId = value.TransactionTypeId; _entityData.ST_TransactionType = value; }		
 				}		
 			}		
 		}

@@ -482,10 +482,10 @@ namespace Quamelor.Entities
           if(value != null)
           {
             // CompanyId is set first. Its setter nulls every company-scoped reference, this
-            // Account among them, so after this line _entityData.Account is null again if the
-            // company differed. AccountId is still copied next.
+            // Account among them, so the Account is stored again after AccountId is copied.
             CompanyId = value.CompanyId;
             AccountId = value.AccountId;
+            _entityData.Account = value;
           }
         }
       }
@@ -506,10 +506,10 @@ namespace Quamelor.Entities
           SendPropertyChanged("Activity");
           if(value != null)
           {
-            // Same order as Account: a different company clears the Activity reference just
-            // stored, and ActivityId is still copied.
+            // Same order as Account: the Activity is stored again after the keys.
             CompanyId = value.CompanyId;
             ActivityId = value.ActivityId;
+            _entityData.Activity = value;
           }
         }
       }
@@ -530,10 +530,10 @@ namespace Quamelor.Entities
           SendPropertyChanged("Branch");
           if(value != null)
           {
-            // A different company clears the Branch reference just stored. BranchId is still
-            // copied.
+            // Same order as Account: the Branch is stored again after the keys.
             CompanyId = value.CompanyId;
             BranchId = value.BranchId;
+            _entityData.Branch = value;
           }
         }
       }
@@ -555,8 +555,9 @@ namespace Quamelor.Entities
           if(value != null)
           {
             // Setting a Company whose CompanyId differs from the current one nulls the Company
-            // reference this setter just stored. Setting one with the same CompanyId keeps it.
+            // reference, so it is stored again after.
             CompanyId = value.CompanyId;
+            _entityData.Company = value;
           }
         }
       }
@@ -577,10 +578,10 @@ namespace Quamelor.Entities
           SendPropertyChanged("CostCenter");
           if(value != null)
           {
-            // A different company clears the CostCenter reference just stored. CostCenterId is
-            // still copied.
+            // Same order as Account: the CostCenter is stored again after the keys.
             CompanyId = value.CompanyId;
             CostCenterId = value.CostCenterId;
+            _entityData.CostCenter = value;
           }
         }
       }
@@ -601,10 +602,10 @@ namespace Quamelor.Entities
           SendPropertyChanged("FirstAnalysis");
           if(value != null)
           {
-            // A different company clears the FirstAnalysis reference just stored. FirstAnalysisId
-            // is still copied.
+            // Same order as Account: the FirstAnalysis is stored again after the keys.
             CompanyId = value.CompanyId;
             FirstAnalysisId = value.FirstAnalysisId;
+            _entityData.FirstAnalysis = value;
           }
         }
       }
@@ -625,10 +626,10 @@ namespace Quamelor.Entities
           SendPropertyChanged("Project");
           if(value != null)
           {
-            // A different company clears the Project reference just stored. ProjectId is still
-            // copied.
+            // Same order as Account: the Project is stored again after the keys.
             CompanyId = value.CompanyId;
             ProjectId = value.ProjectId;
+            _entityData.Project = value;
           }
         }
       }
@@ -649,10 +650,10 @@ namespace Quamelor.Entities
           SendPropertyChanged("SecondAnalysis");
           if(value != null)
           {
-            // A different company clears the SecondAnalysis reference just stored.
-            // SecondAnalysisId is still copied.
+            // Same order as Account: the SecondAnalysis is stored again after the keys.
             CompanyId = value.CompanyId;
             SecondAnalysisId = value.SecondAnalysisId;
+            _entityData.SecondAnalysis = value;
           }
         }
       }
@@ -673,10 +674,11 @@ namespace Quamelor.Entities
           SendPropertyChanged("ST_Item");
           if(value != null)
           {
-            // ItemId is set before CompanyId. A different ItemId nulls the ST_Item reference just
-            // stored, and a different CompanyId then also clears the company-scoped references.
+            // ItemId is set before CompanyId. A different ItemId nulls the ST_Item reference, and
+            // a different CompanyId clears the company-scoped references; ST_Item is stored again after both.
             ItemId = value.ItemId;
             CompanyId = value.CompanyId;
+            _entityData.ST_Item = value;
           }
         }
       }
@@ -698,8 +700,9 @@ namespace Quamelor.Entities
           if(value != null)
           {
             // The unit key comes from ItemUnitId, not a field named UnitId. A different value
-            // nulls the ST_ItemUnit reference just stored.
+            // nulls the ST_ItemUnit reference, which is then stored again.
             UnitId = value.ItemUnitId;
+            _entityData.ST_ItemUnit = value;
           }
         }
       }
@@ -720,9 +723,10 @@ namespace Quamelor.Entities
           SendPropertyChanged("ST_StoreTransaction");
           if(value != null)
           {
-            // A different TransactionId nulls the ST_StoreTransaction reference just stored,
-            // through the TransactionId setter.
+            // A different TransactionId nulls the ST_StoreTransaction reference through the
+            // TransactionId setter, so it is stored again after.
             TransactionId = value.TransactionId;
+            _entityData.ST_StoreTransaction = value;
           }
         }
       }

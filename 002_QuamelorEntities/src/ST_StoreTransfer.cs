@@ -420,6 +420,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 									CompanyId = value.CompanyId;
+									_entityData.Company = value;
 							}				
 				}
 			}			
@@ -453,6 +454,7 @@ namespace Quamelor.Entities
 									// events and can mark the entity Changed.
 									CompanyId = value.CompanyId;
 									SenderStoreId = value.StoreId;
+									_entityData.ST_Store = value;
 							}				
 				}
 			}			
@@ -501,6 +503,7 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 									TransactionTypeId = value.TransactionTypeId;
+									_entityData.ST_TransactionType = value;
 							}				
 				}
 			}			

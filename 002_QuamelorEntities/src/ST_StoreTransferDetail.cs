@@ -490,9 +490,10 @@ namespace Quamelor.Entities
                     {
                         // CompanyId is set before AccountId. If the company differs, the CompanyId
                         // setter clears the company-scoped association references, including the
-                        // one just stored.
+                        // one just stored, which is stored again after the keys.
                         this.CompanyId = value.CompanyId;
                         this.AccountId = value.AccountId;
+                        _entityData.Account = value;
                     }
                 }
             }
@@ -515,6 +516,7 @@ namespace Quamelor.Entities
                     {
                         this.CompanyId = value.CompanyId;
                         this.ActivityId = value.ActivityId;
+                        _entityData.Activity = value;
                     }
                 }
             }
@@ -537,6 +539,7 @@ namespace Quamelor.Entities
                     {
                         this.CompanyId = value.CompanyId;
                         this.BranchId = value.BranchId;
+                        _entityData.Branch = value;
                     }
                 }
             }
@@ -560,6 +563,7 @@ namespace Quamelor.Entities
                         // Only CompanyId is synced here. A differing value triggers the clearing
                         // in the CompanyId setter.
                         this.CompanyId = value.CompanyId;
+                        _entityData.Company = value;
                     }
                 }
             }
@@ -582,6 +586,7 @@ namespace Quamelor.Entities
                     {
                         this.CompanyId = value.CompanyId;
                         this.CostCenterId = value.CostCenterId;
+                        _entityData.CostCenter = value;
                     }
                 }
             }
@@ -604,6 +609,7 @@ namespace Quamelor.Entities
                     {
                         this.CompanyId = value.CompanyId;
                         this.FirstAnalysisId = value.FirstAnalysisId;
+                        _entityData.FirstAnalysis = value;
                     }
                 }
             }
@@ -626,6 +632,7 @@ namespace Quamelor.Entities
                     {
                         this.CompanyId = value.CompanyId;
                         this.ProjectId = value.ProjectId;
+                        _entityData.Project = value;
                     }
                 }
             }
@@ -648,6 +655,7 @@ namespace Quamelor.Entities
                     {
                         this.CompanyId = value.CompanyId;
                         this.SecondAnalysisId = value.SecondAnalysisId;
+                        _entityData.SecondAnalysis = value;
                     }
                 }
             }
@@ -669,9 +677,11 @@ namespace Quamelor.Entities
                     if (value != null)
                     {
                         // ItemId is set before CompanyId. A differing company then clears the
-                        // company-scoped associations, but not ST_Item.
+                        // company-scoped associations; the ItemId setter clears ST_Item when the id
+                        // differs, so it is stored again after both.
                         this.ItemId = value.ItemId;
                         this.CompanyId = value.CompanyId;
+                        _entityData.ST_Item = value;
                     }
                 }
             }
@@ -695,6 +705,7 @@ namespace Quamelor.Entities
                         // The unit id is taken from ItemUnitId, not from a property named UnitId.
                         // No company id is synced for a unit.
                         this.UnitId = value.ItemUnitId;
+                        _entityData.ST_ItemUnit = value;
                     }
                 }
             }
@@ -716,8 +727,9 @@ namespace Quamelor.Entities
                     if (value != null)
                     {
                         // Syncing TransferId goes through its setter. That setter clears
-                        // ST_StoreTransfer only when the id actually differs.
+                        // ST_StoreTransfer when the id actually differs, so it is stored again after.
                         this.TransferId = value.TransferId;
+                        _entityData.ST_StoreTransfer = value;
                     }
                 }
             }

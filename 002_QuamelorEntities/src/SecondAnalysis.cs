@@ -340,10 +340,10 @@ namespace Quamelor.Entities
 					SendPropertyChanged("Company");
 					if (value != null)
 					{
-			// Setting the CompanyId clears the Company reference that was just assigned whenever
-			// the id differs. So after this assignment, Company reads as null unless the id
-			// already matched.
+			// Setting the CompanyId clears the Company reference whenever the id differs,
+			// so it is stored again after.
 			CompanyId = value.CompanyId;
+			_entityData.Company = value;
 					}
 				}
 			}
@@ -527,14 +527,14 @@ namespace Quamelor.Entities
 					if (value != null)
 					{
 			// Setting the parent reference also copies the parent's key and company into this
-			// entry. The ParentSecondAnalysisId setter clears the reference it was just given, so
-			// after this assignment ParentSecondAnalysis reads as null whenever the id actually
-			// changed.
+			// entry. The ParentSecondAnalysisId setter clears the reference when the id
+			// changes, so it is stored again after the keys.
 			ParentSecondAnalysisId = value.SecondAnalysisId;
 						// The company is taken from the parent, so a child always ends up in its
 						// parent's company. Through the CompanyId setter, this change also
 						// cascades to this entry's own related lists.
 						CompanyId = value.CompanyId;
+						_entityData.ParentSecondAnalysis = value;
 					}
 				}
 			}

@@ -767,6 +767,7 @@ namespace Quamelor.Entities
                if (value != null) { 
                   CompanyId = value.CompanyId;
                
+                  _entityData.Company = value;
                }
             }
          }
@@ -792,6 +793,7 @@ namespace Quamelor.Entities
                if (value != null) { 
                   CurrencyId = value.CurrencyId;
                
+                  _entityData.Currency = value;
                }
             }
          }
@@ -817,6 +819,7 @@ namespace Quamelor.Entities
                if (value != null) { 
                   FiscalYearId = value.FiscalYearId;
                
+                  _entityData.FiscalYear = value;
                }
             }
          }
@@ -844,6 +847,7 @@ namespace Quamelor.Entities
                   SecondAnalysisId = value.SecondAnalysisId;
                   CompanyId = value.CompanyId;
                  
+                  _entityData.SecondAnalysis = value;
                }
             }
          }

@@ -171,13 +171,13 @@ namespace Quamelor.Entities
 					if( value != null ) 
 					{ 
 						// Sets CompanyId before AccountId: the CompanyId setter clears Account and
-						// Company, so Account must be stored first and this order still leaves it
-						// null once CompanyId really changes.
+						// Company, so Account is stored again after the keys.
 						this.CompanyId = value.CompanyId;
  
 						this.AccountId = value.AccountId;
  
 
+						_entityData.Account = value;
 					}
 				}
 			}
@@ -202,6 +202,7 @@ namespace Quamelor.Entities
 						this.CompanyId = value.CompanyId;
  
 
+						_entityData.Company = value;
 					}
 				}
 			}
@@ -226,6 +227,7 @@ namespace Quamelor.Entities
 						this.UserId = value.UserId;
  
 
+						_entityData.QuareniaUsers = value;
 					}
 				}
 			}

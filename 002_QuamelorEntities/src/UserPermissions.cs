@@ -386,10 +386,9 @@ namespace Quamelor.Entities
 					_entityData.MenuName = value;
 					this.SendPropertyChanged("MenuName");
 					// The key is synced after MenuName is stored. If the key differs, the
-					// MenuSysName setter clears _entityData.MenuName, which is the object just
-					// assigned. Reversing this order would not avoid the clear. A null value
-					// leaves the key unchanged.
-					if (value != null) { this.MenuSysName = value.MenuSysName; }
+					// MenuSysName setter clears _entityData.MenuName, so it is stored again
+					// after. A null value leaves the key unchanged.
+					if (value != null) { this.MenuSysName = value.MenuSysName; _entityData.MenuName = value; }
 				}
 			}
 		}
@@ -414,10 +413,9 @@ namespace Quamelor.Entities
 					// moves only when UserId differs.
 					_entityData.QuareniaUsers = value;
 					this.SendPropertyChanged("QuareniaUsers");
-					// Setting UserId to a different value clears _entityData.QuareniaUsers, which is
-					// the object just assigned. The key stays synced either way. Null leaves
-					// UserId unchanged.
-					if (value != null) { this.UserId = value.UserId; }
+					// Setting UserId to a different value clears _entityData.QuareniaUsers, so it
+					// is stored again after. Null leaves UserId unchanged.
+					if (value != null) { this.UserId = value.UserId; _entityData.QuareniaUsers = value; }
 				}
 			}
 		}
