@@ -1,4 +1,5 @@
 using System.Linq;
+using Quamelor.DataAccess;
 using Quamelor.Entities;
 using Quamelor.Service;
 using Xunit;
@@ -45,6 +46,7 @@ namespace Quamelor.Tests
 			Assert.Equal("Trading", activityService.GetById(3004, 103).EnglishName);
 			Assert.Equal(40m, Assert.Single(activityBalanceService.GetByActivity(3004, 103)).InitialDebit);
 			Assert.Equal(new[] { 3005, 3006 }, projectService.GetByCompany(103).Select(p => p.ProjectId).OrderBy(id => id));
+			Assert.Equal(3005, Assert.Single(new ProjectRepository().GetByParentProject(103, null)).ProjectId);
 			ProjectBalance projectBalance = Assert.Single(projectBalanceService.GetByProject(3006, 103));
 			Assert.Equal(50m, projectBalance.InitialDebit);
 			Assert.Equal(12.25m, projectBalance.CurrentCredit);

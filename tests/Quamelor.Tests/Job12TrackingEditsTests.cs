@@ -65,6 +65,23 @@ namespace Quamelor.Tests
 			accountType.AccountTypeId = 7;
 			Assert.Equal(7, cash.AccountTypeId);
 			Assert.Equal(7, bank.AccountTypeId);
+
+			SA_CustomerNotice notice = new SA_CustomerNotice { CustomerNoticeId = 1, CompanyId = 1, CustomerId = 40 };
+			Company company = new Company { CompanyId = 1, SA_CustomerNoticeList = new List<SA_CustomerNotice> { notice } };
+			company.CompanyId = 2;
+			Assert.Equal(2, notice.CompanyId);
+			Assert.Equal(40, notice.CustomerId);
+		}
+
+		[Fact]
+		public void RelatedObjectStaysSetAfterItsKeysAreCopied()
+		{
+			Account parent = new Account { AccountId = "1", CompanyId = 5 };
+			Account child = new Account { AccountId = "11", CompanyId = 1 };
+			child.ParentAccount = parent;
+			Assert.Same(parent, child.ParentAccount);
+			Assert.Equal("1", child.ParentAccountId);
+			Assert.Equal(5, child.CompanyId);
 		}
 	}
 }

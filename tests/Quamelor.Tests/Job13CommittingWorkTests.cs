@@ -1,3 +1,5 @@
+using System;
+using Dawliasoft.Sculpture.DAAB.Repository;
 using Microsoft.Data.Sqlite;
 using Quamelor.Entities;
 using Quamelor.Service;
@@ -7,7 +9,7 @@ namespace Quamelor.Tests
 {
 	/// <summary>
 	/// Job 13, committing work: CommitChanges makes the work of the services last, work not committed is not
-	/// seen from another connection, and work after a commit goes on in a new transaction.
+	/// seen from another connection, work after a commit goes on in a new transaction, and a failed commit is reported.
 	/// </summary>
 	public class Job13CommittingWorkTests
 	{
@@ -26,6 +28,23 @@ namespace Quamelor.Tests
 			banks.CommitChanges();
 			Assert.Equal(1, CountOtherConnection("SELECT COUNT(*) FROM [Bank] WHERE CompanyId = @company"));
 			Assert.Equal("Bank after the commit", banks.GetById(13002, 113).BankNameEn);
+		}
+
+		[Fact]
+		public void CommitOnALostConnectionIsReported()
+		{
+			BoxService boxes = new BoxService();
+			boxes.Insert(new Box { BoxId = 13003, CompanyId = 213, BoxNameEn = "Box on a lost connection" });
+			TransactionManager.Connection.Close();
+			try
+			{
+				Assert.Throws<InvalidOperationException>(() => boxes.CommitChanges());
+			}
+			finally
+			{
+				TransactionManager.Connection.Open();
+			}
+			Assert.Null(boxes.GetById(13003, 213));
 		}
 
 		/// <summary>
