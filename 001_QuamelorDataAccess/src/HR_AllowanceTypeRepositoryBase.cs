@@ -148,8 +148,7 @@ namespace Quamelor.DataAccess
 		/// <remarks>This method is only relevant in scenarios where transaction management is done through <see cref="Dawliasoft.Sculpture.DAAB.Repository.TransactionManager"/> class.</remarks>
 		public virtual void CommitChanges()
 		{
-			// An exception is caught and dropped only when no explicit transaction is in progress,
-			// so this method returns normally in that case; a failed Commit is rethrown.
+			// A failed Commit is rethrown to the caller.
 			try
 			{
 				TransactionManager.Transaction.Commit();
@@ -157,10 +156,7 @@ namespace Quamelor.DataAccess
 			catch (Exception)
 			{
 				// Supporting automatic transaction management
-				if (TransactionManager.Transaction != null)
-				{
-					throw;
-				}
+				throw;
 			}
 		}
 	} // End of class HR_AllowanceTypeRepositoryBase.

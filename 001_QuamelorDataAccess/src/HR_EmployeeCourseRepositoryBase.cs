@@ -173,8 +173,7 @@ namespace Quamelor.DataAccess
 		/// <remarks>This method is only relevant in scenarios where transaction management is done through <see cref="Dawliasoft.Sculpture.DAAB.Repository.TransactionManager"/> class.</remarks>
 		public virtual void CommitChanges()
 		{
-			// When no explicit transaction is in progress, the exception from Commit is dropped,
-			// so this method returns normally.
+			// A failed Commit is rethrown to the caller.
 			try
 			{
 				TransactionManager.Transaction.Commit();
@@ -182,10 +181,7 @@ namespace Quamelor.DataAccess
 			catch (Exception)
 			{
 				// Supporting automatic transaction management
-				if (TransactionManager.Transaction != null)
-				{
-					throw;
-				}
+				throw;
 			}
 		}
 	} // End of class HR_EmployeeCourseRepositoryBase.

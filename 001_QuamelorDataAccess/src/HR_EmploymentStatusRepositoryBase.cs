@@ -149,8 +149,7 @@ namespace Quamelor.DataAccess
 		/// <remarks>This method is only relevant in scenarios where transaction management is done through <see cref="Dawliasoft.Sculpture.DAAB.Repository.TransactionManager"/> class.</remarks>
 		public virtual void CommitChanges()
 		{
-			// An exception is dropped only when no explicit transaction is in progress; a failed
-			// commit of an existing transaction is passed on to the caller.
+			// A failed Commit is rethrown to the caller.
 			try
 			{
 				TransactionManager.Transaction.Commit();
@@ -158,10 +157,7 @@ namespace Quamelor.DataAccess
 			catch (Exception)
 			{
 				// Supporting automatic transaction management
-				if (TransactionManager.Transaction != null)
-				{
-					throw;
-				}
+				throw;
 			}
 		}
 	} // End of class HR_EmploymentStatusRepositoryBase.

@@ -268,8 +268,7 @@ namespace Quamelor.DataAccess
             }
             catch
             {
-                if (TransactionManager.Transaction != null)
-                    throw;
+                throw;
             }
         }
         #endregion

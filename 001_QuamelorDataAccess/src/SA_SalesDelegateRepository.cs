@@ -246,8 +246,7 @@ namespace Quamelor.DataAccess
             {
                 // Commits the shared transaction, including pending work from every repository
                 // that used TransactionManager.Transaction.
-                if (TransactionManager.Transaction != null)
-                    TransactionManager.Transaction.Commit();
+                TransactionManager.Transaction.Commit();
             }
             catch
             {

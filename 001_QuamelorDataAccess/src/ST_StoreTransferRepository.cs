@@ -282,8 +282,7 @@ namespace Quamelor.DataAccess
             {
                 // Commits the shared transaction, which covers pending changes made through any
                 // repository that used TransactionManager.Transaction.
-                if (TransactionManager.Transaction != null)
-                    TransactionManager.Transaction.Commit();
+                TransactionManager.Transaction.Commit();
             }
             catch
             {
