@@ -708,9 +708,9 @@ namespace Quamelor.Entities
 						// related to the property accordingly.
 						
 						this.CompanyId = value.CompanyId;
-						// The cost centre's key is written to DiscountAllowCostCenterId, not to
-						// DebitCostCenterId.
-						this.DiscountAllowCostCenterId = value.CostCenterId;
+						// The cost centre's key goes into the debit cost center column.
+						// DiscountAllowCostCenterId is not affected.
+						this.DebitCostCenterId = value.CostCenterId;
 						this._entityData.CostCenter = value;
 					}
 				}
