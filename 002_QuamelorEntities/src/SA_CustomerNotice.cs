@@ -262,9 +262,12 @@ namespace Quamelor.Entities {
                 if (_entityData.CompanyId != value) {
                     SendPropertyChanging();
                     _entityData.CompanyId = value;
-                    				    // The linked customer is cleared when the company changes,
-                    				    // so a customer loaded for the old company is never kept
-                    				    // beside the new key.
+                    				    // The linked company and customer are cleared when the
+                    				    // company changes, so neither is kept beside the new key.
+                    				    if (_entityData.Company != null)
+				    {
+				    this._entityData.Company = null;
+				    }
                     				    if (_entityData.SA_Customer != null)
 				    {
 				    //Remove the old navigation property
@@ -315,10 +318,10 @@ namespace Quamelor.Entities {
                 if (_entityData.CustomerId != value) {
                     SendPropertyChanging();
                     _entityData.CustomerId = value;
-                    				    if (_entityData.Company != null)
+                    				    if (_entityData.SA_Customer != null)
 				    {
 				    //Remove the old navigation property
-				    this._entityData.Company = null;
+				    this._entityData.SA_Customer = null;
 				    }
 				    
 
@@ -456,7 +459,7 @@ namespace Quamelor.Entities {
                 // Setting null detaches the entity but leaves the key value as it was.
                 if (value != null)
                 {
-                                			        this.CustomerId = value.CompanyId;
+                                			        this.CompanyId = value.CompanyId;
                                 			        _entityData.Company = value;
                              }
             }
