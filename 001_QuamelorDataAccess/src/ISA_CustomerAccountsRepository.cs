@@ -23,11 +23,7 @@ namespace Quamelor.DataAccess
 		List<SA_CustomerAccounts> GetByAccount(string debitAccountId, int companyId, params string[] attachedProperties);
 		List<SA_CustomerAccounts> GetByActivity(int debitActivityId, int companyId, params string[] attachedProperties);
 		List<SA_CustomerAccounts> GetByBranch(int debitBranchId, int companyId, params string[] attachedProperties);
-		/// <summary>
-		/// This lookup filters on the discount-allowed cost center, not the debit cost center used
-		/// by the other lookups.
-		/// </summary>
-		List<SA_CustomerAccounts> GetByCostCenter(int discountAllowCostCenterId, int companyId, params string[] attachedProperties);
+		List<SA_CustomerAccounts> GetByCostCenter(int debitCostCenterId, int companyId, params string[] attachedProperties);
 		List<SA_CustomerAccounts> GetByFirstAnalysis(int debitFirstAnalysisId, int companyId, params string[] attachedProperties);
 		List<SA_CustomerAccounts> GetByProject(int debitProjectId, int companyId, params string[] attachedProperties);
 		/// <summary>

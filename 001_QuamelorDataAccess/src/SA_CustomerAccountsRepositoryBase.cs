@@ -95,9 +95,9 @@ namespace Quamelor.DataAccess
 			return Find(" DebitBranchId = " + SculptureHelpers.GetWhereValue(debitBranchId.ToString()) + " And  CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()), attachedProperties);
 		}
 
-		public List<EntitiesNameSpace.SA_CustomerAccounts> GetByCostCenter(int discountAllowCostCenterId, int companyId, params string[] attachedProperties)
+		public List<EntitiesNameSpace.SA_CustomerAccounts> GetByCostCenter(int debitCostCenterId, int companyId, params string[] attachedProperties)
 		{
-			return Find(" DiscountAllowCostCenterId = " + SculptureHelpers.GetWhereValue(discountAllowCostCenterId.ToString()) + " And  CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()), attachedProperties);
+			return Find(" DebitCostCenterId = " + SculptureHelpers.GetWhereValue(debitCostCenterId.ToString()) + " And  CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()), attachedProperties);
 		}
 
 		public List<EntitiesNameSpace.SA_CustomerAccounts> GetByFirstAnalysis(int debitFirstAnalysisId, int companyId, params string[] attachedProperties)
