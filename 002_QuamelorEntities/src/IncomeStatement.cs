@@ -62,6 +62,7 @@ namespace Quamelor.Entities
 				{
 					SendPropertyChanging();
 					_entityData.AccountId = value;
+					_entityData.Account = null;
 					SendPropertyChanged("AccountId");
 					if(_entityState == EntityState.Unchanged) _entityState = EntityState.Changed;
 				}
@@ -127,8 +128,8 @@ namespace Quamelor.Entities
 					// Account setter by itself never marks the entity Changed.
 					if(value != null)
 					{
-						// Setting CompanyId clears _entityData.Account, which this setter has just
-						// assigned, so it is stored again after the ids are copied.
+						// Setting CompanyId or AccountId clears _entityData.Account, which this setter
+						// has just assigned, so it is stored again after the ids are copied.
 						this.CompanyId = value.CompanyId;
 						this.AccountId = value.AccountId;
 						_entityData.Account = value;
