@@ -16,12 +16,10 @@ namespace Quamelor.Entities
 	{
 		#region Private members for properties
         /// <summary>
-        /// Both data fields are skipped by binary serialization, so a deserialized instance has
-        /// null current and original data until something assigns them again.
+        /// Both data fields are included in binary serialization, so a deserialized instance keeps
+        /// its current and original data.
         /// </summary>
-        [NonSerialized()]
         private HR_OverTimeEntityData _entityData;		
-        [NonSerialized()]
         private HR_OverTimeEntityData _originalData;
         #endregion
 
