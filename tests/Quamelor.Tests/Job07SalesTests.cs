@@ -56,5 +56,21 @@ namespace Quamelor.Tests
 			Assert.Empty(lines.GetBySA_SalesInvoice(7003));
 			Assert.NotNull(customers.GetById(107, 7002));
 		}
+
+		[Fact]
+		public void LinkedCostCenterAndCompanyFillTheirOwnKeys()
+		{
+			SA_CustomerAccountsService accounts = new SA_CustomerAccountsService();
+			SA_CustomerAccounts row = new SA_CustomerAccounts { CompanyId = 107, CustomerId = 7020, DebitAccountId = "7023", DiscountAllowAccountId = "7024", DiscountAllowCostCenterId = 7022 };
+			row.CostCenter = new CostCenter { CompanyId = 107, CostCenterId = 7021 };
+			accounts.Insert(row);
+			accounts.CommitChanges();
+			Assert.Equal(7022, Assert.Single(accounts.GetByCostCenter(107, 7021)).DiscountAllowCostCenterId);
+
+			SA_CustomerNotice notice = new SA_CustomerNotice { CompanyId = 1, CustomerId = 7002 };
+			notice.Company = new Company { CompanyId = 107 };
+			Assert.Equal(107, notice.CompanyId);
+			Assert.Equal(7002, notice.CustomerId);
+		}
 	}
 }
