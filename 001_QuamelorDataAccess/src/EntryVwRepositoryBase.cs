@@ -67,11 +67,7 @@ namespace Quamelor.DataAccess
         /// </summary>
         public virtual void CommitChanges()
         {
-        	try
-            {
-                TransactionManager.Transaction.Commit();
-            }
-            catch { throw; }
+            TransactionManager.Transaction.Commit();
         }
 	}
 }
