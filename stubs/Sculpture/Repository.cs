@@ -36,12 +36,13 @@ namespace Dawliasoft.Sculpture.DAAB.Repository
 		{
 			DbConnection connection = this.OpenConnection();
 			DbTransaction transaction = TransactionManager.TransactionOf(connection);
+			List<string> keys = attachedProperties.Length > 0 ? Keys(typeof(T), connection, transaction) : null;
 			List<T> list = new List<T>();
 			foreach (object entity in Read(typeof(T), connection, transaction, Where(condition)))
 			{
 				foreach (string name in attachedProperties)
 				{
-					LoadList(entity, typeof(T).GetProperty(name), connection, transaction);
+					LoadList(entity, typeof(T).GetProperty(name), keys, connection, transaction);
 				}
 				list.Add((T)entity);
 			}
@@ -234,12 +235,11 @@ namespace Dawliasoft.Sculpture.DAAB.Repository
 		}
 
 		/// <summary>
-		/// Fills the List&lt;X&gt; property with the X rows that share the entity's key values.
+		/// Fills the List&lt;X&gt; property with the X rows that share the entity's values of the given key columns.
 		/// </summary>
-		private static void LoadList(object entity, PropertyInfo property, DbConnection connection, DbTransaction transaction)
+		private static void LoadList(object entity, PropertyInfo property, List<string> keys, DbConnection connection, DbTransaction transaction)
 		{
 			Type itemType = property.PropertyType.GetGenericArguments()[0];
-			List<string> keys = Keys(entity.GetType(), connection, transaction);
 			object[] values = keys.Select(k => entity.GetType().GetProperty(k).GetValue(entity)).ToArray();
 			IList list = (IList)Activator.CreateInstance(property.PropertyType);
 			foreach (object item in Read(itemType, connection, transaction, KeyWhere(keys), values))
