@@ -9,7 +9,7 @@ using Xunit;
 namespace Quamelor.Tests
 {
 	/// <summary>
-	/// The rules the jobs rest on: look-ups by key and condition, list writes, entity states through a save,
+	/// The rules the services rest on: look-ups by key and condition, list writes, entity states through a save,
 	/// and a service update of a missing row.
 	/// </summary>
 	public class RepositoryRulesTests

@@ -6,9 +6,9 @@ using Xunit;
 namespace Quamelor.Tests
 {
 	/// <summary>
-	/// Job 7, Sales: a sales area, a customer in it, a sales invoice with one detail line, and a customer notice.
+	/// Sales: a sales area, a customer in it, a sales invoice with one detail line, and a customer notice.
 	/// </summary>
-	public class Job07SalesTests
+	public class SalesTests
 	{
 		[Fact]
 		public void SalesAreaCustomerInvoiceAndLine()

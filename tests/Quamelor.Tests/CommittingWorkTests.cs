@@ -8,10 +8,10 @@ using Xunit;
 namespace Quamelor.Tests
 {
 	/// <summary>
-	/// Job 13, committing work: CommitChanges makes the work of the services last, work not committed is not
+	/// Committing work: CommitChanges makes the work of the services last, work not committed is not
 	/// seen from another connection, work after a commit goes on in a new transaction, and a failed commit is reported.
 	/// </summary>
-	public class Job13CommittingWorkTests
+	public class CommittingWorkTests
 	{
 		[Fact]
 		public void CommittedWorkIsSeenFromAnotherConnectionAndUncommittedWorkIsNot()
@@ -48,7 +48,7 @@ namespace Quamelor.Tests
 		}
 
 		/// <summary>
-		/// Runs the count on a connection of its own to the test database, with @company set to this job's company.
+		/// Runs the count on a connection of its own to the test database, with @company set to this test's company.
 		/// </summary>
 		private static long CountOtherConnection(string sql)
 		{

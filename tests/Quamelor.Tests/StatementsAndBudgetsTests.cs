@@ -7,10 +7,10 @@ using Xunit;
 namespace Quamelor.Tests
 {
 	/// <summary>
-	/// Job 5, financial statements and budgets: trial balance, balance sheet and income statement rows and
+	/// Financial statements and budgets: trial balance, balance sheet and income statement rows and
 	/// categories, estimated budgets and their accounts.
 	/// </summary>
-	public class Job05StatementsAndBudgetsTests
+	public class StatementsAndBudgetsTests
 	{
 		[Fact]
 		public void StatementsAndBudgetAreWrittenAndReadBack()

@@ -8,9 +8,9 @@ using Xunit;
 namespace Quamelor.Tests
 {
 	/// <summary>
-	/// Job 4, journal entries: Entry, EntryDetail, EntryType and the EntryVw view.
+	/// Journal entries: Entry, EntryDetail, EntryType and the EntryVw view.
 	/// </summary>
-	public class Job04JournalEntriesTests
+	public class JournalEntriesTests
 	{
 		[Fact]
 		public void EntryWithLinesIsWrittenReadBackAndSeenInTheView()

@@ -6,9 +6,9 @@ using Xunit;
 namespace Quamelor.Tests
 {
 	/// <summary>
-	/// Job 12: tracking edits on an entity.
+	/// Tracking edits on an entity.
 	/// </summary>
-	public class Job12TrackingEditsTests
+	public class TrackingEditsTests
 	{
 		[Fact]
 		public void EditIsTrackedThenCancelledOrAccepted()

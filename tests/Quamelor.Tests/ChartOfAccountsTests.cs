@@ -6,9 +6,9 @@ using Xunit;
 namespace Quamelor.Tests
 {
 	/// <summary>
-	/// Job 2: chart of accounts and account balances.
+	/// Chart of accounts and account balances.
 	/// </summary>
-	public class Job02ChartOfAccountsTests
+	public class ChartOfAccountsTests
 	{
 		[Fact]
 		public void ParentAndChildAccountsWithBalances()

@@ -6,9 +6,9 @@ using Xunit;
 namespace Quamelor.Tests
 {
 	/// <summary>
-	/// Job 11: HR and payroll.
+	/// HR and payroll.
 	/// </summary>
-	public class Job11HumanResourcesTests
+	public class HumanResourcesTests
 	{
 		[Fact]
 		public void EmployeeWithAllowanceVacationAndDependentAreWrittenReadUpdatedAndDeleted()

@@ -6,9 +6,9 @@ using Xunit;
 namespace Quamelor.Tests
 {
 	/// <summary>
-	/// Job 8, Purchases: a supplier and a purchase invoice with one detail line.
+	/// Purchases: a supplier and a purchase invoice with one detail line.
 	/// </summary>
-	public class Job08PurchasesTests
+	public class PurchasesTests
 	{
 		[Fact]
 		public void SupplierInvoiceAndLine()

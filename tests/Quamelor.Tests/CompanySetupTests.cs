@@ -7,9 +7,9 @@ using Xunit;
 namespace Quamelor.Tests
 {
 	/// <summary>
-	/// Job 1: company set-up, users and permissions.
+	/// Company set-up, users and permissions.
 	/// </summary>
-	public class Job01CompanySetupTests
+	public class CompanySetupTests
 	{
 		[Fact]
 		public void CompanyWithBranchesYearCurrencyAndUserPermissions()
@@ -25,7 +25,7 @@ namespace Quamelor.Tests
 			QuareniaUsersService usersService = new QuareniaUsersService();
 			UserPermissionsService permissionsService = new UserPermissionsService();
 
-			companyService.Insert(new Company { CompanyId = 101, NameEnglish = "Job One Trading", NameArabic = "J1", Phone = "555-1001" });
+			companyService.Insert(new Company { CompanyId = 101, NameEnglish = "First Trading", NameArabic = "FT", Phone = "555-1001" });
 			currencyService.Insert(new Currency { CurrencyId = 1001, EnglishName = "Dinar", EnglishBrief = "JD" });
 			companySettingService.Insert(new CompanySetting { CompanyId = 101, LocalCurrencyId = 1001, AutoPost = true });
 			branchService.Insert(new Branch { BranchId = 1002, CompanyId = 101, EnglishName = "Head office", IsUsed = true });
@@ -34,10 +34,10 @@ namespace Quamelor.Tests
 			currencyCostService.Insert(new CurrencyCost { CurrencyCostId = 1005, CompanyId = 101, CurrencyId = 1001, CostDate = new DateTime(2026, 1, 1), CostValue = 1.41m });
 			moduleService.Insert(new Module { ModuleId = 1006, EnglishName = "Accounts" });
 			menuNameService.Insert(new MenuName { MenuSysName = "1007", ModuleId = 1006, EnglishName = "Journal entries" });
-			usersService.Insert(new QuareniaUsers { UserId = 1008, UserName = "clerk1008", FullName = "Job One Clerk" });
+			usersService.Insert(new QuareniaUsers { UserId = 1008, UserName = "clerk1008", FullName = "First Clerk" });
 			permissionsService.Insert(new UserPermissions { PermissionId = 1009, UserId = 1008, MenuSysName = "1007", CanShow = true, CanCreate = true });
 
-			Assert.Equal("Job One Trading", companyService.GetById(101).NameEnglish);
+			Assert.Equal("First Trading", companyService.GetById(101).NameEnglish);
 			Assert.Equal("JD", currencyService.GetById(1001).EnglishBrief);
 			Assert.Equal(1001, companySettingService.GetById(101).LocalCurrencyId);
 			Assert.Equal("Head office", branchService.GetById(1002, 101).EnglishName);

@@ -7,9 +7,9 @@ using Xunit;
 namespace Quamelor.Tests
 {
 	/// <summary>
-	/// Job 10: fixed assets.
+	/// Fixed assets.
 	/// </summary>
-	public class Job10FixedAssetsTests
+	public class FixedAssetsTests
 	{
 		[Fact]
 		public void AssetDetailDepreciationAndTransactionAreWrittenReadUpdatedAndDeleted()

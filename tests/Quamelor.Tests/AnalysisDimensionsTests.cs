@@ -7,9 +7,9 @@ using Xunit;
 namespace Quamelor.Tests
 {
 	/// <summary>
-	/// Job 3: analysis dimensions (cost centres, first and second analysis, activities, projects) and their balances.
+	/// Analysis dimensions (cost centres, first and second analysis, activities, projects) and their balances.
 	/// </summary>
-	public class Job03AnalysisDimensionsTests
+	public class AnalysisDimensionsTests
 	{
 		[Fact]
 		public void DimensionsOfOneCompanyWithTheirBalances()

@@ -7,10 +7,10 @@ using Xunit;
 namespace Quamelor.Tests
 {
 	/// <summary>
-	/// Job 6, cash boxes, banks, receipts and payments: boxes and banks with their balances, cheque books,
+	/// Cash boxes, banks, receipts and payments: boxes and banks with their balances, cheque books,
 	/// payment types, receipts and payments.
 	/// </summary>
-	public class Job06CashAndBanksTests
+	public class CashAndBanksTests
 	{
 		[Fact]
 		public void CashAndBankWorkIsWrittenAndReadBack()

@@ -6,9 +6,9 @@ using Xunit;
 namespace Quamelor.Tests
 {
 	/// <summary>
-	/// Job 9: stores and items.
+	/// Stores and items.
 	/// </summary>
-	public class Job09StoresTests
+	public class StoresTests
 	{
 		[Fact]
 		public void ItemGroupItemStoreAndStockAreWrittenReadUpdatedAndDeleted()
