@@ -45,8 +45,7 @@ namespace Quamelor.DataAccess
 		public virtual List<HR_EmployeeEducation> GetAll(params string[] attachedProperties)
 		{
 			// Copying into a List runs the query at once and returns a snapshot.
-			IEnumerable<HR_EmployeeEducation> iQ = GetAllIQ(attachedProperties);
-			return new List<HR_EmployeeEducation>(iQ);
+			return new List<HR_EmployeeEducation>(GetAllIQ(attachedProperties));
 		}
 
 		/// <summary>

@@ -44,8 +44,7 @@ namespace Quamelor.DataAccess
 		/// <returns>A collection of HR_EmployeePayrollAllowances as a collection of type List<HR_EmployeePayrollAllowances>.</returns>
 		public virtual List<HR_EmployeePayrollAllowances> GetAll(params string[] attachedProperties)
 		{
-			IEnumerable<HR_EmployeePayrollAllowances> iQ = GetAllIQ(attachedProperties);
-			return new List<HR_EmployeePayrollAllowances>(iQ);
+			return new List<HR_EmployeePayrollAllowances>(GetAllIQ(attachedProperties));
 		}
 
 		/// <summary>

@@ -46,8 +46,7 @@ namespace Quamelor.DataAccess
 		{
 			// GetAllIQ may yield lazily; copying into a List runs the whole read now, so the
 			// caller gets a fixed snapshot that later changes to the source do not alter.
-			IEnumerable<HR_VacationBalance> iQ = GetAllIQ(attachedProperties);
-			return new List<HR_VacationBalance>(iQ);
+			return new List<HR_VacationBalance>(GetAllIQ(attachedProperties));
 		}
 
 		/// <summary>
