@@ -75,14 +75,14 @@ namespace Quamelor.DataAccess
             // All three key parts are joined with And, so a match needs CompanyId, DelegateId and
             // SupplierId to agree. Each value is an int turned to text and passed through
             // SculptureHelpers.GetWhereValue before it goes into the condition.
-            List<PU_SupplierDelegate> prys = Find(
+            List<PU_SupplierDelegate> entities = Find(
                 @"CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString())+
                 @" And DelegateId = " + SculptureHelpers.GetWhereValue(delegateId.ToString())+
                 @" And SupplierId = " + SculptureHelpers.GetWhereValue(supplierId.ToString()), attachedProperties);
             // Anything other than exactly one row gives null. No row and more than one row look
             // the same to the caller, so a null here does not prove the key is absent.
-            if (prys.Count==1)
-                return prys[0];
+            if (entities.Count==1)
+                return entities[0];
             else
                 return null;
         }

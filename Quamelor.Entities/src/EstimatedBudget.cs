@@ -64,9 +64,9 @@ namespace Quamelor.Entities
                     // The new id is pushed into every account line so the lines keep pointing at
                     // this budget. Reading the list here creates it if it is empty, so this step
                     // never meets a null list.
-                    foreach (EstimateBudgetAccount ite in _entityData.EstimateBudgetAccountList)
+                    foreach (EstimateBudgetAccount item in _entityData.EstimateBudgetAccountList)
                     {
-                        ite.EstimateBudgetId = _entityData.EstimatedBudgetId;
+                        item.EstimateBudgetId = _entityData.EstimatedBudgetId;
                     }
 
                     this.SendPropertyChanged("EstimatedBudgetId");

@@ -51,22 +51,22 @@ namespace  Quamelor.Entities
 		/// </summary>
 		public static HR_EmployeeInsurance CreateHR_EmployeeInsurance(int employeeInsuranceId, int? companyId, DateTime? created, string employeeId, int? healthInsuranceDegreeId, string insuranceCity, string insuranceCountry, DateTime? insuranceExpireDate, DateTime? insuranceIssueDate, string insuranceIssuerSide, string insuranceNumber, string isuranceDegree, DateTime? lastUpdated)
 		{
-			HR_EmployeeInsurance tho = new HR_EmployeeInsurance();
+			HR_EmployeeInsurance entity = new HR_EmployeeInsurance();
 			
-			tho._entityData.EmployeeInsuranceId = employeeInsuranceId;
-			tho._entityData.CompanyId = companyId;
-			tho._entityData.Created = created;
-			tho._entityData.EmployeeId = employeeId;
-			tho._entityData.HealthInsuranceDegreeId = healthInsuranceDegreeId;
-			tho._entityData.InsuranceCity = insuranceCity;
-			tho._entityData.InsuranceCountry = insuranceCountry;
-			tho._entityData.InsuranceExpireDate = insuranceExpireDate;
-			tho._entityData.InsuranceIssueDate = insuranceIssueDate;
-			tho._entityData.InsuranceIssuerSide = insuranceIssuerSide;
-			tho._entityData.InsuranceNumber = insuranceNumber;
-			tho._entityData.IsuranceDegree = isuranceDegree;
-			tho._entityData.LastUpdated = lastUpdated;
-			return tho;
+			entity._entityData.EmployeeInsuranceId = employeeInsuranceId;
+			entity._entityData.CompanyId = companyId;
+			entity._entityData.Created = created;
+			entity._entityData.EmployeeId = employeeId;
+			entity._entityData.HealthInsuranceDegreeId = healthInsuranceDegreeId;
+			entity._entityData.InsuranceCity = insuranceCity;
+			entity._entityData.InsuranceCountry = insuranceCountry;
+			entity._entityData.InsuranceExpireDate = insuranceExpireDate;
+			entity._entityData.InsuranceIssueDate = insuranceIssueDate;
+			entity._entityData.InsuranceIssuerSide = insuranceIssuerSide;
+			entity._entityData.InsuranceNumber = insuranceNumber;
+			entity._entityData.IsuranceDegree = isuranceDegree;
+			entity._entityData.LastUpdated = lastUpdated;
+			return entity;
 		}
 
 		#region Public Properties
@@ -355,16 +355,16 @@ namespace  Quamelor.Entities
 		/// </summary>
 		public HR_EmployeeInsurance Copy()
 		{
-			HR_EmployeeInsurance tho = new HR_EmployeeInsurance();
-			tho._entityData = _entityData.Copy();
+			HR_EmployeeInsurance copy = new HR_EmployeeInsurance();
+			copy._entityData = _entityData.Copy();
 
-			tho._originalData = _originalData.Copy();
-			tho._entityState = _entityState;
-			tho._suspendEntityEvents = _suspendEntityEvents;
-			tho._tag			= _tag;
+			copy._originalData = _originalData.Copy();
+			copy._entityState = _entityState;
+			copy._suspendEntityEvents = _suspendEntityEvents;
+			copy._tag			= _tag;
 
 
-			return tho;
+			return copy;
 		}
 
 		public object Clone()
@@ -412,27 +412,27 @@ namespace  Quamelor.Entities
 			/// </summary>
 			public HR_EmployeeInsurance.HR_EmployeeInsuranceEntityData Copy()
 			{
-				HR_EmployeeInsurance.HR_EmployeeInsuranceEntityData tox = new  HR_EmployeeInsurance.HR_EmployeeInsuranceEntityData();
+				HR_EmployeeInsurance.HR_EmployeeInsuranceEntityData copy = new  HR_EmployeeInsurance.HR_EmployeeInsuranceEntityData();
 
-				tox.EmployeeInsuranceId = this.EmployeeInsuranceId;
-				tox.CompanyId = this.CompanyId;
-				tox.Created = this.Created;
-				tox.EmployeeId = this.EmployeeId;
-				tox.HealthInsuranceDegreeId = this.HealthInsuranceDegreeId;
-				tox.InsuranceCity = this.InsuranceCity;
-				tox.InsuranceCountry = this.InsuranceCountry;
-				tox.InsuranceExpireDate = this.InsuranceExpireDate;
-				tox.InsuranceIssueDate = this.InsuranceIssueDate;
-				tox.InsuranceIssuerSide = this.InsuranceIssuerSide;
-				tox.InsuranceNumber = this.InsuranceNumber;
-				tox.IsuranceDegree = this.IsuranceDegree;
-				tox.LastUpdated = this.LastUpdated;
-				tox.Company = this.Company;
-				tox.HR_Employee = this.HR_Employee;
-				tox.HR_HealthInsuranceDegree = this.HR_HealthInsuranceDegree;
+				copy.EmployeeInsuranceId = this.EmployeeInsuranceId;
+				copy.CompanyId = this.CompanyId;
+				copy.Created = this.Created;
+				copy.EmployeeId = this.EmployeeId;
+				copy.HealthInsuranceDegreeId = this.HealthInsuranceDegreeId;
+				copy.InsuranceCity = this.InsuranceCity;
+				copy.InsuranceCountry = this.InsuranceCountry;
+				copy.InsuranceExpireDate = this.InsuranceExpireDate;
+				copy.InsuranceIssueDate = this.InsuranceIssueDate;
+				copy.InsuranceIssuerSide = this.InsuranceIssuerSide;
+				copy.InsuranceNumber = this.InsuranceNumber;
+				copy.IsuranceDegree = this.IsuranceDegree;
+				copy.LastUpdated = this.LastUpdated;
+				copy.Company = this.Company;
+				copy.HR_Employee = this.HR_Employee;
+				copy.HR_HealthInsuranceDegree = this.HR_HealthInsuranceDegree;
 
 
-				return tox;
+				return copy;
 			}
 	
 			#endregion

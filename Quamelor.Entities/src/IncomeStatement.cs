@@ -322,16 +322,16 @@ namespace Quamelor.Entities
 			/// </summary>
 			public IncomeStatementEntityData Copy()
 			{
-				IncomeStatementEntityData reg = new IncomeStatementEntityData();
-				reg.AccountId = this.AccountId;
-				reg.CompanyId = this.CompanyId;
-				reg.ISCategoryId = this.ISCategoryId;
+				IncomeStatementEntityData copy = new IncomeStatementEntityData();
+				copy.AccountId = this.AccountId;
+				copy.CompanyId = this.CompanyId;
+				copy.ISCategoryId = this.ISCategoryId;
 				// Reference copy: the snapshot and the live data point at the same related
 				// objects.
-				reg.Account = this.Account;
-				reg.Company = this.Company;
-				reg.IncomeStatementCategory = this.IncomeStatementCategory;
-				return reg;
+				copy.Account = this.Account;
+				copy.Company = this.Company;
+				copy.IncomeStatementCategory = this.IncomeStatementCategory;
+				return copy;
 			}
 			
 			/// <summary>

@@ -302,15 +302,15 @@ namespace Quamelor.Entities
 			/// </summary>
 			public InvoiceStatusEntityData Copy()
 			{
-				InvoiceStatusEntityData reg = new InvoiceStatusEntityData();
-				reg.InvoiceStatusId = this.InvoiceStatusId;
-				reg.InvoiceStatusNameAr = this.InvoiceStatusNameAr;
-				reg.InvoiceStatusNameEn = this.InvoiceStatusNameEn;
+				InvoiceStatusEntityData copy = new InvoiceStatusEntityData();
+				copy.InvoiceStatusId = this.InvoiceStatusId;
+				copy.InvoiceStatusNameAr = this.InvoiceStatusNameAr;
+				copy.InvoiceStatusNameEn = this.InvoiceStatusNameEn;
 				// Reading through the getters forces lazy creation, so the source and the copy end
 				// up sharing one list instance even when the source had none before.
-				reg.PU_PurchaseInvoiceList = this.PU_PurchaseInvoiceList;
-				reg.SA_SalesInvoiceList = this.SA_SalesInvoiceList;
-				return reg;
+				copy.PU_PurchaseInvoiceList = this.PU_PurchaseInvoiceList;
+				copy.SA_SalesInvoiceList = this.SA_SalesInvoiceList;
+				return copy;
 			}
 			
 			/// <summary>

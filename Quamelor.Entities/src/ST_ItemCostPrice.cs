@@ -330,20 +330,20 @@ namespace Quamelor.Entities
 			/// ST_Store instances.
 			/// </summary>
 			public ST_ItemCostPriceEntityData Copy() {
-				ST_ItemCostPriceEntityData impl = new ST_ItemCostPriceEntityData();
-				impl.ItemCostPriceId = this.ItemCostPriceId;
-				impl.CompanyId = this.CompanyId;
-				impl.CurrentCostPrice = this.CurrentCostPrice;
-				impl.FiscalYearId = this.FiscalYearId;
-				impl.InitialCostPrice = this.InitialCostPrice;
-				impl.ItemId = this.ItemId;
-				impl.StoreId = this.StoreId;
+				ST_ItemCostPriceEntityData copy = new ST_ItemCostPriceEntityData();
+				copy.ItemCostPriceId = this.ItemCostPriceId;
+				copy.CompanyId = this.CompanyId;
+				copy.CurrentCostPrice = this.CurrentCostPrice;
+				copy.FiscalYearId = this.FiscalYearId;
+				copy.InitialCostPrice = this.InitialCostPrice;
+				copy.ItemId = this.ItemId;
+				copy.StoreId = this.StoreId;
 
-				impl.Company = this.Company;
-				impl.FiscalYear = this.FiscalYear;
-				impl.ST_Item = this.ST_Item;
-				impl.ST_Store = this.ST_Store;
-				return impl;
+				copy.Company = this.Company;
+				copy.FiscalYear = this.FiscalYear;
+				copy.ST_Item = this.ST_Item;
+				copy.ST_Store = this.ST_Store;
+				return copy;
 			}
 
 			public object Clone() {
@@ -386,13 +386,13 @@ namespace Quamelor.Entities
 		/// copied as well.
 		/// </summary>
 		public ST_ItemCostPrice Copy() {
-			ST_ItemCostPrice impl = new ST_ItemCostPrice();
-			impl._entityData = _entityData.Copy();
-			impl._originalData = _originalData.Copy();
-			impl._entityState = this._entityState;
-			impl._suspendEntityEvents = this._suspendEntityEvents;
-			impl._tag = this._tag;
-			return impl;
+			ST_ItemCostPrice copy = new ST_ItemCostPrice();
+			copy._entityData = _entityData.Copy();
+			copy._originalData = _originalData.Copy();
+			copy._entityState = this._entityState;
+			copy._suspendEntityEvents = this._suspendEntityEvents;
+			copy._tag = this._tag;
+			return copy;
 		}
 
 		public object Clone() {

@@ -113,13 +113,13 @@ namespace Quamelor.Entities
 					{
 						payment.CompanyId = _entityData.CompanyId;
 					}
-					foreach (PU_SupplierAccounts pu_SupplierAcc in _entityData.PU_SupplierAccountsList)
+					foreach (PU_SupplierAccounts pu_SupplierAccounts in _entityData.PU_SupplierAccountsList)
 					{
-						pu_SupplierAcc.CompanyId = _entityData.CompanyId;
+						pu_SupplierAccounts.CompanyId = _entityData.CompanyId;
 					}
-					foreach (PU_SupplierNoticeDetail pu_SupplierNoticeDetai in _entityData.PU_SupplierNoticeDetailList)
+					foreach (PU_SupplierNoticeDetail pu_SupplierNoticeDetail in _entityData.PU_SupplierNoticeDetailList)
 					{
-						pu_SupplierNoticeDetai.CompanyId = _entityData.CompanyId;
+						pu_SupplierNoticeDetail.CompanyId = _entityData.CompanyId;
 					}
 					foreach (Receipt receipt in _entityData.ReceiptList)
 					{
@@ -129,9 +129,9 @@ namespace Quamelor.Entities
 					{
 						sa_CustomerAccount.CompanyId = _entityData.CompanyId;
 					}
-					foreach (SA_CustomerNoticeDetail sa_CustomerNoticeDetai in _entityData.SA_CustomerNoticeDetailList)
+					foreach (SA_CustomerNoticeDetail sa_CustomerNoticeDetail in _entityData.SA_CustomerNoticeDetailList)
 					{
-						sa_CustomerNoticeDetai.CompanyId = _entityData.CompanyId;
+						sa_CustomerNoticeDetail.CompanyId = _entityData.CompanyId;
 					}
 					foreach (ST_ItemAccounts st_ItemAccount in _entityData.ST_ItemAccountsList)
 					{
@@ -168,9 +168,9 @@ namespace Quamelor.Entities
 					// DepreciationSecondAnalysisId and a child entry gets ParentSecondAnalysisId.
 					// If the value written here were out of step with the key, the links to this
 					// entry would be lost.
-					foreach (EntryDetail entryDetai in _entityData.EntryDetailList)
+					foreach (EntryDetail entryDetail in _entityData.EntryDetailList)
 					{
-						entryDetai.SecondAnalysisId = _entityData.SecondAnalysisId;
+						entryDetail.SecondAnalysisId = _entityData.SecondAnalysisId;
 					}
 					foreach (FA_FixedAsset fa_FixedAsset in _entityData.FA_FixedAssetList)
 					{
@@ -203,13 +203,13 @@ namespace Quamelor.Entities
 					{
 						secondAnalysisBalance.SecondAnalysisId = _entityData.SecondAnalysisId;
 					}
-					foreach (HR_EmployeePayrollAllowances hr_EmployeePayrollAllowanc in _entityData.HR_EmployeePayrollAllowancesList)
+					foreach (HR_EmployeePayrollAllowances hr_EmployeePayrollAllowances in _entityData.HR_EmployeePayrollAllowancesList)
 					{
-						hr_EmployeePayrollAllowanc.AllowanceSecondAnalysisId = _entityData.SecondAnalysisId;
+						hr_EmployeePayrollAllowances.AllowanceSecondAnalysisId = _entityData.SecondAnalysisId;
 					}
-					foreach (HR_EmployeePayrollDeductions hr_EmployeePayrollDeductio in _entityData.HR_EmployeePayrollDeductionsList)
+					foreach (HR_EmployeePayrollDeductions hr_EmployeePayrollDeductions in _entityData.HR_EmployeePayrollDeductionsList)
 					{
-						hr_EmployeePayrollDeductio.DeductionSecondAnalysisId = _entityData.SecondAnalysisId;
+						hr_EmployeePayrollDeductions.DeductionSecondAnalysisId = _entityData.SecondAnalysisId;
 					}
 					#endregion
 					SendPropertyChanged("SecondAnalysisId");
