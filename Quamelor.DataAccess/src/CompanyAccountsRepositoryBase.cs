@@ -56,7 +56,7 @@ namespace Quamelor.DataAccess
         /// </summary>
         public virtual CompanyAccounts GetById(int companyId, params string[] attachedProperties)
         {
-            List<CompanyAccounts> companyAccountsList = this.Find("CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()), attachedProperties);
+            List<CompanyAccounts> companyAccountsList = this.Find("CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()), attachedProperties);
             if (companyAccountsList.Count == 1)
             {
                 return companyAccountsList[0];
@@ -74,7 +74,7 @@ namespace Quamelor.DataAccess
         public List<CompanyAccounts> GetByAccount(string payAccountId, int companyId, params string[] attachedProperties)
         {
             // A null payAccountId throws on ToString before the query is built.
-            return this.Find(" payAccountId = " + SculptureHelpers.GetWhereValue((object)payAccountId.ToString()) + " And " + " CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()), attachedProperties);
+            return this.Find(" payAccountId = " + SculptureHelpers.GetWhereValue(payAccountId.ToString()) + " And " + " CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()), attachedProperties);
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace Quamelor.DataAccess
         /// </summary>
         public List<CompanyAccounts> GetByActivity(int? payActivityId, int companyId, params string[] attachedProperties)
         {
-            return this.Find(" payActivityId = " + SculptureHelpers.GetWhereValue((object)payActivityId.ToString()) + " And " + " CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()), attachedProperties);
+            return this.Find(" payActivityId = " + SculptureHelpers.GetWhereValue(payActivityId.ToString()) + " And " + " CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()), attachedProperties);
         }
 
         /// <summary>
@@ -91,12 +91,12 @@ namespace Quamelor.DataAccess
         /// </summary>
         public List<CompanyAccounts> GetByBranch(int? payBranchId, int companyId, params string[] attachedProperties)
         {
-            return this.Find(" payBranchId = " + SculptureHelpers.GetWhereValue((object)payBranchId.ToString()) + " And " + " CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()), attachedProperties);
+            return this.Find(" payBranchId = " + SculptureHelpers.GetWhereValue(payBranchId.ToString()) + " And " + " CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()), attachedProperties);
         }
 
         public List<CompanyAccounts> GetByCompany(int companyId, params string[] attachedProperties)
         {
-            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()), attachedProperties);
+            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()), attachedProperties);
         }
 
         /// <summary>
@@ -105,22 +105,22 @@ namespace Quamelor.DataAccess
         /// </summary>
         public List<CompanyAccounts> GetByCostCenter(int? payCostCenterId, int companyId, params string[] attachedProperties)
         {
-            return this.Find(" payCostCenterId = " + SculptureHelpers.GetWhereValue((object)payCostCenterId.ToString()) + " And " + " CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()), attachedProperties);
+            return this.Find(" payCostCenterId = " + SculptureHelpers.GetWhereValue(payCostCenterId.ToString()) + " And " + " CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()), attachedProperties);
         }
 
         public List<CompanyAccounts> GetByFirstAnalysis(int? payFirstAnalysisId, int companyId, params string[] attachedProperties)
         {
-            return this.Find(" payFirstAnalysisId = " + SculptureHelpers.GetWhereValue((object)payFirstAnalysisId.ToString()) + " And " + " CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()), attachedProperties);
+            return this.Find(" payFirstAnalysisId = " + SculptureHelpers.GetWhereValue(payFirstAnalysisId.ToString()) + " And " + " CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()), attachedProperties);
         }
 
         public List<CompanyAccounts> GetByProject(int? payProjectId, int companyId, params string[] attachedProperties)
         {
-            return this.Find(" payProjectId = " + SculptureHelpers.GetWhereValue((object)payProjectId.ToString()) + " And " + " CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()), attachedProperties);
+            return this.Find(" payProjectId = " + SculptureHelpers.GetWhereValue(payProjectId.ToString()) + " And " + " CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()), attachedProperties);
         }
 
         public List<CompanyAccounts> GetBySecondAnalysis(int? paySecondAnalysisId, int companyId, params string[] attachedProperties)
         {
-            return this.Find(" paySecondAnalysisId = " + SculptureHelpers.GetWhereValue((object)paySecondAnalysisId.ToString()) + " And " + " CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()), attachedProperties);
+            return this.Find(" paySecondAnalysisId = " + SculptureHelpers.GetWhereValue(paySecondAnalysisId.ToString()) + " And " + " CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()), attachedProperties);
         }
 
         #endregion

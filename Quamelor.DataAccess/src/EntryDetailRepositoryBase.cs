@@ -58,7 +58,7 @@ namespace Quamelor.DataAccess
         {
             // The key is sent through GetWhereValue as a string, the same as every other lookup in
             // this class.
-            List<EntryDetail> entryDetailList = this.Find("EntryDetailId = " + SculptureHelpers.GetWhereValue((object)entryDetailId.ToString()), attachedProperties);
+            List<EntryDetail> entryDetailList = this.Find("EntryDetailId = " + SculptureHelpers.GetWhereValue(entryDetailId.ToString()), attachedProperties);
             if (entryDetailList.Count == 1)
             {
                 return entryDetailList[0];
@@ -77,27 +77,27 @@ namespace Quamelor.DataAccess
         {
             // Every filter except currency and entry is paired with CompanyId. Callers must pass
             // the company even when the other key looks unique.
-            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()) + " And " + " AccountId = " + SculptureHelpers.GetWhereValue((object)accountId.ToString()), attachedProperties);
+            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()) + " And " + " AccountId = " + SculptureHelpers.GetWhereValue(accountId.ToString()), attachedProperties);
         }
 
         public List<EntryDetail> GetByActivity(int companyId, int activityId, params string[] attachedProperties)
         {
-            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()) + " And " + " ActivityId = " + SculptureHelpers.GetWhereValue((object)activityId.ToString()), attachedProperties);
+            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()) + " And " + " ActivityId = " + SculptureHelpers.GetWhereValue(activityId.ToString()), attachedProperties);
         }
 
         public List<EntryDetail> GetByBranch(int companyId, int branchId, params string[] attachedProperties)
         {
-            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()) + " And " + " BranchId = " + SculptureHelpers.GetWhereValue((object)branchId.ToString()), attachedProperties);
+            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()) + " And " + " BranchId = " + SculptureHelpers.GetWhereValue(branchId.ToString()), attachedProperties);
         }
 
         public List<EntryDetail> GetByCompany(int companyId, params string[] attachedProperties)
         {
-            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()), attachedProperties);
+            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()), attachedProperties);
         }
 
         public List<EntryDetail> GetByCostCenter(int companyId, int costCenterId, params string[] attachedProperties)
         {
-            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()) + " And " + " CostCenterId = " + SculptureHelpers.GetWhereValue((object)costCenterId.ToString()), attachedProperties);
+            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()) + " And " + " CostCenterId = " + SculptureHelpers.GetWhereValue(costCenterId.ToString()), attachedProperties);
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace Quamelor.DataAccess
         /// </summary>
         public List<EntryDetail> GetByCurrency(int currencyId, params string[] attachedProperties)
         {
-            return this.Find(" CurrencyId = " + SculptureHelpers.GetWhereValue((object)currencyId.ToString()), attachedProperties);
+            return this.Find(" CurrencyId = " + SculptureHelpers.GetWhereValue(currencyId.ToString()), attachedProperties);
         }
 
         /// <summary>
@@ -113,22 +113,22 @@ namespace Quamelor.DataAccess
         /// </summary>
         public List<EntryDetail> GetByEntry(int entryId, params string[] attachedProperties)
         {
-            return this.Find(" EntryId = " + SculptureHelpers.GetWhereValue((object)entryId.ToString()), attachedProperties);
+            return this.Find(" EntryId = " + SculptureHelpers.GetWhereValue(entryId.ToString()), attachedProperties);
         }
 
         public List<EntryDetail> GetByFirstAnalysis(int companyId, int firstAnalysisId, params string[] attachedProperties)
         {
-            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()) + " And " + " FirstAnalysisId = " + SculptureHelpers.GetWhereValue((object)firstAnalysisId.ToString()), attachedProperties);
+            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()) + " And " + " FirstAnalysisId = " + SculptureHelpers.GetWhereValue(firstAnalysisId.ToString()), attachedProperties);
         }
 
         public List<EntryDetail> GetByProject(int companyId, int projectId, params string[] attachedProperties)
         {
-            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()) + " And " + " ProjectId = " + SculptureHelpers.GetWhereValue((object)projectId.ToString()), attachedProperties);
+            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()) + " And " + " ProjectId = " + SculptureHelpers.GetWhereValue(projectId.ToString()), attachedProperties);
         }
 
         public List<EntryDetail> GetBySecondAnalysis(int companyId, int secondAnalysisId, params string[] attachedProperties)
         {
-            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()) + " And " + " SecondAnalysisId = " + SculptureHelpers.GetWhereValue((object)secondAnalysisId.ToString()), attachedProperties);
+            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()) + " And " + " SecondAnalysisId = " + SculptureHelpers.GetWhereValue(secondAnalysisId.ToString()), attachedProperties);
         }
 
         #endregion

@@ -51,7 +51,7 @@ namespace Quamelor.DataAccess
         /// </summary>
         public virtual SA_Customer GetById(int companyId, int customerId, params string[] attachedProperties)
         {
-            List<SA_Customer> sA_CustomerList = this.Find("CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()) + " And CustomerId = " + SculptureHelpers.GetWhereValue((object)customerId.ToString()), attachedProperties);
+            List<SA_Customer> sA_CustomerList = this.Find("CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()) + " And CustomerId = " + SculptureHelpers.GetWhereValue(customerId.ToString()), attachedProperties);
             if (sA_CustomerList.Count == 1)
             {
                 return sA_CustomerList[0];
@@ -64,7 +64,7 @@ namespace Quamelor.DataAccess
 
         public List<SA_Customer> GetByCompany(int companyId, params string[] attachedProperties)
         {
-            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()), attachedProperties);
+            return this.Find(" CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()), attachedProperties);
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace Quamelor.DataAccess
         /// </summary>
         public List<SA_Customer> GetByCustomerSupplierRate(int customerRateId, params string[] attachedProperties)
         {
-            return this.Find(" CustomerRateId = " + SculptureHelpers.GetWhereValue((object)customerRateId.ToString()), attachedProperties);
+            return this.Find(" CustomerRateId = " + SculptureHelpers.GetWhereValue(customerRateId.ToString()), attachedProperties);
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace Quamelor.DataAccess
         /// </summary>
         public List<SA_Customer> GetBySA_SalesArea(int? salesAreaId, int companyId, params string[] attachedProperties)
         {
-            return this.Find(" SalesAreaId = " + SculptureHelpers.GetWhereValue((object)salesAreaId.ToString()) + " And " + " CompanyId = " + SculptureHelpers.GetWhereValue((object)companyId.ToString()), attachedProperties);
+            return this.Find(" SalesAreaId = " + SculptureHelpers.GetWhereValue(salesAreaId.ToString()) + " And " + " CompanyId = " + SculptureHelpers.GetWhereValue(companyId.ToString()), attachedProperties);
         }
 
         #endregion

@@ -362,14 +362,14 @@ namespace Quamelor.Entities
             {
                 // Compares references only, so assigning a different Company object with the same
                 // key still counts as a change and raises the notifications.
-                if ((object)_entityData.Company != (object)value)
+                if (_entityData.Company != value)
                 {
                     SendPropertyChanging();
                     _entityData.Company = value;
                     SendPropertyChanged("Company");
                     // Assigning null clears the cached object but leaves CompanyId as it was, so
                     // the key survives unlinking.
-                    if ((object)value != null)
+                    if (value != null)
                     {
                         // Setting Company pushes its key into CompanyId. That setter clears the
                         // cached Company when the key actually differs, so it is stored again after.
@@ -390,14 +390,14 @@ namespace Quamelor.Entities
             {
                 // Compares references only, so assigning a different HR_Employee object with the
                 // same key still counts as a change and raises the notifications.
-                if ((object)_entityData.HR_Employee != (object)value)
+                if (_entityData.HR_Employee != value)
                 {
                     SendPropertyChanging();
                     _entityData.HR_Employee = value;
                     SendPropertyChanged("HR_Employee");
                     // Assigning null clears the cached employee but leaves EmployeeId and
                     // CompanyId untouched.
-                    if ((object)value != null)
+                    if (value != null)
                     {
                         // Pushes both keys from the employee. Each key setter clears its own
                         // cached navigation object when its key differs, so the employee is stored

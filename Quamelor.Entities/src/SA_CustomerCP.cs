@@ -352,7 +352,7 @@ namespace Quamelor.Entities
 			{
 				// Compares references on purpose, so two distinct customer objects with equal data
 				// still count as a change.
-				if((object)_entityData.SA_Customer != (object)value)
+				if(_entityData.SA_Customer != value)
 				{
 					SendPropertyChanging();
 					_entityData.SA_Customer = value;
@@ -360,7 +360,7 @@ namespace Quamelor.Entities
 					SendPropertyChanged("SA_Customer");
 					// Assigning null only clears the reference. CustomerId and CompanyId keep
 					// their last values.
-					if((object)value != null)	
+					if(value != null)	
 					{		
 						// Setting a customer pulls its CustomerId and CompanyId through the public
 						// setters, so both raise change events and can move the state to Changed.

@@ -405,7 +405,7 @@ namespace Quamelor.Entities
         ///</summary>
         public object Clone()
         {
-            return (object) Copy();
+            return Copy();
         }
         
         /// <summary>
