@@ -596,7 +596,7 @@ namespace Quamelor.Entities
         /// The upper bound is int.MaxValue, so in practice this only records that the field is
         /// validated. It does not limit length.
         /// </summary>
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
         public string BoxNameAr
         {
             get
@@ -618,7 +618,7 @@ namespace Quamelor.Entities
             }
         }
 
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
         public string BoxNameEn
         {
             get
@@ -682,7 +682,7 @@ namespace Quamelor.Entities
             }
         }
 
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
         public string Notes
         {
             get

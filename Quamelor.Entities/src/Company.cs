@@ -1519,7 +1519,7 @@ namespace Quamelor.Entities
 		/// Validation accepts lengths from 0 up to Int32.MaxValue, both inclusive, so any string
 		/// length passes this check.
 		/// </summary>
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
 		public String Address1Arabic
 		{
 			get {return _entityData.Address1Arabic;}
@@ -1546,7 +1546,7 @@ namespace Quamelor.Entities
 			}
 		}
 				
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
 		public String Address1English
 		{
 			get {return _entityData.Address1English;}
@@ -1566,7 +1566,7 @@ namespace Quamelor.Entities
 			}
 		}
 				
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
 		public String Address2Arabic
 		{
 			get {return _entityData.Address2Arabic;}
@@ -1586,7 +1586,7 @@ namespace Quamelor.Entities
 			}
 		}
 				
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
 		public String Address2English
 		{
 			get {return _entityData.Address2English;}
@@ -1761,7 +1761,7 @@ namespace Quamelor.Entities
 			}
 		}
 				
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
 		public String NameArabic
 		{
 			get {return _entityData.NameArabic;}
@@ -1781,7 +1781,7 @@ namespace Quamelor.Entities
 			}
 		}
 				
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
 		public String NameEnglish
 		{
 			get {return _entityData.NameEnglish;}
@@ -1801,7 +1801,7 @@ namespace Quamelor.Entities
 			}
 		}
 				
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
 		public String Notes
 		{
 			get {return _entityData.Notes;}

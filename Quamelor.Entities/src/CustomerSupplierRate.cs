@@ -237,7 +237,7 @@ namespace Quamelor.Entities
 		/// The upper bound is int.MaxValue, so in practice only null or length is checked, not a
 		/// real column size.
 		/// </summary>
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public String RateNameAr
 		{
 			get
@@ -262,7 +262,7 @@ namespace Quamelor.Entities
 			}
 		}
 
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public String RateNameEn
 		{
 			get

@@ -317,7 +317,7 @@ namespace Quamelor.Entities
 		/// Maps to column AttachFile.
 		/// DbType = System.String, AllowNull = True, Length = 2147483647, Before = False, After = False
 		/// </summary>
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
 		public string AttachFile
 		{
 			get { return _entityData.AttachFile; }
@@ -541,7 +541,7 @@ namespace Quamelor.Entities
 		/// Maps to column Notes.
 		/// DbType = System.String, AllowNull = True, Length = 2147483647, Before = False, After = False
 		/// </summary>
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
 		public string Notes
 		{
 			get { return _entityData.Notes; }

@@ -417,7 +417,7 @@ namespace Quamelor.Entities
 		/// The upper bound equals int.MaxValue, so in practice this only allows any length. A null
 		/// value is still accepted, because the minimum is inclusive zero.
 		/// </summary>
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string Notes
 		{
 			get { return this._entityData.Notes; }

@@ -174,7 +174,7 @@ namespace Quamelor.Entities
         /// <summary>
         /// The upper bound equals Int32.MaxValue, so this rule in effect never rejects a length.
         /// </summary>
-        [StringLengthValidator(0,RangeBoundaryType.Inclusive,2147483647,RangeBoundaryType.Inclusive , MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0,RangeBoundaryType.Inclusive,Int32.MaxValue,RangeBoundaryType.Inclusive , MessageTemplate = "Maximum size is 2147483647.")]
         public String Notes 
         {
             get

@@ -583,7 +583,7 @@ namespace Quamelor.Entities
         /// <summary>
         /// The upper bound equals int.MaxValue, so in practice only the lower bound of 0 applies.
         /// </summary>
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
         public string FixedAssetDescription
         {
             get { return _entityData.FixedAssetDescription; }

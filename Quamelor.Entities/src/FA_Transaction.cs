@@ -504,7 +504,7 @@ namespace Quamelor.Entities
 		/// The bound equals int.MaxValue, so in effect this only caps length at the limit of a
 		/// string.
 		/// </summary>
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")] 
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")] 
 		public string TransactionDescription
 		{
 			get	{ return _entityData.TransactionDescription; }

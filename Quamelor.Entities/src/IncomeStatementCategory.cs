@@ -92,7 +92,7 @@ namespace Quamelor.Entities
         /// The bounds cover every length a .NET string can have, so this rule rejects no non-null
         /// value.
         /// </summary>
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
         public string CategoryName
         {
             get { return _entityData.CategoryName; }

@@ -93,7 +93,7 @@ namespace Quamelor.Entities
 		/// <summary>
 		/// string InvoiceStatusNameAr (size=2147483647)
 		/// </summary>
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
 		public string InvoiceStatusNameAr
 		{
 			get { return _entityData.InvoiceStatusNameAr; }
@@ -112,7 +112,7 @@ namespace Quamelor.Entities
 		/// <summary>
 		/// string InvoiceStatusNameEn (size=2147483647)
 		/// </summary>
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
 		public string InvoiceStatusNameEn
 		{
 			get { return _entityData.InvoiceStatusNameEn; }

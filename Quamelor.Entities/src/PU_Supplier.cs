@@ -419,7 +419,7 @@ namespace Quamelor.Entities
         /// The upper bound is int.MaxValue, so the validator only limits length to what a .NET
         /// string can hold. It does not impose a column size.
         /// </summary>
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string Address
 		{
 			get { return _entityData.Address; }
@@ -438,7 +438,7 @@ namespace Quamelor.Entities
 			}
 		}
 		
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string City
 		{
 			get { return _entityData.City; }
@@ -457,7 +457,7 @@ namespace Quamelor.Entities
 			}
 		}
 		
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string Country
 		{
 			get { return _entityData.Country; }
@@ -476,7 +476,7 @@ namespace Quamelor.Entities
 			}
 		}
 		
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string EMail
 		{
 			get { return _entityData.EMail; }
@@ -495,7 +495,7 @@ namespace Quamelor.Entities
 			}
 		}
 		
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string Fax
 		{
 			get { return _entityData.Fax; }
@@ -570,7 +570,7 @@ namespace Quamelor.Entities
 			}
 		}
 		
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string Notes
 		{
 			get { return _entityData.Notes; }
@@ -589,7 +589,7 @@ namespace Quamelor.Entities
 			}
 		}
 		
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string Phone
 		{
 			get { return _entityData.Phone; }
@@ -608,7 +608,7 @@ namespace Quamelor.Entities
 			}
 		}
 		
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string PostBox
 		{
 			get { return _entityData.PostBox; }
@@ -627,7 +627,7 @@ namespace Quamelor.Entities
 			}
 		}
 		
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string PostCode
 		{
 			get { return _entityData.PostCode; }
@@ -646,7 +646,7 @@ namespace Quamelor.Entities
 			}
 		}
 		
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string SupplierNameAr
 		{
 			get { return _entityData.SupplierNameAr; }
@@ -665,7 +665,7 @@ namespace Quamelor.Entities
 			}
 		}
 		
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string SupplierNameEn
 		{
 			get { return _entityData.SupplierNameEn; }
@@ -708,7 +708,7 @@ namespace Quamelor.Entities
 			}
 		}
 		
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string WebSite
 		{
 			get { return _entityData.WebSite; }

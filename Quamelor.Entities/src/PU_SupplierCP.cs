@@ -112,7 +112,7 @@ namespace Quamelor.Entities
 		/// The upper bound is int.MaxValue, so in practice this only runs the validator; it does
 		/// not limit length in any useful way.
 		/// </summary>
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string CPName
 		{
 			get	{ return _entityData.CPName; }
@@ -128,7 +128,7 @@ namespace Quamelor.Entities
 			}
 		}
 
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string Department
 		{
 			get	{ return _entityData.Department; }
@@ -144,7 +144,7 @@ namespace Quamelor.Entities
 			}
 		}
 
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string EMail
 		{
 			get	{ return _entityData.EMail; }
@@ -160,7 +160,7 @@ namespace Quamelor.Entities
 			}
 		}
 
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string Fax
 		{
 			get	{ return _entityData.Fax; }
@@ -176,7 +176,7 @@ namespace Quamelor.Entities
 			}
 		}
 
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string Mobile
 		{
 			get	{ return _entityData.Mobile; }
@@ -192,7 +192,7 @@ namespace Quamelor.Entities
 			}
 		}
 
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string Notes
 		{
 			get	{ return _entityData.Notes; }
@@ -208,7 +208,7 @@ namespace Quamelor.Entities
 			}
 		}
 
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string Phone
 		{
 			get	{ return _entityData.Phone; }
@@ -224,7 +224,7 @@ namespace Quamelor.Entities
 			}
 		}
 
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string PhoneSwitch
 		{
 			get	{ return _entityData.PhoneSwitch; }
@@ -240,7 +240,7 @@ namespace Quamelor.Entities
 			}
 		}
 
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string Position
 		{
 			get	{ return _entityData.Position; }

@@ -192,7 +192,7 @@ namespace Quamelor.Entities
 		/// The bounds are 0 and int.MaxValue, both inclusive. Any string a .NET string can hold
 		/// fits inside them.
 		/// </summary>
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string Notes
 		{
 			get { return _entityData.Notes; }

@@ -322,7 +322,7 @@ namespace Quamelor.Entities
         /// in this setter. It allows null-length up to int.MaxValue characters, so in practice it
         /// places no limit.
         /// </summary>
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
         public string Notes
         {
             get
@@ -530,7 +530,7 @@ namespace Quamelor.Entities
                 }
             }
         }
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
         public string PaymentTo
         {
             get

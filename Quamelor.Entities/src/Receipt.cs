@@ -281,7 +281,7 @@ namespace Quamelor.Entities
 		/// The validator allows lengths from 0 to int.MaxValue inclusive, so any string passes it.
 		/// A null string is handled by the validator library and is not checked here.
 		/// </summary>
-		[StringLengthValidator( 0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
+		[StringLengthValidator( 0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
 		public string Notes
 		{
 			get
@@ -474,7 +474,7 @@ namespace Quamelor.Entities
 		/// The same open limit as Notes applies, so only the validator library decides how a null
 		/// payer is treated.
 		/// </summary>
-		[StringLengthValidator( 0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
+		[StringLengthValidator( 0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
 		public string ReceiptFrom
 		{
 			get

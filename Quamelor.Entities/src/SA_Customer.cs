@@ -205,7 +205,7 @@ namespace Quamelor.Entities
             }
         }
 		
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
         public string Address
         {
             get
@@ -251,7 +251,7 @@ namespace Quamelor.Entities
             }
         }
 		
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
         public string City
         {
             get
@@ -273,7 +273,7 @@ namespace Quamelor.Entities
             }
         }
 		
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
         public string Country
         {
             get
@@ -295,7 +295,7 @@ namespace Quamelor.Entities
             }
         }
 		
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
         public string CustomerNameAr
         {
             get
@@ -317,7 +317,7 @@ namespace Quamelor.Entities
             }
         }
 		
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
         public string CustomerNameEn
         {
             get
@@ -368,7 +368,7 @@ namespace Quamelor.Entities
             }
         }
 		
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
         public string EMail
         {
             get
@@ -432,7 +432,7 @@ namespace Quamelor.Entities
             }
         }
 		
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
         public string Notes
         {
             get
@@ -475,7 +475,7 @@ namespace Quamelor.Entities
             }
         }
 		
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
         public string Phone
         {
             get
@@ -497,7 +497,7 @@ namespace Quamelor.Entities
             }
         }
 		
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
         public string PostBox
         {
             get
@@ -519,7 +519,7 @@ namespace Quamelor.Entities
             }
         }
 		
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
         public string PostCode
         {
             get
@@ -562,7 +562,7 @@ namespace Quamelor.Entities
             }
         }
 		
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive,  MessageTemplate = "Maximum size is 2147483647.")]
         public string WebSite
         {
             get

@@ -375,7 +375,7 @@ namespace Quamelor.Entities {
         }
 
 		//*****Notes******
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
         public string Notes {
             get {
                 return _entityData.Notes;

@@ -213,7 +213,7 @@ namespace Quamelor.Entities
 		/// Lengths from 0 to int.MaxValue are accepted, so the length check never fails. The
 		/// validator sees a null value only through its own null handling.
 		/// </summary>
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string ItemNameAr
 		{
 			get { return _entityData.ItemNameAr; }
@@ -233,7 +233,7 @@ namespace Quamelor.Entities
 				}
 			}
 		}
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string ItemNameEn
 		{
 			get { return _entityData.ItemNameEn; }
@@ -276,7 +276,7 @@ namespace Quamelor.Entities
 				}
 			}
 		}
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string Notes
 		{
 			get { return _entityData.Notes; }

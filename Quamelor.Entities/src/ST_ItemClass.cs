@@ -74,7 +74,7 @@ namespace Quamelor.Entities
 			}
 		}
 		
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string ItemClassNameAr
 		{
             get { return this._entityData.ItemClassNameAr; }
@@ -93,7 +93,7 @@ namespace Quamelor.Entities
 			}
 		}
 		
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string ItemClassNameEn
 		{
             get { return this._entityData.ItemClassNameEn; }

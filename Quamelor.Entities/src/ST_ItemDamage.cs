@@ -166,7 +166,7 @@ namespace Quamelor.Entities
 		/// The upper bound equals int.MaxValue, so in practice this only accepts any string, and
 		/// null passes too.
 		/// </summary>
-		[Microsoft.Practices.EnterpriseLibrary.Validation.Validators.StringLengthValidator(0, Microsoft.Practices.EnterpriseLibrary.Validation.Validators.RangeBoundaryType.Inclusive, 2147483647, Microsoft.Practices.EnterpriseLibrary.Validation.Validators.RangeBoundaryType.Inclusive, MessageTemplate = @"Maximum size is 2147483647.")]
+		[Microsoft.Practices.EnterpriseLibrary.Validation.Validators.StringLengthValidator(0, Microsoft.Practices.EnterpriseLibrary.Validation.Validators.RangeBoundaryType.Inclusive, System.Int32.MaxValue, Microsoft.Practices.EnterpriseLibrary.Validation.Validators.RangeBoundaryType.Inclusive, MessageTemplate = @"Maximum size is 2147483647.")]
 		public string Notes
 		{
 			get

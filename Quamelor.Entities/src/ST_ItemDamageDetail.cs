@@ -207,7 +207,7 @@ namespace Quamelor.Entities
 		/// The upper bound is int.MaxValue, which makes this a length check that cannot fail on a
 		/// real string.
 		/// </summary>
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
         public string DetailNotes
         {
             get { return _entityData.DetailNotes; }

@@ -359,7 +359,7 @@ namespace Quamelor.Entities
 		/// The upper bound of 2147483647 is Int32.MaxValue, so this validator limits nothing in
 		/// practice. Only Phone has a real limit.
 		/// </summary>
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
 		public String Address
 		{
 			get { return _entityData.Address; }
@@ -375,7 +375,7 @@ namespace Quamelor.Entities
 			}
 		}
 
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
 		public String Notes
 		{
 			get { return _entityData.Notes; }
@@ -411,7 +411,7 @@ namespace Quamelor.Entities
 			}
 		}
 
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
 		public String StoreNameAr
 		{
 			get { return _entityData.StoreNameAr; }
@@ -427,7 +427,7 @@ namespace Quamelor.Entities
 			}
 		}
 
-		[StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
+		[StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate="Maximum size is 2147483647.")]
 		public String StoreNameEn
 		{
 			get { return _entityData.StoreNameEn; }

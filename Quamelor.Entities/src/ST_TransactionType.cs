@@ -320,7 +320,7 @@ namespace Quamelor.Entities
         /// <summary>
         /// Sets and Gets the TransactionTypeNameAr property. [No description found] 
         /// </summary>
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string TransactionTypeNameAr
 		{
 			get	
@@ -348,7 +348,7 @@ namespace Quamelor.Entities
         /// <summary>
         /// Sets and Gets the TransactionTypeNameEn property. [No description found] 
         /// </summary>
-        [StringLengthValidator(0, RangeBoundaryType.Inclusive, 2147483647, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
+        [StringLengthValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive, MessageTemplate = "Maximum size is 2147483647.")]
 		public string TransactionTypeNameEn
 		{
 			get	
