@@ -208,7 +208,7 @@ namespace Quamelor.DataAccess
                 // entity types are committed too.
                 TransactionManager.Transaction.Commit();
             }
-            catch(Exception ex)
+            catch(Exception)
             {
                 // Rethrow to the caller. The transaction will be aborted automatiically
                 // by the database once the connection is disposed.

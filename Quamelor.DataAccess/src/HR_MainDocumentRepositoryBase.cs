@@ -207,7 +207,7 @@ namespace Quamelor.DataAccess
                 // types are committed too.
                 TransactionManager.Transaction.Commit();
             }
-            catch(Exception ex)
+            catch(Exception)
             {
                 // Passed on to the caller. The transaction will be aborted automatiically
                 // by the database once the connection is disposed.

@@ -208,7 +208,7 @@ namespace Quamelor.DataAccess
                 // through other entity types.
                 TransactionManager.Transaction.Commit();
             }
-            catch(Exception ex)
+            catch(Exception)
             {
                 // The transaction will be aborted automatiically
                 // by the database once the connection is disposed; the caller sees the error.

@@ -233,7 +233,7 @@ namespace Quamelor.DataAccess
             {
                 TransactionManager.Transaction.Commit();
             }
-            catch(Exception ex)
+            catch(Exception)
             {
                 // The transaction will be aborted automatiically by the database
                 // once the connection is disposed; the caller is told of the failure.

@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using System.Data;
-using System.Text;
-using System.Xml.Serialization;
 using Dawliasoft.Sculpture.DAAB.Entities;
 
 namespace Quamelor.Entities

@@ -3,8 +3,6 @@ using System.Text;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using System.Data;
-using System.Text;
-using System.Xml.Serialization;
 using Dawliasoft.Sculpture.DAAB.Entities;
 
 namespace Quamelor.Entities
