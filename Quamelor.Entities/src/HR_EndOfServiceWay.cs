@@ -208,7 +208,7 @@ namespace Quamelor.Entities
 		
 		#endregion
 		
-		#region IClonable Methods
+		#region ICloneable Methods
 		
 		public object Clone()
 		{
@@ -370,7 +370,7 @@ namespace Quamelor.Entities
 				return sb.ToString();
 			}		
 			
-			#region IClonable Methods
+			#region ICloneable Methods
 			
 			public object Clone()
 			{
