@@ -605,8 +605,8 @@ namespace Quamelor.Entities
 
 			// Scalars are copied, while Company, ST_Store and the detail list are shared between
 			// the copy and this object.
-			_newObj._entityData = (ST_ItemTransferEntityData)this._entityData.Copy();
-			_newObj._originalData = (ST_ItemTransferEntityData)this._originalData.Copy();
+			_newObj._entityData = this._entityData.Copy();
+			_newObj._originalData = this._originalData.Copy();
 			// The copy inherits the tracking state, events suspension and tag, so it behaves like
 			// the source in the change checks.
 			_newObj._entityState = this._entityState;
@@ -630,7 +630,7 @@ namespace Quamelor.Entities
 		public override void AcceptChanges()
 		{
 			//update the original data
-			this._originalData = (ST_ItemTransferEntityData)this._entityData.Copy();
+			this._originalData = this._entityData.Copy();
 
 			//update the entity state
 			this._entityState = EntityState.Original;
@@ -642,7 +642,7 @@ namespace Quamelor.Entities
 		public override void CancelChanges()
 		{
 			//get updated data
-			this._entityData = (ST_ItemTransferEntityData)this._originalData.Copy();
+			this._entityData = this._originalData.Copy();
 
 			//update the entity state
 			this._entityState = EntityState.Original;

@@ -408,8 +408,8 @@ namespace Quamelor.Entities
 
 			// The scalar values are duplicated, but the child lists inside the data are shared
 			// with this object, as the data-level Copy shows.
-			_newObj._entityData = (ST_TransactionTypeEntityData)this._entityData.Copy();
-			_newObj._originalData = (ST_TransactionTypeEntityData)this._originalData.Copy();
+			_newObj._entityData = this._entityData.Copy();
+			_newObj._originalData = this._originalData.Copy();
 			// The copy keeps the same tracking state and snapshot, so it reports the same pending
 			// changes as the source.
 			_newObj._entityState = this._entityState;
@@ -433,7 +433,7 @@ namespace Quamelor.Entities
 		public override void AcceptChanges()
 		{
 			//update the original data
-			this._originalData = (ST_TransactionTypeEntityData)this._entityData.Copy();
+			this._originalData = this._entityData.Copy();
 
 			//update the entity state
 			this._entityState = EntityState.Original;
@@ -445,7 +445,7 @@ namespace Quamelor.Entities
 		public override void CancelChanges()
 		{
 			//get updated data
-			this._entityData = (ST_TransactionTypeEntityData)this._originalData.Copy();
+			this._entityData = this._originalData.Copy();
 
 			//update the entity state
 			this._entityState = EntityState.Original;
