@@ -28,8 +28,7 @@ namespace Quamelor.Service
         }
         public virtual FiscalYear GetById(int fiscalYearId)
         {
-            FiscalYear fiscalYear = fiscalYearRepository.GetById(fiscalYearId);
-            return fiscalYear;
+            return fiscalYearRepository.GetById(fiscalYearId);
         }
         public virtual List<FiscalYear> Find(string conditionString)
         {

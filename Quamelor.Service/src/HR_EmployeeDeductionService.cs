@@ -30,8 +30,7 @@ namespace Quamelor.Service
         }
         public virtual HR_EmployeeDeduction GetById(int employeeDeductionId)
         {
-            HR_EmployeeDeduction hR_EmployeeDeduction = hR_EmployeeDeductionRepository.GetById(employeeDeductionId);
-            return hR_EmployeeDeduction;
+            return hR_EmployeeDeductionRepository.GetById(employeeDeductionId);
         }
         public virtual List<HR_EmployeeDeduction> Find(string conditionString)
         {

@@ -30,8 +30,7 @@ namespace Quamelor.Service
         }
         public virtual HR_EmployeeEducation GetById(int employeeEducationId)
         {
-            HR_EmployeeEducation hR_EmployeeEducation = hR_EmployeeEducationRepository.GetById(employeeEducationId);
-            return hR_EmployeeEducation;
+            return hR_EmployeeEducationRepository.GetById(employeeEducationId);
         }
         public virtual List<HR_EmployeeEducation> Find(string conditionString)
         {

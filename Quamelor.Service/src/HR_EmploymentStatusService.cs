@@ -28,8 +28,7 @@ namespace Quamelor.Service
         }
         public virtual HR_EmploymentStatus GetById(int employmentStatusId)
         {
-            HR_EmploymentStatus hR_EmploymentStatus = hR_EmploymentStatusRepository.GetById(employmentStatusId);
-            return hR_EmploymentStatus;
+            return hR_EmploymentStatusRepository.GetById(employmentStatusId);
         }
         public virtual List<HR_EmploymentStatus> Find(string conditionString)
         {

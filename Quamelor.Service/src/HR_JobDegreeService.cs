@@ -28,8 +28,7 @@ namespace Quamelor.Service
         /// </summary>
         public virtual HR_JobDegree GetById(string jobDegreeId)
         {
-            HR_JobDegree hR_JobDegree = hR_JobDegreeRepository.GetById(jobDegreeId);
-            return hR_JobDegree;
+            return hR_JobDegreeRepository.GetById(jobDegreeId);
         }
         public virtual List<HR_JobDegree> Find(string conditionString)
         {

@@ -26,8 +26,7 @@ namespace Quamelor.Service
         }
         public virtual HR_VacationType GetById(int vacationTypeId)
         {
-            HR_VacationType hR_VacationType = hR_VacationTypeRepository.GetById(vacationTypeId);
-            return hR_VacationType;
+            return hR_VacationTypeRepository.GetById(vacationTypeId);
         }
         public virtual List<HR_VacationType> Find(string conditionString)
         {

@@ -29,8 +29,7 @@ namespace Quamelor.Service
         }
         public virtual Project GetById(int companyId, int projectId)
         {
-            Project project = projectRepository.GetById(companyId, projectId);
-            return project;
+            return projectRepository.GetById(companyId, projectId);
         }
         public virtual List<Project> Find(string conditionString)
         {

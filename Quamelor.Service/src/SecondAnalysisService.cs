@@ -30,8 +30,7 @@ namespace Quamelor.Service
         }
         public virtual SecondAnalysis GetById(int companyId, int secondAnalysisId)
         {
-            SecondAnalysis secondAnalysis = secondAnalysisRepository.GetById(companyId, secondAnalysisId);
-            return secondAnalysis;
+            return secondAnalysisRepository.GetById(companyId, secondAnalysisId);
         }
         public virtual List<SecondAnalysis> Find(string conditionString)
         {
