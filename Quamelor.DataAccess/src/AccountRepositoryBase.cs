@@ -31,8 +31,7 @@ namespace Quamelor.DataAccess {
 
         public virtual List<Account> GetAll(params string[] attachedProperties)
         {
-            List<Account> accountList = new List<Account>(GetAllIQ(attachedProperties));
-            return accountList;
+            return new List<Account>(GetAllIQ(attachedProperties));
         }
         #endregion GetAll
 
@@ -90,8 +89,7 @@ namespace Quamelor.DataAccess {
             if (conditionString == null)
                 conditionString = string.Empty;
 
-            List<Account> accountList = new List<Account>(FindIQ(conditionString, attachedProperties));
-            return accountList;
+            return new List<Account>(FindIQ(conditionString, attachedProperties));
         }
         #endregion Find
 

@@ -31,8 +31,7 @@ namespace Quamelor.DataAccess {
 
         public virtual List<HR_EmployeeDeduction> GetAll(params string[] attachedProperties)
         {
-            List<HR_EmployeeDeduction> hR_EmployeeDeductionList = new List<HR_EmployeeDeduction>(GetAllIQ(attachedProperties));
-            return hR_EmployeeDeductionList;
+            return new List<HR_EmployeeDeduction>(GetAllIQ(attachedProperties));
         }
         #endregion GetAll
 
@@ -139,8 +138,7 @@ namespace Quamelor.DataAccess {
             if (conditionString == null)
                 conditionString = string.Empty;
 
-            List<HR_EmployeeDeduction> hR_EmployeeDeductionList = new List<HR_EmployeeDeduction>(FindIQ(conditionString, attachedProperties));
-            return hR_EmployeeDeductionList;
+            return new List<HR_EmployeeDeduction>(FindIQ(conditionString, attachedProperties));
         }
         #endregion Find
 

@@ -31,8 +31,7 @@ namespace Quamelor.DataAccess {
 
         public virtual List<HR_EmploymentType> GetAll(params string[] attachedProperties)
         {
-            List<HR_EmploymentType> hR_EmploymentTypeList = new List<HR_EmploymentType>(GetAllIQ(attachedProperties));
-            return hR_EmploymentTypeList;
+            return new List<HR_EmploymentType>(GetAllIQ(attachedProperties));
         }
         #endregion GetAll
 
@@ -57,8 +56,7 @@ namespace Quamelor.DataAccess {
             if (conditionString == null)
                 conditionString = string.Empty;
 
-            List<HR_EmploymentType> hR_EmploymentTypeList = new List<HR_EmploymentType>(FindIQ(conditionString, attachedProperties));
-            return hR_EmploymentTypeList;
+            return new List<HR_EmploymentType>(FindIQ(conditionString, attachedProperties));
         }
         #endregion Find
 

@@ -27,8 +27,7 @@ namespace Quamelor.DataAccess
 
         public virtual List<SA_SalesArea> GetAll(params string[] attachedProperties)
         {
-            List<SA_SalesArea> sA_SalesAreaList = new List<SA_SalesArea>(GetAllIQ(attachedProperties));
-            return sA_SalesAreaList;
+            return new List<SA_SalesArea>(GetAllIQ(attachedProperties));
         }
         #endregion GetAll
 
@@ -65,8 +64,7 @@ namespace Quamelor.DataAccess
             if (conditionString == null)
                 conditionString = string.Empty;
 
-            List<SA_SalesArea> sA_SalesAreaList = new List<SA_SalesArea>(FindIQ(conditionString, attachedProperties));
-            return sA_SalesAreaList;
+            return new List<SA_SalesArea>(FindIQ(conditionString, attachedProperties));
         }
         #endregion Find
 
