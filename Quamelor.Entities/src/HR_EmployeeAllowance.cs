@@ -822,26 +822,26 @@ namespace Quamelor.Entities
 		/// </summary>
 		public override bool HasDataChanged()
 		{
-			// Despite its name, this flag becomes true as soon as any field differs from the
-			// original, and that is what the method returns.
-			bool areEqual = false;
+			// The flag becomes true as soon as any field differs from the original, and that is
+			// what the method returns.
+			bool hasChanged = false;
 			// Once the flag is true, the rest of the comparisons are skipped by short-circuit
 			// evaluation.
-			areEqual = areEqual || !(this._entityData.EmployeeAllowanceId == this._originalData.EmployeeAllowanceId);
-			areEqual = areEqual || !(this._entityData.AllowanceAccountId == this._originalData.AllowanceAccountId);
-			areEqual = areEqual || !(this._entityData.AllowanceActivityId == this._originalData.AllowanceActivityId);
-			areEqual = areEqual || !(this._entityData.AllowanceBranchId == this._originalData.AllowanceBranchId);
-			areEqual = areEqual || !(this._entityData.AllowanceCostCenterId == this._originalData.AllowanceCostCenterId);
-			areEqual = areEqual || !(this._entityData.AllowanceFirstAnalysisId == this._originalData.AllowanceFirstAnalysisId);
-			areEqual = areEqual || !(this._entityData.AllowanceProjectId == this._originalData.AllowanceProjectId);
-			areEqual = areEqual || !(this._entityData.AllowanceSecondAnalysisId == this._originalData.AllowanceSecondAnalysisId);
-			areEqual = areEqual || !(this._entityData.AllowanceValue == this._originalData.AllowanceValue);
-			areEqual = areEqual || !(this._entityData.CompanyId == this._originalData.CompanyId);
-			areEqual = areEqual || !(this._entityData.Created == this._originalData.Created);
-			areEqual = areEqual || !(this._entityData.EmployeeId == this._originalData.EmployeeId);
-			areEqual = areEqual || !(this._entityData.LastUpdated == this._originalData.LastUpdated);
-			areEqual = areEqual || !(this._entityData.AllowanceTypeId == this._originalData.AllowanceTypeId);
-			return areEqual;
+			hasChanged = hasChanged || !(this._entityData.EmployeeAllowanceId == this._originalData.EmployeeAllowanceId);
+			hasChanged = hasChanged || !(this._entityData.AllowanceAccountId == this._originalData.AllowanceAccountId);
+			hasChanged = hasChanged || !(this._entityData.AllowanceActivityId == this._originalData.AllowanceActivityId);
+			hasChanged = hasChanged || !(this._entityData.AllowanceBranchId == this._originalData.AllowanceBranchId);
+			hasChanged = hasChanged || !(this._entityData.AllowanceCostCenterId == this._originalData.AllowanceCostCenterId);
+			hasChanged = hasChanged || !(this._entityData.AllowanceFirstAnalysisId == this._originalData.AllowanceFirstAnalysisId);
+			hasChanged = hasChanged || !(this._entityData.AllowanceProjectId == this._originalData.AllowanceProjectId);
+			hasChanged = hasChanged || !(this._entityData.AllowanceSecondAnalysisId == this._originalData.AllowanceSecondAnalysisId);
+			hasChanged = hasChanged || !(this._entityData.AllowanceValue == this._originalData.AllowanceValue);
+			hasChanged = hasChanged || !(this._entityData.CompanyId == this._originalData.CompanyId);
+			hasChanged = hasChanged || !(this._entityData.Created == this._originalData.Created);
+			hasChanged = hasChanged || !(this._entityData.EmployeeId == this._originalData.EmployeeId);
+			hasChanged = hasChanged || !(this._entityData.LastUpdated == this._originalData.LastUpdated);
+			hasChanged = hasChanged || !(this._entityData.AllowanceTypeId == this._originalData.AllowanceTypeId);
+			return hasChanged;
 		}
 		
 		/// <summary>

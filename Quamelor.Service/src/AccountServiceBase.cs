@@ -112,14 +112,13 @@ namespace Quamelor.Service
 		/// <summary>
 		/// Gets Accounts by Account.
 		/// </summary>
-		/// <param name="accountId">accountId value.</param>
+		/// <param name="parentAccountId">parentAccountId value.</param>
 		/// <param name="companyId">companyId value.</param>
 		/// <returns>Account collection.</returns>
-		public virtual List<Account> GetByParentAccount(string accountId, int companyId)
+		public virtual List<Account> GetByParentAccount(string parentAccountId, int companyId)
 		{
-			// Despite the parameter name, accountId is the parent account. The arguments are
-			// swapped to match the repository's (companyId, accountId) order.
-			return this.accountRepository.GetByParentAccount(companyId, accountId);
+			// The arguments are passed in the repository's (companyId, parentAccountId) order.
+			return this.accountRepository.GetByParentAccount(companyId, parentAccountId);
 		}
 		
 		/// <summary>

@@ -23,7 +23,7 @@ namespace Quamelor.Service
 		/// <summary>
 		/// Returns the child accounts of the given account in that company.
 		/// </summary>
-		List<Account> GetByParentAccount(string accountId, int companyId);
+		List<Account> GetByParentAccount(string parentAccountId, int companyId);
 		
 		List<Account> GetByAccountClass(int accountClassId);
 		
