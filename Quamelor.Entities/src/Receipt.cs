@@ -874,30 +874,30 @@ namespace Quamelor.Entities
 		/// </summary>
 		public override bool HasDataChanged()
 		{
-			bool hasDataCanged = false;
+			bool hasDataChanged = false;
 
-			hasDataCanged = hasDataCanged || (_entityData.ReceiptId != _originalData.ReceiptId);
-			hasDataCanged = hasDataCanged || (_entityData.BankId != _originalData.BankId);
-			hasDataCanged = hasDataCanged || (_entityData.BoxId != _originalData.BoxId);
-			hasDataCanged = hasDataCanged || (_entityData.ChequeNo != _originalData.ChequeNo);
-			hasDataCanged = hasDataCanged || (_entityData.CompanyId != _originalData.CompanyId);
-			hasDataCanged = hasDataCanged || (_entityData.CurrencyId != _originalData.CurrencyId);
-			hasDataCanged = hasDataCanged || (_entityData.DueDate != _originalData.DueDate);
-			hasDataCanged = hasDataCanged || (_entityData.Notes != _originalData.Notes);
-			hasDataCanged = hasDataCanged || (_entityData.OppositeAccountId != _originalData.OppositeAccountId);
-			hasDataCanged = hasDataCanged || (_entityData.OppositeActivityId != _originalData.OppositeActivityId);
-			hasDataCanged = hasDataCanged || (_entityData.OppositeBranchId != _originalData.OppositeBranchId);
-			hasDataCanged = hasDataCanged || (_entityData.OppositeCostCenterId != _originalData.OppositeCostCenterId);
-			hasDataCanged = hasDataCanged || (_entityData.OppositeFirstAnalysisId != _originalData.OppositeFirstAnalysisId);
-			hasDataCanged = hasDataCanged || (_entityData.OppositeProjectId != _originalData.OppositeProjectId);
-			hasDataCanged = hasDataCanged || (_entityData.OppositeSecondanalysisId != _originalData.OppositeSecondanalysisId);
-			hasDataCanged = hasDataCanged || (_entityData.PaymentTypeId != _originalData.PaymentTypeId);
-			hasDataCanged = hasDataCanged || (_entityData.ReceiptDate != _originalData.ReceiptDate);
-			hasDataCanged = hasDataCanged || (_entityData.ReceiptFrom != _originalData.ReceiptFrom);
-			hasDataCanged = hasDataCanged || (_entityData.ReceiptNo != _originalData.ReceiptNo);
-			hasDataCanged = hasDataCanged || (_entityData.Value != _originalData.Value);
+			hasDataChanged = hasDataChanged || (_entityData.ReceiptId != _originalData.ReceiptId);
+			hasDataChanged = hasDataChanged || (_entityData.BankId != _originalData.BankId);
+			hasDataChanged = hasDataChanged || (_entityData.BoxId != _originalData.BoxId);
+			hasDataChanged = hasDataChanged || (_entityData.ChequeNo != _originalData.ChequeNo);
+			hasDataChanged = hasDataChanged || (_entityData.CompanyId != _originalData.CompanyId);
+			hasDataChanged = hasDataChanged || (_entityData.CurrencyId != _originalData.CurrencyId);
+			hasDataChanged = hasDataChanged || (_entityData.DueDate != _originalData.DueDate);
+			hasDataChanged = hasDataChanged || (_entityData.Notes != _originalData.Notes);
+			hasDataChanged = hasDataChanged || (_entityData.OppositeAccountId != _originalData.OppositeAccountId);
+			hasDataChanged = hasDataChanged || (_entityData.OppositeActivityId != _originalData.OppositeActivityId);
+			hasDataChanged = hasDataChanged || (_entityData.OppositeBranchId != _originalData.OppositeBranchId);
+			hasDataChanged = hasDataChanged || (_entityData.OppositeCostCenterId != _originalData.OppositeCostCenterId);
+			hasDataChanged = hasDataChanged || (_entityData.OppositeFirstAnalysisId != _originalData.OppositeFirstAnalysisId);
+			hasDataChanged = hasDataChanged || (_entityData.OppositeProjectId != _originalData.OppositeProjectId);
+			hasDataChanged = hasDataChanged || (_entityData.OppositeSecondanalysisId != _originalData.OppositeSecondanalysisId);
+			hasDataChanged = hasDataChanged || (_entityData.PaymentTypeId != _originalData.PaymentTypeId);
+			hasDataChanged = hasDataChanged || (_entityData.ReceiptDate != _originalData.ReceiptDate);
+			hasDataChanged = hasDataChanged || (_entityData.ReceiptFrom != _originalData.ReceiptFrom);
+			hasDataChanged = hasDataChanged || (_entityData.ReceiptNo != _originalData.ReceiptNo);
+			hasDataChanged = hasDataChanged || (_entityData.Value != _originalData.Value);
 			
-			return hasDataCanged;
+			return hasDataChanged;
 		}
 		
 		/// <summary>
