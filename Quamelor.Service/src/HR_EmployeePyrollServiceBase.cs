@@ -38,26 +38,26 @@ namespace Quamelor.Service
 		/// </summary>
 		public virtual void Insert(HR_EmployeePyroll hR_EmployeePyroll)
 		{
-			HR_EmployeePyroll hR_EmployeePyroll_0 = new HR_EmployeePyroll();
-			hR_EmployeePyroll_0.PayrollId = hR_EmployeePyroll.PayrollId;
-			hR_EmployeePyroll_0.AbsenceDays = hR_EmployeePyroll.AbsenceDays;
-			hR_EmployeePyroll_0.AttendenceDays = hR_EmployeePyroll.AttendenceDays;
-			hR_EmployeePyroll_0.BasicSalary = hR_EmployeePyroll.BasicSalary;
-			hR_EmployeePyroll_0.CompanyId = hR_EmployeePyroll.CompanyId;
-			hR_EmployeePyroll_0.Created = hR_EmployeePyroll.Created;
-			hR_EmployeePyroll_0.EmployeeId = hR_EmployeePyroll.EmployeeId;
-			hR_EmployeePyroll_0.EntryId = hR_EmployeePyroll.EntryId;
-			hR_EmployeePyroll_0.LastUpdated = hR_EmployeePyroll.LastUpdated;
-			hR_EmployeePyroll_0.NetPay = hR_EmployeePyroll.NetPay;
-			hR_EmployeePyroll_0.PeriodId = hR_EmployeePyroll.PeriodId;
-			hR_EmployeePyroll_0.TicketsOnSalary = hR_EmployeePyroll.TicketsOnSalary;
-			hR_EmployeePyroll_0.TotalAbsence = hR_EmployeePyroll.TotalAbsence;
-			hR_EmployeePyroll_0.TotalAllowances = hR_EmployeePyroll.TotalAllowances;
-			hR_EmployeePyroll_0.TotalDeductions = hR_EmployeePyroll.TotalDeductions;
-			hR_EmployeePyroll_0.TotalOvertime = hR_EmployeePyroll.TotalOvertime;
-			hR_EmployeePyroll_0.VacationsOnSalary = hR_EmployeePyroll.VacationsOnSalary;
+			HR_EmployeePyroll addHR_EmployeePyroll = new HR_EmployeePyroll();
+			addHR_EmployeePyroll.PayrollId = hR_EmployeePyroll.PayrollId;
+			addHR_EmployeePyroll.AbsenceDays = hR_EmployeePyroll.AbsenceDays;
+			addHR_EmployeePyroll.AttendenceDays = hR_EmployeePyroll.AttendenceDays;
+			addHR_EmployeePyroll.BasicSalary = hR_EmployeePyroll.BasicSalary;
+			addHR_EmployeePyroll.CompanyId = hR_EmployeePyroll.CompanyId;
+			addHR_EmployeePyroll.Created = hR_EmployeePyroll.Created;
+			addHR_EmployeePyroll.EmployeeId = hR_EmployeePyroll.EmployeeId;
+			addHR_EmployeePyroll.EntryId = hR_EmployeePyroll.EntryId;
+			addHR_EmployeePyroll.LastUpdated = hR_EmployeePyroll.LastUpdated;
+			addHR_EmployeePyroll.NetPay = hR_EmployeePyroll.NetPay;
+			addHR_EmployeePyroll.PeriodId = hR_EmployeePyroll.PeriodId;
+			addHR_EmployeePyroll.TicketsOnSalary = hR_EmployeePyroll.TicketsOnSalary;
+			addHR_EmployeePyroll.TotalAbsence = hR_EmployeePyroll.TotalAbsence;
+			addHR_EmployeePyroll.TotalAllowances = hR_EmployeePyroll.TotalAllowances;
+			addHR_EmployeePyroll.TotalDeductions = hR_EmployeePyroll.TotalDeductions;
+			addHR_EmployeePyroll.TotalOvertime = hR_EmployeePyroll.TotalOvertime;
+			addHR_EmployeePyroll.VacationsOnSalary = hR_EmployeePyroll.VacationsOnSalary;
 			
-			hR_EmployeePyrollRepository.Insert(hR_EmployeePyroll_0);
+			hR_EmployeePyrollRepository.Insert(addHR_EmployeePyroll);
 		}
 		#endregion
 		
@@ -69,26 +69,26 @@ namespace Quamelor.Service
 		public virtual void Update(HR_EmployeePyroll hR_EmployeePyroll)
 		{
 		
-			HR_EmployeePyroll hR_EmployeePyroll_1 = hR_EmployeePyrollRepository.GetById(hR_EmployeePyroll.PayrollId);
-			hR_EmployeePyroll_1.PayrollId = hR_EmployeePyroll.PayrollId;
-			hR_EmployeePyroll_1.AbsenceDays = hR_EmployeePyroll.AbsenceDays;
-			hR_EmployeePyroll_1.AttendenceDays = hR_EmployeePyroll.AttendenceDays;
-			hR_EmployeePyroll_1.BasicSalary = hR_EmployeePyroll.BasicSalary;
-			hR_EmployeePyroll_1.CompanyId = hR_EmployeePyroll.CompanyId;
-			hR_EmployeePyroll_1.Created = hR_EmployeePyroll.Created;
-			hR_EmployeePyroll_1.EmployeeId = hR_EmployeePyroll.EmployeeId;
-			hR_EmployeePyroll_1.EntryId = hR_EmployeePyroll.EntryId;
-			hR_EmployeePyroll_1.LastUpdated = hR_EmployeePyroll.LastUpdated;
-			hR_EmployeePyroll_1.NetPay = hR_EmployeePyroll.NetPay;
-			hR_EmployeePyroll_1.PeriodId = hR_EmployeePyroll.PeriodId;
-			hR_EmployeePyroll_1.TicketsOnSalary = hR_EmployeePyroll.TicketsOnSalary;
-			hR_EmployeePyroll_1.TotalAbsence = hR_EmployeePyroll.TotalAbsence;
-			hR_EmployeePyroll_1.TotalAllowances = hR_EmployeePyroll.TotalAllowances;
-			hR_EmployeePyroll_1.TotalDeductions = hR_EmployeePyroll.TotalDeductions;
-			hR_EmployeePyroll_1.TotalOvertime = hR_EmployeePyroll.TotalOvertime;
-			hR_EmployeePyroll_1.VacationsOnSalary = hR_EmployeePyroll.VacationsOnSalary;
+			HR_EmployeePyroll updateHR_EmployeePyroll = hR_EmployeePyrollRepository.GetById(hR_EmployeePyroll.PayrollId);
+			updateHR_EmployeePyroll.PayrollId = hR_EmployeePyroll.PayrollId;
+			updateHR_EmployeePyroll.AbsenceDays = hR_EmployeePyroll.AbsenceDays;
+			updateHR_EmployeePyroll.AttendenceDays = hR_EmployeePyroll.AttendenceDays;
+			updateHR_EmployeePyroll.BasicSalary = hR_EmployeePyroll.BasicSalary;
+			updateHR_EmployeePyroll.CompanyId = hR_EmployeePyroll.CompanyId;
+			updateHR_EmployeePyroll.Created = hR_EmployeePyroll.Created;
+			updateHR_EmployeePyroll.EmployeeId = hR_EmployeePyroll.EmployeeId;
+			updateHR_EmployeePyroll.EntryId = hR_EmployeePyroll.EntryId;
+			updateHR_EmployeePyroll.LastUpdated = hR_EmployeePyroll.LastUpdated;
+			updateHR_EmployeePyroll.NetPay = hR_EmployeePyroll.NetPay;
+			updateHR_EmployeePyroll.PeriodId = hR_EmployeePyroll.PeriodId;
+			updateHR_EmployeePyroll.TicketsOnSalary = hR_EmployeePyroll.TicketsOnSalary;
+			updateHR_EmployeePyroll.TotalAbsence = hR_EmployeePyroll.TotalAbsence;
+			updateHR_EmployeePyroll.TotalAllowances = hR_EmployeePyroll.TotalAllowances;
+			updateHR_EmployeePyroll.TotalDeductions = hR_EmployeePyroll.TotalDeductions;
+			updateHR_EmployeePyroll.TotalOvertime = hR_EmployeePyroll.TotalOvertime;
+			updateHR_EmployeePyroll.VacationsOnSalary = hR_EmployeePyroll.VacationsOnSalary;
 			
-			hR_EmployeePyrollRepository.Update(hR_EmployeePyroll_1);
+			hR_EmployeePyrollRepository.Update(updateHR_EmployeePyroll);
 		}
 		#endregion
 		
@@ -98,8 +98,8 @@ namespace Quamelor.Service
 		/// </summary>
 		public virtual void Delete(HR_EmployeePyroll hR_EmployeePyroll)
 		{
-			HR_EmployeePyroll hR_EmployeePyroll_2 = hR_EmployeePyrollRepository.GetById(hR_EmployeePyroll.PayrollId);
-			hR_EmployeePyrollRepository.Delete(hR_EmployeePyroll_2);
+			HR_EmployeePyroll deleteHR_EmployeePyroll = hR_EmployeePyrollRepository.GetById(hR_EmployeePyroll.PayrollId);
+			hR_EmployeePyrollRepository.Delete(deleteHR_EmployeePyroll);
 		}
 		#endregion
 		

@@ -37,15 +37,15 @@ namespace Quamelor.Service
 		/// </summary>
 		public virtual void Insert(HR_PayrollPeriods hR_PayrollPeriods)
 		{
-			HR_PayrollPeriods hR_PayrollPeriods_0 = new HR_PayrollPeriods();
-			hR_PayrollPeriods_0.PeriodId = hR_PayrollPeriods.PeriodId;
-			hR_PayrollPeriods_0.FromDate = hR_PayrollPeriods.FromDate;
-			hR_PayrollPeriods_0.MonthNo = hR_PayrollPeriods.MonthNo;
-			hR_PayrollPeriods_0.ToDate = hR_PayrollPeriods.ToDate;
-			hR_PayrollPeriods_0.TotalDays = hR_PayrollPeriods.TotalDays;
-			hR_PayrollPeriods_0.YearNo = hR_PayrollPeriods.YearNo;
+			HR_PayrollPeriods addHR_PayrollPeriods = new HR_PayrollPeriods();
+			addHR_PayrollPeriods.PeriodId = hR_PayrollPeriods.PeriodId;
+			addHR_PayrollPeriods.FromDate = hR_PayrollPeriods.FromDate;
+			addHR_PayrollPeriods.MonthNo = hR_PayrollPeriods.MonthNo;
+			addHR_PayrollPeriods.ToDate = hR_PayrollPeriods.ToDate;
+			addHR_PayrollPeriods.TotalDays = hR_PayrollPeriods.TotalDays;
+			addHR_PayrollPeriods.YearNo = hR_PayrollPeriods.YearNo;
 			
-			hR_PayrollPeriodsRepository.Insert(hR_PayrollPeriods_0);
+			hR_PayrollPeriodsRepository.Insert(addHR_PayrollPeriods);
 		}
 		#endregion
 		
@@ -56,15 +56,15 @@ namespace Quamelor.Service
 		public virtual void Update(HR_PayrollPeriods hR_PayrollPeriods)
 		{
 		
-			HR_PayrollPeriods hR_PayrollPeriods_1 = hR_PayrollPeriodsRepository.GetById(hR_PayrollPeriods.PeriodId);
-			hR_PayrollPeriods_1.PeriodId = hR_PayrollPeriods.PeriodId;
-			hR_PayrollPeriods_1.FromDate = hR_PayrollPeriods.FromDate;
-			hR_PayrollPeriods_1.MonthNo = hR_PayrollPeriods.MonthNo;
-			hR_PayrollPeriods_1.ToDate = hR_PayrollPeriods.ToDate;
-			hR_PayrollPeriods_1.TotalDays = hR_PayrollPeriods.TotalDays;
-			hR_PayrollPeriods_1.YearNo = hR_PayrollPeriods.YearNo;
+			HR_PayrollPeriods updateHR_PayrollPeriods = hR_PayrollPeriodsRepository.GetById(hR_PayrollPeriods.PeriodId);
+			updateHR_PayrollPeriods.PeriodId = hR_PayrollPeriods.PeriodId;
+			updateHR_PayrollPeriods.FromDate = hR_PayrollPeriods.FromDate;
+			updateHR_PayrollPeriods.MonthNo = hR_PayrollPeriods.MonthNo;
+			updateHR_PayrollPeriods.ToDate = hR_PayrollPeriods.ToDate;
+			updateHR_PayrollPeriods.TotalDays = hR_PayrollPeriods.TotalDays;
+			updateHR_PayrollPeriods.YearNo = hR_PayrollPeriods.YearNo;
 			
-			hR_PayrollPeriodsRepository.Update(hR_PayrollPeriods_1);
+			hR_PayrollPeriodsRepository.Update(updateHR_PayrollPeriods);
 		}
 		#endregion
 		
@@ -74,8 +74,8 @@ namespace Quamelor.Service
 		/// </summary>
 		public virtual void Delete(HR_PayrollPeriods hR_PayrollPeriods)
 		{
-			HR_PayrollPeriods hR_PayrollPeriods_2 = hR_PayrollPeriodsRepository.GetById(hR_PayrollPeriods.PeriodId);
-			hR_PayrollPeriodsRepository.Delete(hR_PayrollPeriods_2);
+			HR_PayrollPeriods deleteHR_PayrollPeriods = hR_PayrollPeriodsRepository.GetById(hR_PayrollPeriods.PeriodId);
+			hR_PayrollPeriodsRepository.Delete(deleteHR_PayrollPeriods);
 		}
 		#endregion
 		

@@ -39,25 +39,25 @@ namespace Quamelor.Service
 		/// </summary>
 		public virtual void Insert(PU_SupplierAccounts pU_SupplierAccounts)
 		{
-			PU_SupplierAccounts pU_SupplierAccounts_0 = new PU_SupplierAccounts();
-			pU_SupplierAccounts_0.CompanyId = pU_SupplierAccounts.CompanyId;
-			pU_SupplierAccounts_0.SupplierId = pU_SupplierAccounts.SupplierId;
-			pU_SupplierAccounts_0.CreditAccountId = pU_SupplierAccounts.CreditAccountId;
-			pU_SupplierAccounts_0.CreditActivityId = pU_SupplierAccounts.CreditActivityId;
-			pU_SupplierAccounts_0.CreditBranchId = pU_SupplierAccounts.CreditBranchId;
-			pU_SupplierAccounts_0.CreditCostCenterId = pU_SupplierAccounts.CreditCostCenterId;
-			pU_SupplierAccounts_0.CreditFirstAnalysisId = pU_SupplierAccounts.CreditFirstAnalysisId;
-			pU_SupplierAccounts_0.CreditProjectId = pU_SupplierAccounts.CreditProjectId;
-			pU_SupplierAccounts_0.CreditSecondAnalysisId = pU_SupplierAccounts.CreditSecondAnalysisId;
-			pU_SupplierAccounts_0.GaindDiscountAccountId = pU_SupplierAccounts.GaindDiscountAccountId;
-			pU_SupplierAccounts_0.GaindDiscountActivityId = pU_SupplierAccounts.GaindDiscountActivityId;
-			pU_SupplierAccounts_0.GaindDiscountBranchId = pU_SupplierAccounts.GaindDiscountBranchId;
-			pU_SupplierAccounts_0.GaindDiscountCostCenterId = pU_SupplierAccounts.GaindDiscountCostCenterId;
-			pU_SupplierAccounts_0.GaindDiscountFirstAnalysisId = pU_SupplierAccounts.GaindDiscountFirstAnalysisId;
-			pU_SupplierAccounts_0.GaindDiscountProjectId = pU_SupplierAccounts.GaindDiscountProjectId;
-			pU_SupplierAccounts_0.GaindDiscountSecondAnalysisId = pU_SupplierAccounts.GaindDiscountSecondAnalysisId;
+			PU_SupplierAccounts addPU_SupplierAccounts = new PU_SupplierAccounts();
+			addPU_SupplierAccounts.CompanyId = pU_SupplierAccounts.CompanyId;
+			addPU_SupplierAccounts.SupplierId = pU_SupplierAccounts.SupplierId;
+			addPU_SupplierAccounts.CreditAccountId = pU_SupplierAccounts.CreditAccountId;
+			addPU_SupplierAccounts.CreditActivityId = pU_SupplierAccounts.CreditActivityId;
+			addPU_SupplierAccounts.CreditBranchId = pU_SupplierAccounts.CreditBranchId;
+			addPU_SupplierAccounts.CreditCostCenterId = pU_SupplierAccounts.CreditCostCenterId;
+			addPU_SupplierAccounts.CreditFirstAnalysisId = pU_SupplierAccounts.CreditFirstAnalysisId;
+			addPU_SupplierAccounts.CreditProjectId = pU_SupplierAccounts.CreditProjectId;
+			addPU_SupplierAccounts.CreditSecondAnalysisId = pU_SupplierAccounts.CreditSecondAnalysisId;
+			addPU_SupplierAccounts.GaindDiscountAccountId = pU_SupplierAccounts.GaindDiscountAccountId;
+			addPU_SupplierAccounts.GaindDiscountActivityId = pU_SupplierAccounts.GaindDiscountActivityId;
+			addPU_SupplierAccounts.GaindDiscountBranchId = pU_SupplierAccounts.GaindDiscountBranchId;
+			addPU_SupplierAccounts.GaindDiscountCostCenterId = pU_SupplierAccounts.GaindDiscountCostCenterId;
+			addPU_SupplierAccounts.GaindDiscountFirstAnalysisId = pU_SupplierAccounts.GaindDiscountFirstAnalysisId;
+			addPU_SupplierAccounts.GaindDiscountProjectId = pU_SupplierAccounts.GaindDiscountProjectId;
+			addPU_SupplierAccounts.GaindDiscountSecondAnalysisId = pU_SupplierAccounts.GaindDiscountSecondAnalysisId;
 			
-			pU_SupplierAccountsRepository.Insert(pU_SupplierAccounts_0);
+			pU_SupplierAccountsRepository.Insert(addPU_SupplierAccounts);
 		}
 		#endregion
 		
@@ -70,25 +70,25 @@ namespace Quamelor.Service
 		public virtual void Update(PU_SupplierAccounts pU_SupplierAccounts)
 		{
 		
-			PU_SupplierAccounts pU_SupplierAccounts_1 = pU_SupplierAccountsRepository.GetById(pU_SupplierAccounts.CompanyId, pU_SupplierAccounts.SupplierId);
-			pU_SupplierAccounts_1.CompanyId = pU_SupplierAccounts.CompanyId;
-			pU_SupplierAccounts_1.SupplierId = pU_SupplierAccounts.SupplierId;
-			pU_SupplierAccounts_1.CreditAccountId = pU_SupplierAccounts.CreditAccountId;
-			pU_SupplierAccounts_1.CreditActivityId = pU_SupplierAccounts.CreditActivityId;
-			pU_SupplierAccounts_1.CreditBranchId = pU_SupplierAccounts.CreditBranchId;
-			pU_SupplierAccounts_1.CreditCostCenterId = pU_SupplierAccounts.CreditCostCenterId;
-			pU_SupplierAccounts_1.CreditFirstAnalysisId = pU_SupplierAccounts.CreditFirstAnalysisId;
-			pU_SupplierAccounts_1.CreditProjectId = pU_SupplierAccounts.CreditProjectId;
-			pU_SupplierAccounts_1.CreditSecondAnalysisId = pU_SupplierAccounts.CreditSecondAnalysisId;
-			pU_SupplierAccounts_1.GaindDiscountAccountId = pU_SupplierAccounts.GaindDiscountAccountId;
-			pU_SupplierAccounts_1.GaindDiscountActivityId = pU_SupplierAccounts.GaindDiscountActivityId;
-			pU_SupplierAccounts_1.GaindDiscountBranchId = pU_SupplierAccounts.GaindDiscountBranchId;
-			pU_SupplierAccounts_1.GaindDiscountCostCenterId = pU_SupplierAccounts.GaindDiscountCostCenterId;
-			pU_SupplierAccounts_1.GaindDiscountFirstAnalysisId = pU_SupplierAccounts.GaindDiscountFirstAnalysisId;
-			pU_SupplierAccounts_1.GaindDiscountProjectId = pU_SupplierAccounts.GaindDiscountProjectId;
-			pU_SupplierAccounts_1.GaindDiscountSecondAnalysisId = pU_SupplierAccounts.GaindDiscountSecondAnalysisId;
+			PU_SupplierAccounts updatePU_SupplierAccounts = pU_SupplierAccountsRepository.GetById(pU_SupplierAccounts.CompanyId, pU_SupplierAccounts.SupplierId);
+			updatePU_SupplierAccounts.CompanyId = pU_SupplierAccounts.CompanyId;
+			updatePU_SupplierAccounts.SupplierId = pU_SupplierAccounts.SupplierId;
+			updatePU_SupplierAccounts.CreditAccountId = pU_SupplierAccounts.CreditAccountId;
+			updatePU_SupplierAccounts.CreditActivityId = pU_SupplierAccounts.CreditActivityId;
+			updatePU_SupplierAccounts.CreditBranchId = pU_SupplierAccounts.CreditBranchId;
+			updatePU_SupplierAccounts.CreditCostCenterId = pU_SupplierAccounts.CreditCostCenterId;
+			updatePU_SupplierAccounts.CreditFirstAnalysisId = pU_SupplierAccounts.CreditFirstAnalysisId;
+			updatePU_SupplierAccounts.CreditProjectId = pU_SupplierAccounts.CreditProjectId;
+			updatePU_SupplierAccounts.CreditSecondAnalysisId = pU_SupplierAccounts.CreditSecondAnalysisId;
+			updatePU_SupplierAccounts.GaindDiscountAccountId = pU_SupplierAccounts.GaindDiscountAccountId;
+			updatePU_SupplierAccounts.GaindDiscountActivityId = pU_SupplierAccounts.GaindDiscountActivityId;
+			updatePU_SupplierAccounts.GaindDiscountBranchId = pU_SupplierAccounts.GaindDiscountBranchId;
+			updatePU_SupplierAccounts.GaindDiscountCostCenterId = pU_SupplierAccounts.GaindDiscountCostCenterId;
+			updatePU_SupplierAccounts.GaindDiscountFirstAnalysisId = pU_SupplierAccounts.GaindDiscountFirstAnalysisId;
+			updatePU_SupplierAccounts.GaindDiscountProjectId = pU_SupplierAccounts.GaindDiscountProjectId;
+			updatePU_SupplierAccounts.GaindDiscountSecondAnalysisId = pU_SupplierAccounts.GaindDiscountSecondAnalysisId;
 			
-			pU_SupplierAccountsRepository.Update(pU_SupplierAccounts_1);
+			pU_SupplierAccountsRepository.Update(updatePU_SupplierAccounts);
 		}
 		#endregion
 		
@@ -99,8 +99,8 @@ namespace Quamelor.Service
 		/// </summary>
 		public virtual void Delete(PU_SupplierAccounts pU_SupplierAccounts)
 		{
-			PU_SupplierAccounts pU_SupplierAccounts_2 = pU_SupplierAccountsRepository.GetById(pU_SupplierAccounts.CompanyId, pU_SupplierAccounts.SupplierId);
-			pU_SupplierAccountsRepository.Delete(pU_SupplierAccounts_2);
+			PU_SupplierAccounts deletePU_SupplierAccounts = pU_SupplierAccountsRepository.GetById(pU_SupplierAccounts.CompanyId, pU_SupplierAccounts.SupplierId);
+			pU_SupplierAccountsRepository.Delete(deletePU_SupplierAccounts);
 		}
 		#endregion
 		

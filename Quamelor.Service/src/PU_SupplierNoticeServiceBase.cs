@@ -43,20 +43,20 @@ namespace Quamelor.Service
 		/// </summary>
 		public virtual void Insert(PU_SupplierNotice pU_SupplierNotice)
 		{
-			PU_SupplierNotice pU_SupplierNotice_0 = new PU_SupplierNotice();
-			pU_SupplierNotice_0.SupplierNoticeId = pU_SupplierNotice.SupplierNoticeId;
-			pU_SupplierNotice_0.CompanyId = pU_SupplierNotice.CompanyId;
-			pU_SupplierNotice_0.CurrencyId = pU_SupplierNotice.CurrencyId;
-			pU_SupplierNotice_0.DelegateId = pU_SupplierNotice.DelegateId;
-			pU_SupplierNotice_0.LocalTotalValue = pU_SupplierNotice.LocalTotalValue;
-			pU_SupplierNotice_0.Notes = pU_SupplierNotice.Notes;
-			pU_SupplierNotice_0.NoticeDate = pU_SupplierNotice.NoticeDate;
-			pU_SupplierNotice_0.NoticeSerial = pU_SupplierNotice.NoticeSerial;
-			pU_SupplierNotice_0.SupplierId = pU_SupplierNotice.SupplierId;
-			pU_SupplierNotice_0.TotalValue = pU_SupplierNotice.TotalValue;
+			PU_SupplierNotice addPU_SupplierNotice = new PU_SupplierNotice();
+			addPU_SupplierNotice.SupplierNoticeId = pU_SupplierNotice.SupplierNoticeId;
+			addPU_SupplierNotice.CompanyId = pU_SupplierNotice.CompanyId;
+			addPU_SupplierNotice.CurrencyId = pU_SupplierNotice.CurrencyId;
+			addPU_SupplierNotice.DelegateId = pU_SupplierNotice.DelegateId;
+			addPU_SupplierNotice.LocalTotalValue = pU_SupplierNotice.LocalTotalValue;
+			addPU_SupplierNotice.Notes = pU_SupplierNotice.Notes;
+			addPU_SupplierNotice.NoticeDate = pU_SupplierNotice.NoticeDate;
+			addPU_SupplierNotice.NoticeSerial = pU_SupplierNotice.NoticeSerial;
+			addPU_SupplierNotice.SupplierId = pU_SupplierNotice.SupplierId;
+			addPU_SupplierNotice.TotalValue = pU_SupplierNotice.TotalValue;
 			
 			// Only stages the insert; nothing is written until CommitChanges is called.
-			pU_SupplierNoticeRepository.Insert(pU_SupplierNotice_0);
+			pU_SupplierNoticeRepository.Insert(addPU_SupplierNotice);
 		}
 		#endregion
 		
@@ -69,19 +69,19 @@ namespace Quamelor.Service
 		public virtual void Update(PU_SupplierNotice pU_SupplierNotice)
 		{
 		
-			PU_SupplierNotice pU_SupplierNotice_1 = pU_SupplierNoticeRepository.GetById(pU_SupplierNotice.SupplierNoticeId);
-			pU_SupplierNotice_1.SupplierNoticeId = pU_SupplierNotice.SupplierNoticeId;
-			pU_SupplierNotice_1.CompanyId = pU_SupplierNotice.CompanyId;
-			pU_SupplierNotice_1.CurrencyId = pU_SupplierNotice.CurrencyId;
-			pU_SupplierNotice_1.DelegateId = pU_SupplierNotice.DelegateId;
-			pU_SupplierNotice_1.LocalTotalValue = pU_SupplierNotice.LocalTotalValue;
-			pU_SupplierNotice_1.Notes = pU_SupplierNotice.Notes;
-			pU_SupplierNotice_1.NoticeDate = pU_SupplierNotice.NoticeDate;
-			pU_SupplierNotice_1.NoticeSerial = pU_SupplierNotice.NoticeSerial;
-			pU_SupplierNotice_1.SupplierId = pU_SupplierNotice.SupplierId;
-			pU_SupplierNotice_1.TotalValue = pU_SupplierNotice.TotalValue;
+			PU_SupplierNotice updatePU_SupplierNotice = pU_SupplierNoticeRepository.GetById(pU_SupplierNotice.SupplierNoticeId);
+			updatePU_SupplierNotice.SupplierNoticeId = pU_SupplierNotice.SupplierNoticeId;
+			updatePU_SupplierNotice.CompanyId = pU_SupplierNotice.CompanyId;
+			updatePU_SupplierNotice.CurrencyId = pU_SupplierNotice.CurrencyId;
+			updatePU_SupplierNotice.DelegateId = pU_SupplierNotice.DelegateId;
+			updatePU_SupplierNotice.LocalTotalValue = pU_SupplierNotice.LocalTotalValue;
+			updatePU_SupplierNotice.Notes = pU_SupplierNotice.Notes;
+			updatePU_SupplierNotice.NoticeDate = pU_SupplierNotice.NoticeDate;
+			updatePU_SupplierNotice.NoticeSerial = pU_SupplierNotice.NoticeSerial;
+			updatePU_SupplierNotice.SupplierId = pU_SupplierNotice.SupplierId;
+			updatePU_SupplierNotice.TotalValue = pU_SupplierNotice.TotalValue;
 			
-			pU_SupplierNoticeRepository.Update(pU_SupplierNotice_1);
+			pU_SupplierNoticeRepository.Update(updatePU_SupplierNotice);
 		}
 		#endregion
 		
@@ -92,8 +92,8 @@ namespace Quamelor.Service
 		/// </summary>
 		public virtual void Delete(PU_SupplierNotice pU_SupplierNotice)
 		{
-			PU_SupplierNotice pU_SupplierNotice_2 = pU_SupplierNoticeRepository.GetById(pU_SupplierNotice.SupplierNoticeId);
-			pU_SupplierNoticeRepository.Delete(pU_SupplierNotice_2);
+			PU_SupplierNotice deletePU_SupplierNotice = pU_SupplierNoticeRepository.GetById(pU_SupplierNotice.SupplierNoticeId);
+			pU_SupplierNoticeRepository.Delete(deletePU_SupplierNotice);
 		}
 		#endregion
 		

@@ -38,29 +38,29 @@ namespace Quamelor.Service
 		/// </summary>
 		public virtual void Insert(Payment payment)
 		{
-			Payment payment_0 = new Payment();
-			payment_0.PaymentId = payment.PaymentId;
-			payment_0.BankId = payment.BankId;
-			payment_0.BoxId = payment.BoxId;
-			payment_0.ChequeNo = payment.ChequeNo;
-			payment_0.CompanyId = payment.CompanyId;
-			payment_0.CurrencyId = payment.CurrencyId;
-			payment_0.DueDate = payment.DueDate;
-			payment_0.Notes = payment.Notes;
-			payment_0.OppositeAccountId = payment.OppositeAccountId;
-			payment_0.OppositeActivityId = payment.OppositeActivityId;
-			payment_0.OppositeBranchId = payment.OppositeBranchId;
-			payment_0.OppositeCostCenterId = payment.OppositeCostCenterId;
-			payment_0.OppositeFirstAnalysisId = payment.OppositeFirstAnalysisId;
-			payment_0.OppositeProjectId = payment.OppositeProjectId;
-			payment_0.OppositeSecondanalysisId = payment.OppositeSecondanalysisId;
-			payment_0.PaymentDate = payment.PaymentDate;
-			payment_0.PaymentNo = payment.PaymentNo;
-			payment_0.PaymentTo = payment.PaymentTo;
-			payment_0.Value = payment.Value;
-			payment_0.PaymentTypeId = payment.PaymentTypeId;
+			Payment addPayment = new Payment();
+			addPayment.PaymentId = payment.PaymentId;
+			addPayment.BankId = payment.BankId;
+			addPayment.BoxId = payment.BoxId;
+			addPayment.ChequeNo = payment.ChequeNo;
+			addPayment.CompanyId = payment.CompanyId;
+			addPayment.CurrencyId = payment.CurrencyId;
+			addPayment.DueDate = payment.DueDate;
+			addPayment.Notes = payment.Notes;
+			addPayment.OppositeAccountId = payment.OppositeAccountId;
+			addPayment.OppositeActivityId = payment.OppositeActivityId;
+			addPayment.OppositeBranchId = payment.OppositeBranchId;
+			addPayment.OppositeCostCenterId = payment.OppositeCostCenterId;
+			addPayment.OppositeFirstAnalysisId = payment.OppositeFirstAnalysisId;
+			addPayment.OppositeProjectId = payment.OppositeProjectId;
+			addPayment.OppositeSecondanalysisId = payment.OppositeSecondanalysisId;
+			addPayment.PaymentDate = payment.PaymentDate;
+			addPayment.PaymentNo = payment.PaymentNo;
+			addPayment.PaymentTo = payment.PaymentTo;
+			addPayment.Value = payment.Value;
+			addPayment.PaymentTypeId = payment.PaymentTypeId;
 			
-			paymentRepository.Insert(payment_0);
+			paymentRepository.Insert(addPayment);
 		}
 		#endregion
 		
@@ -72,29 +72,29 @@ namespace Quamelor.Service
 		public virtual void Update(Payment payment)
 		{
 		
-			Payment payment_1 = paymentRepository.GetById(payment.PaymentId);
-			payment_1.PaymentId = payment.PaymentId;
-			payment_1.BankId = payment.BankId;
-			payment_1.BoxId = payment.BoxId;
-			payment_1.ChequeNo = payment.ChequeNo;
-			payment_1.CompanyId = payment.CompanyId;
-			payment_1.CurrencyId = payment.CurrencyId;
-			payment_1.DueDate = payment.DueDate;
-			payment_1.Notes = payment.Notes;
-			payment_1.OppositeAccountId = payment.OppositeAccountId;
-			payment_1.OppositeActivityId = payment.OppositeActivityId;
-			payment_1.OppositeBranchId = payment.OppositeBranchId;
-			payment_1.OppositeCostCenterId = payment.OppositeCostCenterId;
-			payment_1.OppositeFirstAnalysisId = payment.OppositeFirstAnalysisId;
-			payment_1.OppositeProjectId = payment.OppositeProjectId;
-			payment_1.OppositeSecondanalysisId = payment.OppositeSecondanalysisId;
-			payment_1.PaymentDate = payment.PaymentDate;
-			payment_1.PaymentNo = payment.PaymentNo;
-			payment_1.PaymentTo = payment.PaymentTo;
-			payment_1.Value = payment.Value;
-			payment_1.PaymentTypeId = payment.PaymentTypeId;
+			Payment updatePayment = paymentRepository.GetById(payment.PaymentId);
+			updatePayment.PaymentId = payment.PaymentId;
+			updatePayment.BankId = payment.BankId;
+			updatePayment.BoxId = payment.BoxId;
+			updatePayment.ChequeNo = payment.ChequeNo;
+			updatePayment.CompanyId = payment.CompanyId;
+			updatePayment.CurrencyId = payment.CurrencyId;
+			updatePayment.DueDate = payment.DueDate;
+			updatePayment.Notes = payment.Notes;
+			updatePayment.OppositeAccountId = payment.OppositeAccountId;
+			updatePayment.OppositeActivityId = payment.OppositeActivityId;
+			updatePayment.OppositeBranchId = payment.OppositeBranchId;
+			updatePayment.OppositeCostCenterId = payment.OppositeCostCenterId;
+			updatePayment.OppositeFirstAnalysisId = payment.OppositeFirstAnalysisId;
+			updatePayment.OppositeProjectId = payment.OppositeProjectId;
+			updatePayment.OppositeSecondanalysisId = payment.OppositeSecondanalysisId;
+			updatePayment.PaymentDate = payment.PaymentDate;
+			updatePayment.PaymentNo = payment.PaymentNo;
+			updatePayment.PaymentTo = payment.PaymentTo;
+			updatePayment.Value = payment.Value;
+			updatePayment.PaymentTypeId = payment.PaymentTypeId;
 			
-			paymentRepository.Update(payment_1);
+			paymentRepository.Update(updatePayment);
 		}
 		#endregion
 		
@@ -105,8 +105,8 @@ namespace Quamelor.Service
 		/// </summary>
 		public virtual void Delete(Payment payment)
 		{
-			Payment payment_2 = paymentRepository.GetById(payment.PaymentId);
-			paymentRepository.Delete(payment_2);
+			Payment deletePayment = paymentRepository.GetById(payment.PaymentId);
+			paymentRepository.Delete(deletePayment);
 		}
 		#endregion
 		
